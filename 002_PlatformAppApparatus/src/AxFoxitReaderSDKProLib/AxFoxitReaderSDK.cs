@@ -1,0 +1,9 @@
+namespace AxFoxitReaderSDKProLib
+{
+    /// <summary>
+    /// Empty class that declares no members.
+    /// </summary>
+    class AxFoxitReaderSDK
+    {
+    }
+}

@@ -1,0 +1,63 @@
+using System.Windows.Forms;
+using Platform.Users;
+using Platform.Users.Right;
+namespace Platform.Components
+{
+    public class RightCheckContextMenuStrip : ContextMenuStrip, ICheckItemsRightable
+    {
+        string _sid;
+        /// <summary>
+        /// 为软件ID
+        /// </summary>
+        [System.ComponentModel.Category("权限检查")]
+        [System.ComponentModel.DefaultValue("")]
+        public string SoftID
+        {
+            get
+            {
+                return _sid;
+            }
+            set
+            {
+                _sid = value;
+            }
+        }
+        #region ICheckItemsRightable 成员
+        public RightCheckContextMenuStrip()
+        {
+        }
+
+        private void CheckItemsRighs(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem tl in items)
+            {
+                if (tl is ICheckRightable)
+                {
+                    ICheckRightable cr = (ICheckRightable)tl;
+                    //是否需要检查显示权限
+                    if (cr.NeedShowCheck)
+                    {
+                        tl.Visible = cr.CanShow;
+                    }
+                    //是否需要检查启用权限
+                    if (cr.NeedEnableCheck)
+                    {
+                        tl.Enabled = cr.CanEnable;
+                       
+                    }
+                    //现在 对于下拉项继续检查
+
+                    if (tl is ToolStripDropDownItem)
+                    {
+                        CheckItemsRighs(((ToolStripDropDownItem)tl).DropDownItems);
+                    }
+                }
+            }
+        }
+        public void CheckItemsRight()
+        {
+            CheckItemsRighs(this.Items);
+        }
+        #endregion
+    }
+}

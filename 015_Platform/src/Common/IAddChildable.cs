@@ -1,0 +1,8 @@
+namespace Platform.Common
+{
+    public interface IAddChildable
+    {
+        bool AddChild(object child);
+        bool RemoveChild(object child);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Platform.Common
+{
+    public interface IDataDeleteable
+    {
+        bool DataDelete();
+    }
+}

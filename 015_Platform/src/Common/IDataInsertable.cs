@@ -1,0 +1,7 @@
+namespace Platform.Common
+{
+    public interface IDataInsertable
+    {
+        bool DataInsert();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Platform.Common
+{
+    public interface IDataUpdateable
+    {
+        bool DataUpdate();
+    }
+}

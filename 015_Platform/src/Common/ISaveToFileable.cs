@@ -1,0 +1,8 @@
+namespace Platform.Common
+{
+    public interface ISaveToFileable
+    {
+        void SaveToFile();
+        void LoadFromFile();
+    }
+}

@@ -1,0 +1,10 @@
+namespace Platform.Common
+{
+    public delegate void DialogShowingEventHandler(object sender);
+    
+    public interface IShowAddDialogable
+    {
+        void ShowAddDialog();
+        event DialogShowingEventHandler AddDialogShowing;
+    }
+}

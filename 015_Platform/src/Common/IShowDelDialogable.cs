@@ -1,0 +1,8 @@
+namespace Platform.Common
+{
+    public interface IShowDelDialogable
+    {
+        void ShowDelDialog();
+        event DialogShowingEventHandler DelDialogShowing;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Platform.Common
+{
+    public interface IShowEditDialogable
+    {
+        void ShowEditDialog();
+        event DialogShowingEventHandler EditDialogShowing;
+    }
+}

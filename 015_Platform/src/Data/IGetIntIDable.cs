@@ -1,0 +1,7 @@
+namespace Platform.Data
+{
+    public interface IGetIntIDable
+    {
+        int ID { get; set; }
+    }
+}

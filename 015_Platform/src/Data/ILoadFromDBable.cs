@@ -1,0 +1,8 @@
+namespace Platform.Data
+{
+    public interface ILoadFromDBable
+    {
+        bool LoadFromDB();
+
+    }
+}

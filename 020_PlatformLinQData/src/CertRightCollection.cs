@@ -1,0 +1,16 @@
+namespace Platform.LinQData
+{
+    /// <summary>
+    /// 证书操作权限集合
+    /// </summary>
+    public enum CertRightCollection
+    {
+        /// <summary>
+        /// Values are implicitly 0 to 3 in declared order; reordering changes them.
+        /// </summary>
+        录入,
+        检定,
+        批准,
+        查看
+    }
+}

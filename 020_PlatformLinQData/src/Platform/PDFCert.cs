@@ -1,0 +1,7 @@
+namespace Platform
+{
+    class PDFCert
+    {
+
+    }
+}

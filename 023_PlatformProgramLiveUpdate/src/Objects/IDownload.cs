@@ -1,0 +1,7 @@
+namespace Platform.Program.LiveUpdate.Objects
+{
+    interface IDownload
+    {
+        void Download(string serverUrl, string fileName, string localPath);
+    }
+}
