@@ -110,9 +110,7 @@ namespace Platform.Version
             try
             {
                 DsAppVer ds = CreateFileDataSet(path);
-                // The manifest is written to filename as given, not combined with path as in
-                // CheckFileList.
-                ds.WriteXml(filename);
+                ds.WriteXml(Path.Combine(path, filename));
             }
             catch (Exception ex)
             {

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 using System.Security.Cryptography;
-using Platform.Global.Software;
+using static Platform.Global.Software;
 using Platform.EventLog;
 
 namespace Platform.Common
