@@ -650,8 +650,10 @@ namespace Platform.Data
                             startCs += bufferLen;
                             bufferSize = reader.GetBytes(0, startCs, bufferFile, 0, bufferLen);
                         }
-                        binWriter.Write(bufferFile, 0, (int)bufferSize - 1);
+                        binWriter.Write(bufferFile, 0, (int)bufferSize);
                         binWriter.Flush();
+                        // The stored value ends with the 0x0 byte that UpdateBlobField started from.
+                        mStream.SetLength(mStream.Length - 1);
                         img = new Bitmap(mStream);
                         binWriter.Close();
                         mStream.Close();
@@ -705,8 +707,9 @@ namespace Platform.Data
                             startCs += bufferLen;
                             bufferSize = reader.GetBytes(0, startCs, bufferFile, 0, bufferLen);
                         }
-                        binWriter.Write(bufferFile, 0, (int)bufferSize - 1);                        
+                        binWriter.Write(bufferFile, 0, (int)bufferSize);
                         binWriter.Flush();
+                        fStream.SetLength(fStream.Length - 1);
                         binWriter.Close();
                         fStream.Close();
                     }

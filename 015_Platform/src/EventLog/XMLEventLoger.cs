@@ -65,7 +65,8 @@ namespace Platform.EventLog
         private static void AddChild(XmlElement parent, string name, string value)
         {
             XmlElement child = parent.OwnerDocument.CreateElement(name);
-            child.InnerText = value ?? "";
+            if (!string.IsNullOrEmpty(value))
+                child.InnerText = value;
             parent.AppendChild(child);
         }
     }

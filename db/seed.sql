@@ -1,0 +1,2 @@
+-- The rows a first start needs, in T-SQL; scripts/db-start loads them after db/schema.sql.
+-- (015 and 022 need none yet; later parts add the administrator, TSysSetting, icons and lookups.)
