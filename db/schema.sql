@@ -97,3 +97,210 @@ CREATE TABLE [dbo].[InstituteGroups] (
     [Location] nvarchar(max) NULL
 )
 GO
+
+-- 026 users: people, departments, companies, roles (groups), jobs, teams and their members
+CREATE TABLE [dbo].[DepartmentComp] (
+    [CompID] varchar(20) NOT NULL PRIMARY KEY,
+    [CompName] varchar(50) NULL,
+    [ListOrder] int NOT NULL,
+    [ShortName] varchar(50) NULL,
+    [CompCode] varchar(50) NULL
+)
+GO
+CREATE TABLE [dbo].[UserDepartment] (
+    [DepartmentID] varchar(10) NOT NULL PRIMARY KEY,
+    [DepartmentName] varchar(30) NOT NULL,
+    [ListOrder] int NOT NULL,
+    [IsLab] bit NOT NULL,
+    [CompID] varchar(20) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[Users] (
+    [UserID] varchar(10) NOT NULL PRIMARY KEY,
+    [UserName] varchar(20) NULL,
+    [PWD] varchar(40) NULL,
+    [UserIdio] image NULL,
+    [DeptID] varchar(10) NULL,
+    [ListOrder] int NOT NULL,
+    [OfficeTel] varchar(20) NULL,
+    [HomeTel] varchar(20) NULL,
+    [Mobile] varchar(20) NULL,
+    [OtherTel] varchar(20) NULL,
+    [Email] varchar(50) NULL,
+    [AllowUse] bit NOT NULL,
+    [CompCode] varchar(50) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[UserGroup] (
+    [GroupID] varchar(10) NOT NULL PRIMARY KEY,
+    [GroupName] varchar(20) NOT NULL,
+    [ListOrder] int NULL
+)
+GO
+CREATE TABLE [dbo].[UserInGroup] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [UserID] varchar(10) NOT NULL,
+    [GroupID] varchar(10) NOT NULL,
+    CONSTRAINT [FK_UserInGroup_Users] FOREIGN KEY ([UserID]) REFERENCES [dbo].[Users] ([UserID]) ON DELETE CASCADE,
+    CONSTRAINT [FK_UserInGroup_UserGroup] FOREIGN KEY ([GroupID]) REFERENCES [dbo].[UserGroup] ([GroupID]) ON DELETE CASCADE
+)
+GO
+CREATE TABLE [dbo].[UserJob] (
+    [JobID] varchar(10) NOT NULL PRIMARY KEY,
+    [JobName] varchar(40) NOT NULL,
+    [ListOrder] int NOT NULL
+)
+GO
+CREATE TABLE [dbo].[UserInJob] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [UserID] varchar(10) NULL,
+    [JobID] varchar(10) NULL,
+    CONSTRAINT [FK_UserInJob_Users] FOREIGN KEY ([UserID]) REFERENCES [dbo].[Users] ([UserID]) ON DELETE CASCADE,
+    CONSTRAINT [FK_UserInJob_UserJob] FOREIGN KEY ([JobID]) REFERENCES [dbo].[UserJob] ([JobID]) ON DELETE CASCADE
+)
+GO
+CREATE TABLE [dbo].[UserTeam] (
+    [TeamID] varchar(10) NOT NULL PRIMARY KEY,
+    [TeamName] varchar(20) NOT NULL,
+    [DepartmentID] varchar(10) NOT NULL,
+    [ListOrder] int NOT NULL,
+    [Location] varchar(20) NOT NULL,
+    [DepartmentCompID] varchar(20) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[UserInTeam] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [UserID] varchar(10) NULL,
+    [TeamID] varchar(10) NULL,
+    CONSTRAINT [FK_UserInTeam_Users] FOREIGN KEY ([UserID]) REFERENCES [dbo].[Users] ([UserID]) ON DELETE CASCADE,
+    CONSTRAINT [FK_UserInTeam_UserTeam] FOREIGN KEY ([TeamID]) REFERENCES [dbo].[UserTeam] ([TeamID]) ON DELETE CASCADE
+)
+GO
+CREATE TABLE [dbo].[UserLogIn] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [UserID] varchar(10) NOT NULL,
+    [LogTime] datetime NOT NULL,
+    [LogKey] varchar(40) NULL,
+    CONSTRAINT [FK_UserLogIn_Users] FOREIGN KEY ([UserID]) REFERENCES [dbo].[Users] ([UserID]) ON DELETE CASCADE
+)
+GO
+CREATE TABLE [dbo].[UserSign] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [UserID] varchar(10) NOT NULL,
+    [Datum] image NULL
+)
+GO
+CREATE TABLE [dbo].[UserInfo] (
+    [UserID] varchar(20) NOT NULL PRIMARY KEY,
+    [SN] varchar(50) NULL,
+    [Sex] char(2) NOT NULL,
+    [Birthday] datetime NOT NULL,
+    [Political] varchar(10) NOT NULL,
+    [Native] varchar(30) NULL,
+    [Education] varchar(30) NULL,
+    [WorkTime] datetime NOT NULL,
+    [TechPost] varchar(20) NULL,
+    [CertNum] varchar(50) NULL,
+    [TechHistory] varchar(500) NULL,
+    [Class] varchar(30) NULL,
+    [Graduate] datetime NOT NULL,
+    [School] varchar(50) NULL,
+    [ComeTime] datetime NOT NULL,
+    [ComeFrom] varchar(50) NULL,
+    [Pair] varchar(20) NULL,
+    [WorkPlace] varchar(100) NULL,
+    [Address] varchar(100) NULL,
+    [Age] tinyint NOT NULL,
+    [WorkAge] tinyint NOT NULL,
+    [Remark] varchar(1000) NULL
+)
+GO
+-- Certificate stamps (EDMUserSign), numbered 1-9 per user; V_User_Sign gives every user with a stamp one row
+-- per number, with that stamp or else stamp 1. T_User_SignSN holds the numbers 1-9.
+CREATE TABLE [dbo].[T_User_Sign] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [UserID] varchar(10) NOT NULL,
+    [SignSN] tinyint NOT NULL,
+    [Sign] image NULL
+)
+GO
+CREATE TABLE [dbo].[T_User_SignSN] (
+    [SignSN] tinyint NOT NULL PRIMARY KEY
+)
+GO
+INSERT INTO [dbo].[T_User_SignSN] ([SignSN]) VALUES (1), (2), (3), (4), (5), (6), (7), (8), (9)
+GO
+CREATE VIEW [dbo].[V_User_Sign] AS
+SELECT u.[UserName], n.[SignSN], ISNULL(s.[Sign], s1.[Sign]) AS [Sign]
+FROM [dbo].[T_User_Sign] s1
+    INNER JOIN [dbo].[Users] u ON u.[UserID] = s1.[UserID]
+    CROSS JOIN [dbo].[T_User_SignSN] n
+    LEFT JOIN [dbo].[T_User_Sign] s ON s.[UserID] = s1.[UserID] AND s.[SignSN] = n.[SignSN]
+WHERE s1.[SignSN] = 1
+GO
+-- 018 fingerprint templates (EDMUserFP)
+CREATE TABLE [dbo].[T_User_FP] (
+    [UserID] varchar(10) NOT NULL,
+    [FPType] nvarchar(10) NOT NULL,
+    [FP] image NULL,
+    CONSTRAINT [PK_T_User_FP] PRIMARY KEY ([UserID], [FPType])
+)
+GO
+-- 026 action log (CUserDoLog)
+CREATE TABLE [dbo].[TUserDoLog] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FName] varchar(10) NULL,
+    [FTrueName] varchar(20) NULL,
+    [FTime] datetime NULL,
+    [FCount] int NOT NULL,
+    [FDoType] varchar(50) NULL
+)
+GO
+
+-- 027 user rights: products, their menu items (MenuGrade = the CheckKey of a right-checked item) and group rights
+CREATE TABLE [dbo].[SoftList] (
+    [SoftID] varchar(20) NOT NULL PRIMARY KEY,
+    [SoftName] varchar(60) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[MenuList] (
+    [MenuID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [SoftID] varchar(20) NOT NULL,
+    [MenuName] varchar(50) NOT NULL,
+    [MenuDesc] varchar(50) NULL,
+    [MenuGrade] varchar(50) NOT NULL,
+    CONSTRAINT [FK_MenuList_SoftList] FOREIGN KEY ([SoftID]) REFERENCES [dbo].[SoftList] ([SoftID]) ON DELETE CASCADE
+)
+GO
+CREATE TABLE [dbo].[GroupRight] (
+    [RightID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [GroupID] varchar(10) NOT NULL,
+    [MenuID] int NOT NULL,
+    [CanShow] bit NOT NULL,
+    [CanSearch] bit NOT NULL,
+    [CanAdd] bit NOT NULL,
+    [CanEdit] bit NOT NULL,
+    [CanDelete] bit NOT NULL,
+    [CanPrint] bit NOT NULL,
+    CONSTRAINT [FK_GroupRight_MenuList] FOREIGN KEY ([MenuID]) REFERENCES [dbo].[MenuList] ([MenuID]) ON DELETE CASCADE
+)
+GO
+
+-- 019 info rights (Entity Framework model PublicEntities): which departments a role or user may query
+CREATE TABLE [dbo].[MDGroupQueryAllow] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [GID] varchar(10) NOT NULL,
+    [DID] varchar(10) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[MDGroupQueryExtend] (
+    [GID] varchar(10) NOT NULL PRIMARY KEY,
+    [ExtendQuery] bit NOT NULL,
+    [AllowAll] bit NOT NULL
+)
+GO
+CREATE TABLE [dbo].[MDUserQueryAllow] (
+    [UserID] varchar(10) NOT NULL PRIMARY KEY,
+    [CanQueryOther] bit NOT NULL
+)
+GO

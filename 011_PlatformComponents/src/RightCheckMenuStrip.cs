@@ -57,6 +57,11 @@ namespace Platform.Components
                         CheckItemsRighs(((ToolStripDropDownItem)tl).DropDownItems);
                     }
                 }
+                //如果是菜单也查看其下的子集
+                else if (tl is ToolStripDropDownItem)
+                {
+                    CheckItemsRighs(((ToolStripDropDownItem)tl).DropDownItems);
+                }
             }
         }
         #endregion

@@ -19,7 +19,7 @@ namespace Platform.InfoRight
         {
             try
             {
-                System.Data.EntityClient.EntityConnectionStringBuilder sd = new System.Data.EntityClient.EntityConnectionStringBuilder();
+                System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder sd = new System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder();
                 sd.Metadata = @"res://*/PublicModel.csdl|res://*/PublicModel.ssdl|res://*/PublicModel.msl";
                 sd.Provider = "System.Data.SqlClient";
                 sd.ProviderConnectionString = PlatformConfigs.Default.ConnectionStringDbMain;

@@ -6,6 +6,7 @@ namespace Platform.Users {
 	using System.Linq.Expressions;
 	using System.ComponentModel;
 	using System;
+	using Platform.FingerPrint;
 
 	/// <summary>
 	/// LINQ to SQL context for the DBPublic user tables; every entity below is mapped by attributes

@@ -6,6 +6,7 @@ using Platform.Data;
 using Platform.EventLog;
 using Platform.Common;
 using Platform.Users.DataSet;
+using DSPlatformUsersTableAdapters = Platform.Users.DataSet.DSPlatformUsersTableAdapters;
 
 namespace Platform.Users
 {

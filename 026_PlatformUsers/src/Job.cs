@@ -5,6 +5,7 @@ using System.Data;
 using Platform.Data;
 using Platform.EventLog;
 using Platform.Users.DataSet;
+using DSPlatformUsersTableAdapters = Platform.Users.DataSet.DSPlatformUsersTableAdapters;
 
 namespace Platform.Users
 {

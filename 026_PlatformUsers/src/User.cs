@@ -9,8 +9,7 @@ using Platform.Data;
 using Platform.Common;
 using Platform.EventLog;
 using Platform.Users.DataSet;
-using Platform.Common.Reflect;
-using Platform.Global.Software;
+using static Platform.Global.Software;
 
 
 namespace Platform.Users
@@ -595,6 +594,9 @@ namespace Platform.Users
 				this._mobile = u.Mobile;
 				this._other = u.OtherTel;
 				this._email = u.Email;
+				DepartmentComp comp = dc.DepartmentComp.FirstOrDefault(p => p.CompCode == u.CompCode);
+				this._compname = comp == null ? "" : comp.CompName;
+				this.CompShortName = comp == null ? "" : comp.ShortName;
 			}
 			catch
 			{
