@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Platform.LinQData.ApparatusData;
-using Platform.ORM;
 using Platform.EventLog;
 namespace Platform.LinQData
 {

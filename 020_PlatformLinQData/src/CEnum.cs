@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Platform.ORM;
 using Platform.Data;
 using Platform.Common;
 using System.Data.SqlClient;

@@ -1,15 +1,11 @@
 using System;
 using System.Windows.Forms;
-using Platform.Core.Report;
-using Platform.Core.User;
 using Platform.EventLog;
-using Platform.ORM;
 using Platform.Common;
 using Platform.Data;
 using System.Data.SqlClient;
 using Platform.Global;
 using Platform.LinQData.PublicData;
-using Platform.LinQData.BasicData;
 using Platform.LinQData.DBCertData;
 using Platform.LinQData.ApparatusData;
 

@@ -11,6 +11,10 @@ namespace Platform.LinQData
         录入,
         检定,
         批准,
-        查看
+        查看,
+        /// <summary>
+        /// 模板（不按权限标志筛选）
+        /// </summary>
+        模板
     }
 }

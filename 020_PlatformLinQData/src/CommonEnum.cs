@@ -110,6 +110,14 @@ namespace Platform.LinQData
         /// </summary>
         [EnumImageIndex(4)]
         报告审批 = 4,
+        /// <summary>
+        /// 检定员签名与复核一并录入（报告复核 | 报告审批）
+        /// </summary>
+        检定员签名与复核录入 = 6,
+        // 调用方使用的别名
+        SignOne = 检定员签名,
+        SignTwo = 报告复核,
+        SignThree = 报告审批,
     }
     #endregion
     #region 单据数据操作类型
@@ -137,7 +145,10 @@ namespace Platform.LinQData
         /// 结束前期工作
         /// </summary>
         [EnumText("结束前期工作")]
-        Finish = 2
+        Finish = 2,
+        // 调用方使用的别名
+        Add = Insert, New = Insert, DoAdd = Insert, 新建 = Insert,
+        Modify = Update, DoModify = Update, DoEdit = Update, 修改 = Update
     }
     #endregion
     /// <summary>
@@ -160,7 +171,11 @@ namespace Platform.LinQData
         /// <summary>
         /// 其他标签
         /// </summary>
-        OtherLabel = 3
+        OtherLabel = 3,
+        /// <summary>
+        /// 50×30mm货架标签
+        /// </summary>
+        Xp50mm30mm = 4
     }
     #endregion
 }

@@ -189,7 +189,7 @@ namespace Platform.LinQData
             }
             else
             {
-                outString = Encoding.GetEncoding("GB18030").GetString(outValues, 0, outValues.Length);
+                outString = "";
 
             }
 

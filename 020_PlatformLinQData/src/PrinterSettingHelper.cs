@@ -88,7 +88,7 @@ namespace Platform.LinQData
             _defaultPrinter = GetCurrentPrinterName();
             int pType = cert.GetPaperType();
             int pt = Convert.ToInt32(pType);
-            SetDefaultPrinter(DTOCertSettings.Default.PrinterSource[pt]);
+            if (pt < DTOCertSettings.Default.PrinterSource.Count) SetDefaultPrinter(DTOCertSettings.Default.PrinterSource[pt]);
         }
 
         /// <summary>
@@ -116,7 +116,7 @@ namespace Platform.LinQData
         {
             if (DTOCertSettings.Default.IsUseDefaultPrinter) return null;
             PrinterSettings ps = new PrinterSettings();
-            for (int i = 0; i < 7; i++)
+            for (int i = 0; i < DTOCertSettings.Default.PrinterSource.Count && i < DTOCertSettings.Default.PaperSource.Count; i++)
             {
                 if (DTOCertSettings.Default.PrinterSource[i].Equals(ps.PrinterName))
                 {

@@ -1,7 +1,0 @@
-namespace Platform.LinQData
-{
-    internal class dcPublicDataContext
-    {
-
-    }
-}
