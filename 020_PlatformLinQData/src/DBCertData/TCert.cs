@@ -8,17 +8,11 @@ using System.Data.Linq.Mapping;
 using Platform.LinQData.QualityData.DataSetQTableAdapters;
 using Platform.LinQData.QualityData;
 using Platform.EventLog;
-using Platform.Core;
-using Platform.LinQExt;
-using Platform.LinQData.Dal;
 using System.Windows.Forms;
 using System.IO;
-using Platform.Word;
-using Platform.LinQData.CommonData;
 using System.ServiceModel;
 using Platform.Global;
 using Platform.LinQData.QualityData.DataSetQTableAdapters;
-using Platform.QR_Code;
 
 namespace Platform.LinQData.DBCertData
 {

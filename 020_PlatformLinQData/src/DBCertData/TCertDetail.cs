@@ -14,7 +14,6 @@ namespace Platform.LinQData.DBCertData
     using Platform.Users;
     using System.Drawing;
     using Platform.QRCode;
-    using Platform.SupplyByRemoteDataSvr.Parameter;
     using System.Security.Cryptography;
     using Platform.LinQData.MergeCert;
     using Platform.LinQData.ApparatusData;
