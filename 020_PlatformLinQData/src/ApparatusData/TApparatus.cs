@@ -1672,8 +1672,8 @@ namespace Platform.LinQData.ApparatusData
                             FTime = db.Systime.First().Now,
                             LocationFrom = "",
                             LocationTo = "",
-                            Object = "删除",
-                            Operation = "样品",
+                            Object = "样品",
+                            Operation = "删除",
                             OtherNo = "",
                             ShelfNo = ""
                         };

@@ -43,7 +43,7 @@ namespace Platform.LinQData.ApparatusData
 		
 		private string _State;
 		
-		private bool _IsSCM;
+		private bool _IsFENLARIA;
 		
 		private bool _IsClient;
 		
@@ -351,20 +351,20 @@ namespace Platform.LinQData.ApparatusData
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsSCM", DbType="Bit NOT NULL")]
-		public bool IsSCM
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsFENLARIA", DbType="Bit NOT NULL")]
+		public bool IsFENLARIA
 		{
 			get
 			{
-				return this._IsSCM;
+				return this._IsFENLARIA;
 			}
 			set
 			{
-				if ((this._IsSCM != value))
+				if ((this._IsFENLARIA != value))
 				{
 					this.SendPropertyChanging();
-					this._IsSCM = value;
-					this.SendPropertyChanged("IsSCM");
+					this._IsFENLARIA = value;
+					this.SendPropertyChanged("IsFENLARIA");
 				}
 			}
 		}

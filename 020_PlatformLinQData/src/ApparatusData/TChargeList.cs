@@ -495,7 +495,7 @@ namespace Platform.LinQData.ApparatusData
 					TFormNos = chargeslistitem["FormNo"].ToString(),
 					FeeListNo = chargeslistitem["FeeListNo"].ToString(),
 					BillNo = chargeslistitem["BillNo"].ToString(),
-					GetMoney = decimal.Parse(chargeslistitem["ChargeTotal"].ToString()),
+					GetMoney = decimal.Parse(chargeslistitem["GetMoney"].ToString()),
 					UseMoney = decimal.Parse(chargeslistitem["UseMoney"].ToString())
 				};
 				// A slip covering several matching forms comes back as one row per form. These

@@ -1,7 +1,5 @@
-using Platform.Base;
 using Platform.EventLog;
 using Platform.LinQData;
-using Platform.LinQData.GasData;
 using Platform.Users;
 using System;
 using System.Collections.Generic;
