@@ -204,6 +204,8 @@ namespace Platform.LinQData.QualityData
 				{
                     TStandarDevelopTechnicalFile item = db.TStandarDevelopTechnicalFile.FirstOrDefault(p => p.ID == this.ID);
 					if (item == null) return false;
+					item.DevelopID = this.DevelopID;
+					item.AccID = this.AccID;
 					db.SubmitChanges();
 					return true;
 				}

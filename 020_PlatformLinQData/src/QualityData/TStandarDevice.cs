@@ -244,6 +244,10 @@ namespace Platform.LinQData.QualityData
 				{
                     TStandarDevice item = db.TStandarDevice.FirstOrDefault(p => p.ID == this.ID);
 					if (item == null) return false;
+					item.StandarID = this.StandarID;
+					item.IDOfDevice = this.IDOfDevice;
+					item.IsMain = this.IsMain;
+					item.SN = this.SN;
 					db.SubmitChanges();
 					return true;
 				}

@@ -295,6 +295,11 @@ namespace Platform.LinQData.QualityData
 				{
                     TStandarRecheck item = db.TStandarRecheck.FirstOrDefault(p => p.ID == this.ID);
 					if (item == null) return false;
+					item.CheckTime = this.CheckTime;
+					item.CheckUnit = this.CheckUnit;
+					item.CheckMan = this.CheckMan;
+					item.IsBook = this.IsBook;
+					item.IsSpot = this.IsSpot;
 					db.SubmitChanges();
 					return true;
 				}

@@ -27,7 +27,7 @@ namespace Platform.LinQData.QualityData
         /// AutoSync.Always refreshes ID from the database after every submit, not only after an
         /// insert.
         /// </summary>
-        [Column(Storage = "_ID", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [Column(Storage = "_ID", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true, IsPrimaryKey = true)]
         public int ID
         {
             get

@@ -385,9 +385,9 @@ namespace Platform.LinQData.QualityData
         /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(
             Storage = "_ID"
-            , AutoSync = AutoSync.Always
+            , AutoSync = AutoSync.OnInsert
             , DbType = "Int NOT NULL IDENTITY"
-            , IsDbGenerated = true)]
+            , IsDbGenerated = true, IsPrimaryKey = true)]
         public int ID
         {
             get
@@ -436,7 +436,7 @@ namespace Platform.LinQData.QualityData
             Storage = "_No"
             , DbType = "VarChar(100) NOT NULL"
             , CanBeNull = false
-            , IsPrimaryKey = true)]
+            , IsPrimaryKey = false)]
         public string No
         {
             get

@@ -6,11 +6,8 @@ using System.Data.Linq.Mapping;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Platform.EventLog;
-using Platform.UserData;
 using Platform.Users;
 using Platform.LinQData;
-using Platform.LinQData.AssetsData;
-using Platform.LinQData.CertData;
 
 namespace Platform.LinQData.QualityData
 {

@@ -1,5 +1,4 @@
 using System;
-using Platform.LinQData.QualitySystem;
 using System.Data;
 
 namespace Platform.LinQData.QualityTesting

@@ -139,6 +139,8 @@ namespace Platform.LinQData.QualityTesting
                     q.ProductDate = this.ProductDate;
                     q.SampleType = this.SampleType;
                     q.SampleBase = this.SampleBase;
+                    q.SampleAddress = this.SampleAddress;
+                    q.Unit = this.Unit;
                     q.Environment = this.Environment;
                     q.Conclusion = this.Conclusion;
                     q.Group = this.Group;

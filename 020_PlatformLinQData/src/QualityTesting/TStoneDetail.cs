@@ -417,6 +417,7 @@ namespace Platform.LinQData.QualityTesting
                     item.Require = this.Require;
                     item.Tech = this.Tech;
                     item.Quantity = this.Quantity;
+                    item.Fee = this.Fee;
                     db.SubmitChanges();
                     return true;
                 }
