@@ -85,3 +85,219 @@ INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [Ca
 SELECT 'user', [MenuID], CASE WHEN [SoftID] = 'System' THEN 0 ELSE 1 END, CASE WHEN [SoftID] = 'System' THEN 0 ELSE 1 END,
     CASE WHEN [SoftID] = 'System' THEN 0 ELSE 1 END, 0, 0, 0 FROM [dbo].[MenuList]
 GO
+
+-- 020 system settings: the one row CGlobalData reads at start-up. Every value but CompCode is stored as the program's
+-- DataEncryptDecrypt.Str_Encrypt gives it (computed by running that method); the plain texts are:
+--   SoftwareName = 检测校准管理平台
+--   SoftwareNameEn = Testing and Calibration Management Platform
+--   SoftwareVersion = 1.0
+--   UnitName = 华南计量测试中心
+--   Address = 示例市示例区计量路1号
+--   AddressEN = No.1 Jiliang Road, Example District, Example City
+--   Tel = 000-00000001
+--   Fax = 000-00000002
+--   WorkFormTitle = 华南计量测试中心样品委托单
+--   WorkFormFoot = 请妥善保管本单，取件时凭本单领取样品及报告。
+--   WorkFormFootW = 外检样品请按约定时间取回。
+--   AuthorizationCertificateNo = 示例法计[2024]00001号
+--   PostCode = 000000
+--   EMail = lab@example.com
+--   CertUrl = http://127.0.0.1:18081/cert
+--   StorageUrl = net.tcp://127.0.0.1:18082/StorageService
+--   MergeCertUrl = http://127.0.0.1:18083/MergeCertService
+--   FtpTxServer = 127.0.0.1
+--   FtpTxPort = 2121
+--   FtpTxUser = platform
+--   FtpTxPwd = platform
+--   FtpTxCatalog = /
+--   FtpGxServer = 127.0.0.1
+--   FtpGxPort = 2121
+--   FtpGxUser = platform
+--   FtpGxPwd = platform
+--   FtpGxCatalog = /
+INSERT INTO [dbo].[TSysSetting] ([CompCode], [SoftwareName], [SoftwareNameEn], [SoftwareVersion], [UnitName], [Address], [AddressEN], [Tel], [Fax], [WorkFormTitle], [WorkFormFoot], [WorkFormFootW], [AuthorizationCertificateNo], [PostCode], [EMail], [CertUrl], [StorageUrl], [MergeCertUrl], [FtpTxServer], [FtpTxPort], [FtpTxUser], [FtpTxPwd], [FtpTxCatalog], [FtpGxServer], [FtpGxPort], [FtpGxUser], [FtpGxPwd], [FtpGxCatalog])
+VALUES ('7', '0xMuC2wQ28c3kHerp3CV5ZNU6R/NpxHW3Lfl8w783a0=', 'Rptm+8GJ/oVPF4e+l5KNHE3IotwGOWv2PS6lYCP6K5hCnLjRKLRQP+lfLPeFe8VW', '5NXLAd0M+B/xch9Lp2xnsw==', 'q033RLWNNrKVZzBkho+cGHuAJ2doakbURU/cBleYAC4=', 'QEMineMsur+ZFDWLGu/NZs8fEKdjPMqm+2fhoQdOrZU=', 'PCN2d990+gWSYUS3u3SrEMlcT4YD78QkiVtXhVDlAhpoBLoywhi35eDIyw/9YZ5P3jv+GQHltUailu4y3QUXbA==', 'le+vxyd6Inf/qDw2bRlJmQ==', 'Dvxi13+uixNwpqisD8Wdtw==', 'q033RLWNNrKVZzBkho+cGFlHQtWa9zB28nSrTPNmHSQ=', 'bM3+usenp65iFiesIVtuT08bjV+6YcGZbjJdqEJmhGVL4jf6Sc/5xRrHTkD1fB1W', 'RDLuVPiW/YbmpEA2UWXTw0Uw/OLsbm4s5LNa7hT/460=', 'Zz7EqVFjM5dIEIoqN8/4Zjc1Vxb2u7ojBtAi1cmJeac=', 'Nu8RUUD3OHFBOPrxRu4PLw==', '7UcfONHhgONNBtlJjIS8Mg==', '5GJk9BZMsPkmRC+Td8S8oh7HyHIOZlklA9T7qfp+H0c=', '23PZZNyQYrfKHujgVBmKj6KYqClHoaB9V34bxaXoLroeV8JGTpJ5nTC2lAn5viwb', '5GJk9BZMsPkmRC+Td8S8oqFp4HrcVtXdHufeuZlwAH3cxMhzyZaZE1GcoLwbLsxb', 'DTEA6SUKd/Uon7ulwN+eng==', 'BbB/wqMkrwAy1QWytWD7Jg==', 'RSp5h2g+JdRB6JxWUUlM+Q==', 'RSp5h2g+JdRB6JxWUUlM+Q==', 'TXwdsq518l2xSSWS782Mdg==', 'DTEA6SUKd/Uon7ulwN+eng==', 'BbB/wqMkrwAy1QWytWD7Jg==', 'RSp5h2g+JdRB6JxWUUlM+Q==', 'RSp5h2g+JdRB6JxWUUlM+Q==', 'TXwdsq518l2xSSWS782Mdg==')
+GO
+
+-- 020 report cover notes: one row per report type (the CertType values the result pages name) and authorization flag
+INSERT INTO [dbo].[TCertDirections] ([CertType], [IsAuthorization], [Directions1], [Directions1En], [Directions2], [Directions2En])
+VALUES (N'检定证书', 0, N'本证书依据国家计量检定规程出具，检定结果仅对所检定的计量器具有效。', N'This certificate is issued according to the national verification regulations; the results relate only to the instrument verified.', N'未经本机构书面批准，不得部分复制本证书或报告。', N'This document shall not be reproduced except in full without the written approval of the laboratory.')
+INSERT INTO [dbo].[TCertDirections] ([CertType], [IsAuthorization], [Directions1], [Directions1En], [Directions2], [Directions2En])
+VALUES (N'检定证书', 1, N'本机构经计量行政部门授权开展本项工作。本证书依据国家计量检定规程出具，检定结果仅对所检定的计量器具有效。', N'The laboratory is authorized by the metrology administration for this work. This certificate is issued according to the national verification regulations; the results relate only to the instrument verified.', N'未经本机构书面批准，不得部分复制本证书或报告。', N'This document shall not be reproduced except in full without the written approval of the laboratory.')
+INSERT INTO [dbo].[TCertDirections] ([CertType], [IsAuthorization], [Directions1], [Directions1En], [Directions2], [Directions2En])
+VALUES (N'校准报告', 0, N'本报告的校准结果仅对所校准的样品有效，校准结果可溯源至国家计量基准。', N'The calibration results relate only to the item calibrated and are traceable to the national measurement standards.', N'未经本机构书面批准，不得部分复制本证书或报告。', N'This document shall not be reproduced except in full without the written approval of the laboratory.')
+INSERT INTO [dbo].[TCertDirections] ([CertType], [IsAuthorization], [Directions1], [Directions1En], [Directions2], [Directions2En])
+VALUES (N'校准报告', 1, N'本机构经计量行政部门授权开展本项工作。本报告的校准结果仅对所校准的样品有效，校准结果可溯源至国家计量基准。', N'The laboratory is authorized by the metrology administration for this work. The calibration results relate only to the item calibrated and are traceable to the national measurement standards.', N'未经本机构书面批准，不得部分复制本证书或报告。', N'This document shall not be reproduced except in full without the written approval of the laboratory.')
+INSERT INTO [dbo].[TCertDirections] ([CertType], [IsAuthorization], [Directions1], [Directions1En], [Directions2], [Directions2En])
+VALUES (N'检测报告', 0, N'本报告的检测结果仅对所检测的样品有效。', N'The test results relate only to the item tested.', N'未经本机构书面批准，不得部分复制本证书或报告。', N'This document shall not be reproduced except in full without the written approval of the laboratory.')
+INSERT INTO [dbo].[TCertDirections] ([CertType], [IsAuthorization], [Directions1], [Directions1En], [Directions2], [Directions2En])
+VALUES (N'检测报告', 1, N'本机构经计量行政部门授权开展本项工作。本报告的检测结果仅对所检测的样品有效。', N'The laboratory is authorized by the metrology administration for this work. The test results relate only to the item tested.', N'未经本机构书面批准，不得部分复制本证书或报告。', N'This document shall not be reproduced except in full without the written approval of the laboratory.')
+INSERT INTO [dbo].[TCertDirections] ([CertType], [IsAuthorization], [Directions1], [Directions1En], [Directions2], [Directions2En])
+VALUES (N'测试报告', 0, N'本报告的测试结果仅对所测试的样品有效。', N'The test results relate only to the item tested.', N'未经本机构书面批准，不得部分复制本证书或报告。', N'This document shall not be reproduced except in full without the written approval of the laboratory.')
+INSERT INTO [dbo].[TCertDirections] ([CertType], [IsAuthorization], [Directions1], [Directions1En], [Directions2], [Directions2En])
+VALUES (N'测试报告', 1, N'本机构经计量行政部门授权开展本项工作。本报告的测试结果仅对所测试的样品有效。', N'The laboratory is authorized by the metrology administration for this work. The test results relate only to the item tested.', N'未经本机构书面批准，不得部分复制本证书或报告。', N'This document shall not be reproduced except in full without the written approval of the laboratory.')
+GO
+
+-- 020 drop-down lists (TEnum) that the order, quotation and settings windows read; 录单批量修改项 holds the columns that
+-- may be batch-edited, Apparatus.<column> the values offered for a column
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Form.Type', N'内检', N'内检', 1)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Form.Type', N'外检', N'外检', 2)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Form.Type', N'强检', N'强检', 3)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Form.Type', N'自检', N'自检', 4)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Fee.State', N'未收费', N'未收费', 1)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Fee.State', N'已收费', N'已收费', 2)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'货架分类', N'样品架', N'样品架', 1)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'货架分类', N'报告架', N'报告架', 2)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Apparatus.Memo', N'加急', N'加急', 1)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Apparatus.Memo', N'缺少附件', N'缺少附件', 2)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Apparatus.Memo', N'待客户确认', N'待客户确认', 3)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'录单批量修改项', N'名称', N'Name', 1)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'录单批量修改项', N'型号', N'Model', 2)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'录单批量修改项', N'附件', N'Attachement', 3)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'录单批量修改项', N'检定费', N'Fee_Price', 4)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'录单批量修改项', N'修理费', N'Fee_Maintain', 5)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'录单批量修改项', N'其他费', N'Fee_Other', 6)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'录单批量修改项', N'折扣', N'Fee_Discount', 7)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'录单批量修改项', N'检测类型', N'TestType', 8)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'录单批量修改项', N'状态', N'State', 9)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'录单批量修改项', N'收费类型', N'PayType', 10)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'录单批量修改项', N'组别', N'Group', 11)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'录单批量修改项', N'收件日期', N'DateReceive', 12)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Apparatus.TestType', N'校准', N'校准', 1)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Apparatus.TestType', N'检定', N'检定', 2)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Apparatus.TestType', N'检测', N'检测', 3)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Apparatus.State', N'未检', N'未检', 1)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Apparatus.State', N'在检', N'在检', 2)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Apparatus.State', N'完检', N'完检', 3)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Apparatus.PayType', N'校准', N'校准', 1)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Apparatus.PayType', N'检定', N'检定', 2)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Apparatus.PayType', N'免征', N'免征', 3)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'机构', N'名称', N'华南计量测试中心', 1)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'机构', N'地址', N'示例市示例区计量路1号', 2)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'机构', N'邮编', N'000000', 3)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'机构', N'网站', N'www.example.com', 4)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'报价联系方式', N'电话', N'000-00000001', 1)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'报价联系方式', N'传真', N'000-00000002', 2)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'报价联系方式', N'电子邮箱', N'lab@example.com', 3)
+GO
+
+-- 020 certificate rights: the team of the seeded users and the administrator's rights in it
+INSERT INTO [dbo].[TCertTeamCode] ([Code], [TeamName], [DeptID]) VALUES ('A1', N'电能组', 'A')
+INSERT INTO [dbo].[TCertUserRight] ([UserID], [TeamID], [InputRight], [TestRight], [ApprovalRight], [SearchRight]) VALUES ('admin', 'A1', 1, 1, 1, 1)
+GO
+
+-- 020 certificate settings: the default for computers without their own row (DTOCertSettings as its XmlSerializer
+-- writes it, with the default printer kept on)
+INSERT INTO [dbo].[TCertSettings] ([Host], [Setting]) VALUES ('', N'<?xml version="1.0" encoding="utf-16"?><DTOCertSettings xmlns:xsd="http://www.w3.org/2001/XMLSchema" xmlns:xsi="http://www.w3.org/2001/XMLSchema-instance"><GetFields><IsCopyCompany>false</IsCopyCompany><IsCopyAddress>false</IsCopyAddress><IsCopyAppa>false</IsCopyAppa><IsCopyModel>false</IsCopyModel><IsCopySerialNo>false</IsCopySerialNo><IsCopyFactory>false</IsCopyFactory><IsCopyEquipmentNo>false</IsCopyEquipmentNo><IsCopyFinishDate>false</IsCopyFinishDate><IsCopyPlace>false</IsCopyPlace></GetFields><IsAutoCountPages>true</IsAutoCountPages><IsDefaultGetAll>true</IsDefaultGetAll><SuggestCount>20</SuggestCount><IsUseDefaultPrinter>true</IsUseDefaultPrinter><PrinterName /><PaperSource /><PrinterSource /><MarginFLeft>454</MarginFLeft><MarginFTop>397</MarginFTop><MarginFBottom>340</MarginFBottom><MarginFRight>737</MarginFRight><MarginBLeft>454</MarginBLeft><MarginBTop>397</MarginBTop><MarginBBottom>340</MarginBBottom><MarginBRight>737</MarginBRight><IsDulpex>false</IsDulpex><DulpexType>0</DulpexType><MergePrinter>0</MergePrinter><NewResultType>0</NewResultType><IsConfirm>false</IsConfirm></DTOCertSettings>')
+GO
+
+-- 020 icons: one row per icon name the windows ask for, all with the same blank 32x32 transparent PNG
+INSERT INTO [dbo].[SoftIcon] ([IconEnName], [IconName], [ListOrder]) VALUES
+    ('baocun', N'保存', 1),
+    ('baojia', N'报价', 2),
+    ('bg', N'报告', 3),
+    ('bianji', N'编辑', 4),
+    ('biaoqian', N'标签', 5),
+    ('biaozhu', N'标注', 6),
+    ('bumen', N'部门', 7),
+    ('buxuan', N'不选', 8),
+    ('caidan', N'菜单', 9),
+    ('cengpu', N'层叠', 10),
+    ('chaxun', N'查询', 11),
+    ('chuangkou', N'窗口', 12),
+    ('chucang', N'出仓', 13),
+    ('chushihua', N'初始化', 14),
+    ('danwei', N'单位', 15),
+    ('dayin', N'打印', 16),
+    ('dd', N'订单', 17),
+    ('dierye', N'第二页', 18),
+    ('diyiye', N'第一页', 19),
+    ('fajian', N'发件', 20),
+    ('fangqibaocun', N'放弃保存', 21),
+    ('fanxuan', N'反选', 22),
+    ('fuhe', N'复核', 23),
+    ('fuzhi', N'复制', 24),
+    ('gongneng', N'功能', 25),
+    ('gongzuodan', N'工作单', 26),
+    ('gongzuori', N'工作日', 27),
+    ('guanbi', N'关闭', 28),
+    ('guanli', N'管理', 29),
+    ('hengpu', N'横铺', 30),
+    ('jiage', N'价格', 31),
+    ('jiaofei', N'缴费', 32),
+    ('juese', N'角色', 33),
+    ('kehu', N'客户', 34),
+    ('kh', N'客户', 35),
+    ('liuzhuan', N'流转', 36),
+    ('logo', N'图标', 37),
+    ('mima', N'密码', 38),
+    ('moban', N'模板', 39),
+    ('neijian', N'内检', 40),
+    ('oa', N'OA', 41),
+    ('pailie', N'排列', 42),
+    ('paisong', N'派送', 43),
+    ('pingtai', N'平台', 44),
+    ('pizhun', N'批准', 45),
+    ('pt', N'平台', 46),
+    ('qiangjian', N'强检', 47),
+    ('qianming', N'签名', 48),
+    ('qingchu', N'清除', 49),
+    ('qingdan', N'清单', 50),
+    ('quanguan', N'全关', 51),
+    ('quanxian', N'权限', 52),
+    ('quanxuan', N'全选', 53),
+    ('queding', N'确定', 54),
+    ('quxiao', N'取消', 55),
+    ('ruanjiangongsi', N'软件公司', 56),
+    ('ruku', N'入库', 57),
+    ('shanchu', N'删除', 58),
+    ('shengcheng', N'生成', 59),
+    ('shoufei', N'收费', 60),
+    ('shoufeiqingdan', N'收费清单', 61),
+    ('shoujian', N'收件', 62),
+    ('shouqian', N'首签', 63),
+    ('shuaxin', N'刷新', 64),
+    ('shuju', N'数据', 65),
+    ('shujuye', N'数据页', 66),
+    ('sz', N'设置', 67),
+    ('tj', N'统计', 68),
+    ('tongji', N'统计', 69),
+    ('tubiao', N'图标', 70),
+    ('tuichu', N'退出', 71),
+    ('tx', N'体系', 72),
+    ('waijian', N'外检', 73),
+    ('wanjian', N'完检', 74),
+    ('weituodan', N'委托单', 75),
+    ('xianghou', N'向后', 76),
+    ('xiangqian', N'向前', 77),
+    ('xianshiqi', N'显示器', 78),
+    ('xinjian', N'新建', 79),
+    ('xinxi', N'信息', 80),
+    ('xiugaizhengshu', N'修改证书', 81),
+    ('yiqi', N'仪器', 82),
+    ('yonghu', N'用户', 83),
+    ('you', N'右', 84),
+    ('youxiao', N'有效', 85),
+    ('zhengshu', N'证书', 86),
+    ('zhipu', N'竖铺', 87),
+    ('zhiwei', N'职位', 88),
+    ('zhiwen', N'指纹', 89),
+    ('zhuxiao', N'注销', 90),
+    ('zijian', N'自检', 91),
+    ('zl', N'质量', 92),
+    ('zu', N'组', 93),
+    ('zuixiao', N'最小化', 94),
+    ('zuo', N'左', 95),
+    ('zuzhijiagou', N'组织架构', 96),
+    ('loginbg0', N'登录背景0', 97),
+    ('loginbg1', N'登录背景1', 98),
+    ('loginbg2', N'登录背景2', 99),
+    ('loginbg3', N'登录背景3', 100),
+    ('loginbg4', N'登录背景4', 101),
+    ('loginbg5', N'登录背景5', 102),
+    ('loginbg6', N'登录背景6', 103),
+    ('loginbg7', N'登录背景7', 104),
+    ('loginbg8', N'登录背景8', 105),
+    ('loginbg9', N'登录背景9', 106)
+UPDATE [dbo].[SoftIcon] SET [Icon] = 0x89504E470D0A1A0A0000000D4948445200000020000000200806000000737A7AF40000001A4944415478DAEDC101010000008220FFAF6E484001000000EF0610200001C9B5C3B10000000049454E44AE426082
+GO
