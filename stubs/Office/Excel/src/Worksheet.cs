@@ -2,7 +2,6 @@
 // page setup (margins, header and footer texts stored in the file) and a page count estimated from the row heights.
 using System;
 using System.Collections.Generic;
-using NPOI.SS;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 
