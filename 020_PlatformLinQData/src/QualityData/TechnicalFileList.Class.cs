@@ -175,8 +175,6 @@ namespace Platform.LinQData.QualityData
                     // A null English name is stored as an empty string.
                     NameEn = NameEn == null ? "" : NameEn;
                     dc.TechnicalFileList.InsertOnSubmit(this);
-                    // No is the mapped key, so an insert with a No that already exists fails here
-                    // and returns false.
                     dc.SubmitChanges();
                     return true;
                 }
@@ -197,8 +195,8 @@ namespace Platform.LinQData.QualityData
             {
                 using (dcQDataContext dc = dcQDataContext.GetContext())
                 {
-                    // The lookup is by ID even though No is the mapped key. The row is loaded into
-                    // this context so the assignments below are tracked.
+                    // The lookup is by ID, the mapped key. The row is loaded into this context so the
+                    // assignments below, No included, are tracked.
                     TechnicalFileList itm = (from p in dc.TechnicalFileList where p.ID == this.ID select p).FirstOrDefault();
                     // Returns false when no row has this ID.
                     if (itm == null)

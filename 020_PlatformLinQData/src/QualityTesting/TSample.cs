@@ -83,9 +83,8 @@ namespace Platform.LinQData.QualityTesting
         }
 
         /// <summary>
-        /// No, not ID, is the mapped primary key, so LINQ to SQL tracks identity and builds update
-        /// and delete statements by No; changing No on a tracked object changes the key it is
-        /// matched by.
+        /// No is the sample number; ID is the mapped primary key, so No can be changed on a tracked
+        /// object.
         /// </summary>
         [Column(Storage="_No", DbType="VarChar(20) NOT NULL", CanBeNull=false)]
         public string No
