@@ -792,3 +792,210 @@ CREATE TABLE [dbo].[TApparatus] (
     [DateSend] datetime NOT NULL
 )
 GO
+
+-- 020 statistics (SFSummer): work load per department and per person
+-- The samples (TApparatus) of the orders (TForm) received from @start to @end (whole days), where a finished sample also
+-- has its finish date from @fstart to @fend; a NULL date sets no limit. The department is that of the sample's team
+-- ([Group] = UserTeam.TeamID), the tester is the ExcuteMan ("ID.Name") of its certificates, as in ChargeSummer.
+-- @type is the order type TForm.Type: 1 外检, 2 内检, 3 巡检, other values every type. Filters left NULL or '' set no
+-- limit: @workType = TApparatus.TestType, @consignType = TForm.Type, @teamname = UserTeam.TeamName, @appaname and
+-- @ctname are parts of the sample name and of the customer name. @ipcode is the code (TForm.CompanyNo) of the institute
+-- itself: with it, @iswx 0 keeps the internal orders (that customer) and @iswx 1 the external ones (other customers).
+-- Sums give per department or person: orders, samples, pieces, finished and overdue samples (finished after, or still
+-- open past, the planned date), certificates (decimal, as DSSta takes them), then the sample fees.
+CREATE PROCEDURE [dbo].[pdInfoSumDepartment]
+    @type int = 0,
+    @start datetime = NULL,
+    @end datetime = NULL,
+    @fstart datetime = NULL,
+    @fend datetime = NULL,
+    @workType varchar(50) = NULL,
+    @consignType varchar(50) = NULL,
+    @teamname varchar(50) = NULL,
+    @appaname varchar(300) = NULL,
+    @ctname varchar(200) = NULL,
+    @typeParam varchar(50) = NULL,
+    @iswx int = 0,
+    @ipcode varchar(50) = NULL
+AS
+BEGIN
+    -- @typeParam: one department, or NULL/'' for every department
+    SELECT d.[DepartmentID], d.[DepartmentName],
+        CAST(COUNT(DISTINCT a.[FormNo]) AS decimal(18,2)) AS [FormCount],
+        CAST(COUNT(*) AS decimal(18,2)) AS [AppaCount],
+        CAST(SUM(a.[Quantity]) AS decimal(18,2)) AS [Quantity],
+        CAST(SUM(CASE WHEN a.[IsFinished] = 1 THEN 1 ELSE 0 END) AS decimal(18,2)) AS [FinishedCount],
+        CAST(SUM(CASE WHEN a.[IsFinished] = 1 AND a.[DateFinished] > a.[DateFinishPlan] OR a.[IsFinished] = 0 AND a.[DateFinishPlan] < GETDATE() THEN 1 ELSE 0 END) AS decimal(18,2)) AS [OverdueCount],
+        CAST(SUM(ISNULL(c.[CertCount], 0)) AS decimal(18,2)) AS [CertCount],
+        SUM(a.[Fee_Amount]) AS [Fee_Amount], SUM(a.[Fee_DisAmount]) AS [Fee_DisAmount], SUM(a.[Fee_ActualPay]) AS [Fee_ActualPay]
+    FROM [dbo].[TApparatus] a
+        INNER JOIN [dbo].[TForm] f ON f.[FormNo] = a.[FormNo]
+        INNER JOIN [dbo].[UserTeam] t ON t.[TeamID] = a.[Group]
+        INNER JOIN [dbo].[UserDepartment] d ON d.[DepartmentID] = t.[DepartmentID]
+        LEFT JOIN (SELECT [FormNo], [FormItemNo], COUNT(*) AS [CertCount] FROM [dbo].[TCertDetail] GROUP BY [FormNo], [FormItemNo]) c
+            ON c.[FormNo] = a.[FormNo] AND c.[FormItemNo] = a.[ItemNo]
+    WHERE (ISNULL(@typeParam, '') = '' OR t.[DepartmentID] = @typeParam)
+        AND f.[Type] = CASE @type WHEN 1 THEN N'外检' WHEN 2 THEN N'内检' WHEN 3 THEN N'巡检' ELSE f.[Type] END
+        AND (@start IS NULL OR DATEDIFF(day, @start, a.[DateReceive]) >= 0) AND (@end IS NULL OR DATEDIFF(day, a.[DateReceive], @end) >= 0)
+        AND (a.[IsFinished] = 0 OR (@fstart IS NULL OR DATEDIFF(day, @fstart, a.[DateFinished]) >= 0) AND (@fend IS NULL OR DATEDIFF(day, a.[DateFinished], @fend) >= 0))
+        AND (ISNULL(@workType, '') = '' OR a.[TestType] = @workType) AND (ISNULL(@consignType, '') = '' OR f.[Type] = @consignType)
+        AND (ISNULL(@teamname, '') = '' OR t.[TeamName] = @teamname) AND (ISNULL(@appaname, '') = '' OR a.[Name] LIKE '%' + @appaname + '%')
+        AND (ISNULL(@ctname, '') = '' OR f.[CompanyName] LIKE '%' + @ctname + '%')
+        AND (ISNULL(@ipcode, '') = '' OR @iswx = 1 AND f.[CompanyNo] <> @ipcode OR @iswx <> 1 AND f.[CompanyNo] = @ipcode)
+    GROUP BY d.[DepartmentID], d.[DepartmentName]
+    ORDER BY d.[DepartmentID]
+END
+GO
+CREATE PROCEDURE [dbo].[pdInfoSumDepartmentOne]
+    @type int = 0,
+    @start datetime = NULL,
+    @end datetime = NULL,
+    @fstart datetime = NULL,
+    @fend datetime = NULL,
+    @workType varchar(50) = NULL,
+    @consignType varchar(50) = NULL,
+    @teamname varchar(50) = NULL,
+    @appaname varchar(300) = NULL,
+    @ctname varchar(200) = NULL,
+    @typeParam varchar(50) = NULL,
+    @iswx int = 0,
+    @ipcode varchar(50) = NULL
+AS
+BEGIN
+    -- @typeParam: the department; no row when it has no samples
+    SELECT d.[DepartmentID], d.[DepartmentName],
+        CAST(COUNT(DISTINCT a.[FormNo]) AS decimal(18,2)) AS [FormCount],
+        CAST(COUNT(*) AS decimal(18,2)) AS [AppaCount],
+        CAST(SUM(a.[Quantity]) AS decimal(18,2)) AS [Quantity],
+        CAST(SUM(CASE WHEN a.[IsFinished] = 1 THEN 1 ELSE 0 END) AS decimal(18,2)) AS [FinishedCount],
+        CAST(SUM(CASE WHEN a.[IsFinished] = 1 AND a.[DateFinished] > a.[DateFinishPlan] OR a.[IsFinished] = 0 AND a.[DateFinishPlan] < GETDATE() THEN 1 ELSE 0 END) AS decimal(18,2)) AS [OverdueCount],
+        CAST(SUM(ISNULL(c.[CertCount], 0)) AS decimal(18,2)) AS [CertCount],
+        SUM(a.[Fee_Amount]) AS [Fee_Amount], SUM(a.[Fee_DisAmount]) AS [Fee_DisAmount], SUM(a.[Fee_ActualPay]) AS [Fee_ActualPay]
+    FROM [dbo].[TApparatus] a
+        INNER JOIN [dbo].[TForm] f ON f.[FormNo] = a.[FormNo]
+        INNER JOIN [dbo].[UserTeam] t ON t.[TeamID] = a.[Group]
+        INNER JOIN [dbo].[UserDepartment] d ON d.[DepartmentID] = t.[DepartmentID]
+        LEFT JOIN (SELECT [FormNo], [FormItemNo], COUNT(*) AS [CertCount] FROM [dbo].[TCertDetail] GROUP BY [FormNo], [FormItemNo]) c
+            ON c.[FormNo] = a.[FormNo] AND c.[FormItemNo] = a.[ItemNo]
+    WHERE t.[DepartmentID] = @typeParam
+        AND f.[Type] = CASE @type WHEN 1 THEN N'外检' WHEN 2 THEN N'内检' WHEN 3 THEN N'巡检' ELSE f.[Type] END
+        AND (@start IS NULL OR DATEDIFF(day, @start, a.[DateReceive]) >= 0) AND (@end IS NULL OR DATEDIFF(day, a.[DateReceive], @end) >= 0)
+        AND (a.[IsFinished] = 0 OR (@fstart IS NULL OR DATEDIFF(day, @fstart, a.[DateFinished]) >= 0) AND (@fend IS NULL OR DATEDIFF(day, a.[DateFinished], @fend) >= 0))
+        AND (ISNULL(@workType, '') = '' OR a.[TestType] = @workType) AND (ISNULL(@consignType, '') = '' OR f.[Type] = @consignType)
+        AND (ISNULL(@teamname, '') = '' OR t.[TeamName] = @teamname) AND (ISNULL(@appaname, '') = '' OR a.[Name] LIKE '%' + @appaname + '%')
+        AND (ISNULL(@ctname, '') = '' OR f.[CompanyName] LIKE '%' + @ctname + '%')
+        AND (ISNULL(@ipcode, '') = '' OR @iswx = 1 AND f.[CompanyNo] <> @ipcode OR @iswx <> 1 AND f.[CompanyNo] = @ipcode)
+    GROUP BY d.[DepartmentID], d.[DepartmentName]
+END
+GO
+CREATE PROCEDURE [dbo].[pdInfoDetailDepartmentOne]
+    @type int = 0,
+    @start datetime = NULL,
+    @end datetime = NULL,
+    @fstart datetime = NULL,
+    @fend datetime = NULL,
+    @workType varchar(50) = NULL,
+    @consignType varchar(50) = NULL,
+    @teamname varchar(50) = NULL,
+    @appaname varchar(300) = NULL,
+    @ctname varchar(200) = NULL,
+    @typeParam varchar(50) = NULL,
+    @iswx int = 0,
+    @ipcode varchar(50) = NULL
+AS
+BEGIN
+    -- @typeParam: the department; one row per sample and certificate, as in ChargeSummer
+    SELECT d.[DepartmentID], d.[DepartmentName], t.[TeamName], a.[FormNo], a.[ItemNo], a.[DateReceive], a.[DateFinished], a.[DateFinishPlan],
+        f.[Type], a.[TestType], f.[CompanyName], a.[Name], a.[Model], a.[ProductNo], a.[Quantity], a.[IsFinished], a.[State],
+        a.[Fee_Amount], a.[Fee_DisAmount], a.[Fee_ActualPay], c.[CertNo], c.[ExcuteMan]
+    FROM [dbo].[TApparatus] a
+        INNER JOIN [dbo].[TForm] f ON f.[FormNo] = a.[FormNo]
+        INNER JOIN [dbo].[UserTeam] t ON t.[TeamID] = a.[Group]
+        INNER JOIN [dbo].[UserDepartment] d ON d.[DepartmentID] = t.[DepartmentID]
+        LEFT JOIN [dbo].[TCertDetail] c ON c.[FormNo] = a.[FormNo] AND c.[FormItemNo] = a.[ItemNo]
+    WHERE t.[DepartmentID] = @typeParam
+        AND f.[Type] = CASE @type WHEN 1 THEN N'外检' WHEN 2 THEN N'内检' WHEN 3 THEN N'巡检' ELSE f.[Type] END
+        AND (@start IS NULL OR DATEDIFF(day, @start, a.[DateReceive]) >= 0) AND (@end IS NULL OR DATEDIFF(day, a.[DateReceive], @end) >= 0)
+        AND (a.[IsFinished] = 0 OR (@fstart IS NULL OR DATEDIFF(day, @fstart, a.[DateFinished]) >= 0) AND (@fend IS NULL OR DATEDIFF(day, a.[DateFinished], @fend) >= 0))
+        AND (ISNULL(@workType, '') = '' OR a.[TestType] = @workType) AND (ISNULL(@consignType, '') = '' OR f.[Type] = @consignType)
+        AND (ISNULL(@teamname, '') = '' OR t.[TeamName] = @teamname) AND (ISNULL(@appaname, '') = '' OR a.[Name] LIKE '%' + @appaname + '%')
+        AND (ISNULL(@ctname, '') = '' OR f.[CompanyName] LIKE '%' + @ctname + '%')
+        AND (ISNULL(@ipcode, '') = '' OR @iswx = 1 AND f.[CompanyNo] <> @ipcode OR @iswx <> 1 AND f.[CompanyNo] = @ipcode)
+    ORDER BY a.[FormNo], a.[ItemNo]
+END
+GO
+CREATE PROCEDURE [dbo].[pdInfoSumUserOne]
+    @type int = 0,
+    @start datetime = NULL,
+    @end datetime = NULL,
+    @fstart datetime = NULL,
+    @fend datetime = NULL,
+    @workType varchar(50) = NULL,
+    @consignType varchar(50) = NULL,
+    @teamname varchar(50) = NULL,
+    @appaname varchar(300) = NULL,
+    @ctname varchar(200) = NULL,
+    @typeParam varchar(50) = NULL,
+    @iswx int = 0,
+    @ipcode varchar(50) = NULL
+AS
+BEGIN
+    -- @typeParam: the tester's UserID; the samples with a certificate of theirs; no row when there are none
+    SELECT @typeParam AS [UserID], ISNULL(u.[UserName], @typeParam) AS [UserName],
+        CAST(COUNT(DISTINCT a.[FormNo]) AS decimal(18,2)) AS [FormCount],
+        CAST(COUNT(*) AS decimal(18,2)) AS [AppaCount],
+        CAST(SUM(a.[Quantity]) AS decimal(18,2)) AS [Quantity],
+        CAST(SUM(CASE WHEN a.[IsFinished] = 1 THEN 1 ELSE 0 END) AS decimal(18,2)) AS [FinishedCount],
+        CAST(SUM(CASE WHEN a.[IsFinished] = 1 AND a.[DateFinished] > a.[DateFinishPlan] OR a.[IsFinished] = 0 AND a.[DateFinishPlan] < GETDATE() THEN 1 ELSE 0 END) AS decimal(18,2)) AS [OverdueCount],
+        CAST(SUM(c.[CertCount]) AS decimal(18,2)) AS [CertCount]
+    FROM [dbo].[TApparatus] a
+        INNER JOIN [dbo].[TForm] f ON f.[FormNo] = a.[FormNo]
+        INNER JOIN (SELECT [FormNo], [FormItemNo], COUNT(*) AS [CertCount] FROM [dbo].[TCertDetail] WHERE [ExcuteMan] LIKE @typeParam + '.%' GROUP BY [FormNo], [FormItemNo]) c
+            ON c.[FormNo] = a.[FormNo] AND c.[FormItemNo] = a.[ItemNo]
+        LEFT JOIN [dbo].[UserTeam] t ON t.[TeamID] = a.[Group]
+        LEFT JOIN [dbo].[Users] u ON u.[UserID] = @typeParam
+    WHERE f.[Type] = CASE @type WHEN 1 THEN N'外检' WHEN 2 THEN N'内检' WHEN 3 THEN N'巡检' ELSE f.[Type] END
+        AND (@start IS NULL OR DATEDIFF(day, @start, a.[DateReceive]) >= 0) AND (@end IS NULL OR DATEDIFF(day, a.[DateReceive], @end) >= 0)
+        AND (a.[IsFinished] = 0 OR (@fstart IS NULL OR DATEDIFF(day, @fstart, a.[DateFinished]) >= 0) AND (@fend IS NULL OR DATEDIFF(day, a.[DateFinished], @fend) >= 0))
+        AND (ISNULL(@workType, '') = '' OR a.[TestType] = @workType) AND (ISNULL(@consignType, '') = '' OR f.[Type] = @consignType)
+        AND (ISNULL(@teamname, '') = '' OR t.[TeamName] = @teamname) AND (ISNULL(@appaname, '') = '' OR a.[Name] LIKE '%' + @appaname + '%')
+        AND (ISNULL(@ctname, '') = '' OR f.[CompanyName] LIKE '%' + @ctname + '%')
+        AND (ISNULL(@ipcode, '') = '' OR @iswx = 1 AND f.[CompanyNo] <> @ipcode OR @iswx <> 1 AND f.[CompanyNo] = @ipcode)
+    GROUP BY u.[UserName]
+END
+GO
+CREATE PROCEDURE [dbo].[pdInfoDetailUserOne]
+    @type int = 0,
+    @start datetime = NULL,
+    @end datetime = NULL,
+    @fstart datetime = NULL,
+    @fend datetime = NULL,
+    @workType varchar(50) = NULL,
+    @consignType varchar(50) = NULL,
+    @teamname varchar(50) = NULL,
+    @appaname varchar(300) = NULL,
+    @ctname varchar(200) = NULL,
+    @typeParam varchar(50) = NULL,
+    @iswx int = 0,
+    @ipcode varchar(50) = NULL
+AS
+BEGIN
+    -- @typeParam: the tester's UserID; one row per certificate of theirs with its sample
+    SELECT c.[ExcuteMan], t.[TeamName], a.[FormNo], a.[ItemNo], a.[DateReceive], a.[DateFinished], a.[DateFinishPlan],
+        f.[Type], a.[TestType], f.[CompanyName], a.[Name], a.[Model], a.[ProductNo], a.[Quantity], a.[IsFinished], a.[State],
+        a.[Fee_Amount], a.[Fee_DisAmount], a.[Fee_ActualPay], c.[CertNo], c.[FinishDate]
+    FROM [dbo].[TApparatus] a
+        INNER JOIN [dbo].[TForm] f ON f.[FormNo] = a.[FormNo]
+        INNER JOIN [dbo].[TCertDetail] c ON c.[FormNo] = a.[FormNo] AND c.[FormItemNo] = a.[ItemNo]
+        LEFT JOIN [dbo].[UserTeam] t ON t.[TeamID] = a.[Group]
+    WHERE c.[ExcuteMan] LIKE @typeParam + '.%'
+        AND f.[Type] = CASE @type WHEN 1 THEN N'外检' WHEN 2 THEN N'内检' WHEN 3 THEN N'巡检' ELSE f.[Type] END
+        AND (@start IS NULL OR DATEDIFF(day, @start, a.[DateReceive]) >= 0) AND (@end IS NULL OR DATEDIFF(day, a.[DateReceive], @end) >= 0)
+        AND (a.[IsFinished] = 0 OR (@fstart IS NULL OR DATEDIFF(day, @fstart, a.[DateFinished]) >= 0) AND (@fend IS NULL OR DATEDIFF(day, a.[DateFinished], @fend) >= 0))
+        AND (ISNULL(@workType, '') = '' OR a.[TestType] = @workType) AND (ISNULL(@consignType, '') = '' OR f.[Type] = @consignType)
+        AND (ISNULL(@teamname, '') = '' OR t.[TeamName] = @teamname) AND (ISNULL(@appaname, '') = '' OR a.[Name] LIKE '%' + @appaname + '%')
+        AND (ISNULL(@ctname, '') = '' OR f.[CompanyName] LIKE '%' + @ctname + '%')
+        AND (ISNULL(@ipcode, '') = '' OR @iswx = 1 AND f.[CompanyNo] <> @ipcode OR @iswx <> 1 AND f.[CompanyNo] = @ipcode)
+    ORDER BY a.[FormNo], a.[ItemNo]
+END
+GO
