@@ -676,6 +676,36 @@ BEGIN
     ORDER BY a.[ItemNo]
 END
 GO
+-- The quality data's device list (with the ID of its last test), test records and standards, as far as the two
+-- procedures above read them
+CREATE TABLE [dbo].[DeviceList] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [No] varchar(100) NOT NULL,
+    [Name] varchar(100) NULL,
+    [Model] varchar(100) NULL,
+    [Range] varchar(200) NULL,
+    [ProductNoOfDevice] varchar(100) NULL,
+    [Tech] varchar(300) NULL,
+    [NameEn] varchar(600) NULL,
+    [ModelEn] varchar(300) NULL,
+    [RangeEn] varchar(300) NULL,
+    [TechEn] varchar(300) NULL,
+    [LastTestID] int NOT NULL
+)
+GO
+CREATE TABLE [dbo].[DeviceTestList] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [DateOfValid] datetime NOT NULL,
+    [CertificationNo] varchar(100) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TechnicalFileList] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [No] varchar(100) NOT NULL,
+    [Name] varchar(200) NULL,
+    [NameEn] varchar(600) NULL
+)
+GO
 
 -- 020 merged certificates (DCCertTiffDataContext): merge and print logs, the merged TIFF for printing and for viewing
 CREATE TABLE [dbo].[CertMergeLog] (
