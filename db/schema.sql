@@ -792,3 +792,756 @@ CREATE TABLE [dbo].[TApparatus] (
     [DateSend] datetime NOT NULL
 )
 GO
+
+-- 020 quality data (dcQDataContext, CProcForQ): device ledger and its test records, the technical-file library and its
+-- controlled copies, measurement standards with their devices, rechecks, attachments and development items, tester
+-- certificates. A device's "last test" in the views is its DeviceTestList row with the latest DateOfValid (then ID).
+CREATE TABLE [dbo].[DeviceList] (
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [NoOfDepartment] varchar(50) NULL,
+    [No] varchar(100) NOT NULL PRIMARY KEY,
+    [Name] varchar(100) NULL,
+    [DeviceType] varchar(100) NULL,
+    [Model] varchar(100) NULL,
+    [Range] varchar(200) NULL,
+    [State] varchar(100) NULL,
+    [NationalFrom] varchar(100) NULL,
+    [Manufacturer] varchar(200) NULL,
+    [ProductNoOfDevice] varchar(100) NULL,
+    [Quantity] int NOT NULL,
+    [Price] decimal(18,0) NOT NULL,
+    [NoOfCustodian] varchar(100) NULL,
+    [DateOfEnter] datetime NOT NULL,
+    [Location] varchar(100) NULL,
+    [Memo] varchar(600) NULL,
+    [Tech] varchar(300) NULL,
+    [NameEn] varchar(600) NULL,
+    [ModelEn] varchar(300) NULL,
+    [RangeEn] varchar(300) NULL,
+    [TechEn] varchar(300) NULL,
+    [ManufacturerEn] varchar(300) NULL,
+    [Unit] varchar(20) NULL,
+    [DateOfBuy] datetime NOT NULL,
+    [VoucherNo] varchar(200) NULL,
+    [Attachment] varchar(400) NULL,
+    [Supplier] varchar(100) NULL,
+    [DateOfState] datetime NOT NULL,
+    [LastTestID] int NOT NULL
+)
+GO
+CREATE TABLE [dbo].[DeviceTestList] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [TestType] varchar(100) NOT NULL,
+    [CycleOfTest] int NOT NULL,
+    [DateOfTest] datetime NOT NULL,
+    [DateOfValid] datetime NOT NULL,
+    [UnitOfTest] varchar(100) NOT NULL,
+    [AddressOfTest] varchar(200) NOT NULL,
+    [Tester] varchar(100) NOT NULL,
+    [ResultOfTest] varchar(600) NOT NULL,
+    [CertificationNo] varchar(100) NOT NULL,
+    [DateOfPlan] datetime NOT NULL,
+    [IsTested] bit NOT NULL,
+    [PriceOfTest] decimal(18,2) NOT NULL,
+    [MemoOfTest] varchar(50) NOT NULL,
+    [TestFormNo] varchar(50) NOT NULL,
+    [TiffFile] image NULL,
+    [DateOfConfirm] datetime NOT NULL,
+    [IDOfDeviceList] int NOT NULL,
+    [DeviceGrade] varchar(50) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TechnicalFileList] (
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [No] varchar(100) NOT NULL PRIMARY KEY,
+    [Name] varchar(200) NULL,
+    [Type] varchar(100) NULL,
+    [DateOfEnter] datetime NULL,
+    [Quantity] int NOT NULL,
+    [Price] decimal(18,0) NOT NULL,
+    [CopyNumber] int NOT NULL,
+    [Memo] varchar(600) NULL,
+    [IsUsing] bit NOT NULL,
+    [File_No] varchar(100) NULL,
+    [File_Unit] varchar(200) NULL,
+    [File_Author] varchar(100) NULL,
+    [File_Format] varchar(100) NULL,
+    [File_Auditor] varchar(100) NULL,
+    [File_ApprovalPerson] varchar(100) NULL,
+    [File_ApprovalDate] datetime NOT NULL,
+    [File_Memo] varchar(600) NULL,
+    [DateOfIssue] datetime NOT NULL,
+    [DateOfImplement] datetime NOT NULL,
+    [NameEn] varchar(600) NULL,
+    [PublishYear] varchar(20) NULL,
+    [ProfessionalCategories] varchar(50) NULL,
+    [Grade] varchar(100) NULL,
+    [ProType] varchar(100) NULL,
+    [File_ApprovalUnit] varchar(100) NULL,
+    [CentralizeDept] varchar(256) NULL,
+    [MemoForReplaced] varchar(100) NULL,
+    [IsRepeal] bit NOT NULL,
+    [DateOfRepeal] datetime NOT NULL,
+    [Execution] varchar(1) NOT NULL,
+    [IsCNAS] bit NOT NULL,
+    [IsHOKLAS] bit NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TechnicalFileRecipients] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [IDOfTechnicalFileList] int NOT NULL,
+    [FType] varchar(50) NOT NULL,
+    [DateOfReg] datetime NOT NULL,
+    [NameOfReg] varchar(100) NOT NULL,
+    [Quantity] int NOT NULL,
+    [Memo] varchar(600) NULL,
+    [IsUnderControl] bit NOT NULL,
+    [NoOfUnderControl] varchar(50) NOT NULL,
+    [IsRecycling] bit NOT NULL,
+    [DateOfRecycling] datetime NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TStandar] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [NoOfDepartment] varchar(50) NOT NULL,
+    [SN] varchar(20) NULL,
+    [Speciality] varchar(50) NULL,
+    [Project] varchar(50) NULL,
+    [Name] varchar(100) NULL,
+    [Code] varchar(50) NULL,
+    [Range] varchar(250) NULL,
+    [Uncertainty] varchar(350) NULL,
+    [Accuracy] varchar(250) NULL,
+    [Error] varchar(250) NULL,
+    [CertNum] varchar(80) NULL,
+    [SocialNum] varchar(80) NULL,
+    [BuildDate] smalldatetime NULL,
+    [IssuedDate] smalldatetime NULL,
+    [ExpiryDate] smalldatetime NULL,
+    [Remark] varchar(250) NULL,
+    [Duty] varchar(30) NULL,
+    [IsStop] bit NULL,
+    [StopTime] smalldatetime NULL,
+    [StorePlace] varchar(100) NULL
+)
+GO
+CREATE TABLE [dbo].[TStandarAttach] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [StandarID] int NOT NULL,
+    [AttachType] varchar(50) NOT NULL,
+    [AttachName] nvarchar(100) NULL,
+    [AttachDesc] nvarchar(100) NULL,
+    [AttachFile] varchar(100) NULL,
+    [AttachContent] image NULL,
+    CONSTRAINT [FK_TStandarAttach_TStandar] FOREIGN KEY ([StandarID]) REFERENCES [dbo].[TStandar] ([ID]) ON DELETE CASCADE
+)
+GO
+CREATE TABLE [dbo].[TStandarDevice] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [StandarID] int NOT NULL,
+    [IDOfDevice] int NOT NULL,
+    [IsMain] bit NOT NULL,
+    [SN] int NOT NULL,
+    CONSTRAINT [FK_TStandarDevice_TStandar] FOREIGN KEY ([StandarID]) REFERENCES [dbo].[TStandar] ([ID]) ON DELETE CASCADE
+)
+GO
+CREATE TABLE [dbo].[TStandarRecheck] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [StandarID] int NOT NULL,
+    [CheckTime] smalldatetime NOT NULL,
+    [CheckUnit] varchar(100) NOT NULL,
+    [CheckMan] varchar(50) NOT NULL,
+    [IsBook] bit NOT NULL,
+    [IsSpot] bit NOT NULL,
+    CONSTRAINT [FK_TStandarRecheck_TStandar] FOREIGN KEY ([StandarID]) REFERENCES [dbo].[TStandar] ([ID]) ON DELETE CASCADE
+)
+GO
+CREATE TABLE [dbo].[TStandarDevelop] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [BaseID] int NOT NULL,
+    [Name] varchar(100) NULL,
+    [Model] varchar(150) NULL,
+    [Range] varchar(250) NULL,
+    [Uncertainty] varchar(250) NULL,
+    [Accuracy] varchar(250) NULL,
+    [Error] varchar(500) NULL,
+    [Environment] varchar(500) NULL,
+    [Remark] varchar(250) NULL,
+    [IsVer] bit NOT NULL,
+    [IsCal] bit NOT NULL,
+    [IsTest] bit NOT NULL,
+    [IsCnal] bit NOT NULL,
+    [IsExtend] bit NOT NULL,
+    [NotShowInList] bit NOT NULL,
+    [Simple] bit NOT NULL,
+    [Accordings] varchar(2000) NULL
+)
+GO
+CREATE TABLE [dbo].[TStandarDevelopTechnicalFile] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [DevelopID] int NOT NULL,
+    [AccID] int NOT NULL,
+    CONSTRAINT [FK_TStandarDevelopTechnicalFile_TStandarDevelop] FOREIGN KEY ([DevelopID]) REFERENCES [dbo].[TStandarDevelop] ([ID]) ON DELETE CASCADE
+)
+GO
+CREATE TABLE [dbo].[TesterProjectList] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [NoOfProject] varchar(50) NOT NULL,
+    [NameOfProject] varchar(200) NOT NULL,
+    [Description] varchar(200) NULL,
+    [Memo] varchar(200) NULL,
+    [NoOfUnit] varchar(100) NULL
+)
+GO
+CREATE TABLE [dbo].[TesterCertList] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [UserID] varchar(50) NOT NULL,
+    [UserName] varchar(50) NOT NULL,
+    [CertificationType] varchar(100) NOT NULL,
+    [CertificationNo] varchar(100) NOT NULL,
+    [CertificationUnit] varchar(100) NULL
+)
+GO
+CREATE TABLE [dbo].[TesterCertProjectList] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [IDOfTesterCertList] int NOT NULL,
+    [ItemNo] int NOT NULL,
+    [NameOfProject] varchar(200) NOT NULL,
+    [DateOfCert] datetime NULL,
+    [DateOfValid] datetime NULL,
+    [Memo] varchar(100) NULL,
+    [IsApproved] bit NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TesterCertAttach] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [TesterID] int NOT NULL,
+    [FileType] varchar(50) NOT NULL,
+    [FileContent] varbinary(max) NULL
+)
+GO
+CREATE TABLE [dbo].[TStandarDevelopWorker] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [DevelopID] int NOT NULL,
+    [WorkerID] int NOT NULL,
+    [NameOfProject] varchar(100) NOT NULL,
+    CONSTRAINT [FK_TStandarDevelopWorker_TStandarDevelop] FOREIGN KEY ([DevelopID]) REFERENCES [dbo].[TStandarDevelop] ([ID]) ON DELETE CASCADE,
+    CONSTRAINT [FK_TStandarDevelopWorker_TesterCertList] FOREIGN KEY ([WorkerID]) REFERENCES [dbo].[TesterCertList] ([ID]) ON DELETE CASCADE
+)
+GO
+-- Technical files a development item may name as its "according" standards (AccID = TechnicalFileList.ID)
+CREATE VIEW [dbo].[V_Standar_According] AS
+SELECT [ID], [No], [PublishYear], [Name] FROM [dbo].[TechnicalFileList]
+GO
+-- Testers by certified project (ID = TesterCertList.ID, the WorkerID of TStandarDevelopWorker)
+CREATE VIEW [dbo].[V_Standar_Tester] AS
+SELECT DISTINCT c.[ID], c.[UserName], p.[NameOfProject]
+FROM [dbo].[TesterCertList] c
+    INNER JOIN [dbo].[TesterCertProjectList] p ON p.[IDOfTesterCertList] = c.[ID]
+GO
+-- Testers of a standard (ID = TStandar.ID): the workers of its development items
+CREATE VIEW [dbo].[V_TesterForStandar] AS
+SELECT DISTINCT d.[BaseID] AS [ID], c.[UserName], c.[CertificationNo]
+FROM [dbo].[TStandarDevelop] d
+    INNER JOIN [dbo].[TStandarDevelopWorker] w ON w.[DevelopID] = d.[ID]
+    INNER JOIN [dbo].[TesterCertList] c ON c.[ID] = w.[WorkerID]
+GO
+-- Devices with their last test (ID = DeviceList.ID)
+CREATE VIEW [dbo].[V_Standar_Mechine_ForQuery] AS
+SELECT d.[ID], d.[No], d.[Name], d.[Model], d.[Range], d.[Tech], d.[ProductNoOfDevice], d.[Manufacturer], d.[Price],
+    t.[CycleOfTest], t.[DateOfTest], t.[UnitOfTest], t.[CertificationNo], t.[ResultOfTest], t.[DateOfValid]
+FROM [dbo].[DeviceList] d
+    LEFT JOIN [dbo].[DeviceTestList] t ON t.[ID] = (SELECT TOP 1 x.[ID] FROM [dbo].[DeviceTestList] x
+        WHERE x.[IDOfDeviceList] = d.[ID] ORDER BY x.[DateOfValid] DESC, x.[ID] DESC)
+GO
+-- The devices of each standard with their last test
+CREATE VIEW [dbo].[V_Standar_Mechine] AS
+SELECT d.[ID], d.[No], d.[Name], d.[Model], d.[Range], d.[Tech], d.[ProductNoOfDevice], d.[Manufacturer],
+    t.[CycleOfTest], t.[DateOfTest], t.[DateOfValid], t.[UnitOfTest], t.[CertificationNo], t.[ResultOfTest], d.[Price],
+    s.[StandarID], s.[IsMain], s.[SN]
+FROM [dbo].[TStandarDevice] s
+    INNER JOIN [dbo].[DeviceList] d ON d.[ID] = s.[IDOfDevice]
+    LEFT JOIN [dbo].[DeviceTestList] t ON t.[ID] = (SELECT TOP 1 x.[ID] FROM [dbo].[DeviceTestList] x
+        WHERE x.[IDOfDeviceList] = d.[ID] ORDER BY x.[DateOfValid] DESC, x.[ID] DESC)
+GO
+-- Devices with their last test for the weekly check and the certificate equipment list; DateOfValid 1900-01-01 when
+-- never tested
+CREATE VIEW [dbo].[V_DeviceWeekTest] AS
+SELECT d.[NoOfDepartment], d.[No] AS [EquipmentNo], d.[Name], ISNULL(d.[Model], '') AS [Model],
+    ISNULL(t.[CertificationNo], '') AS [CertificationNo], ISNULL(t.[DateOfValid], CONVERT(datetime, '1900-01-01')) AS [DateOfValid],
+    ISNULL(d.[Tech], '') AS [Tech], ISNULL(d.[ProductNoOfDevice], '') AS [ProductNoOfDevice], ISNULL(d.[NameEn], '') AS [NameEn],
+    ISNULL(d.[ModelEn], '') AS [ModelEn], ISNULL(d.[TechEn], '') AS [TechEn], ISNULL(d.[Range], '') AS [Range],
+    '' AS [EquipmentSign], ISNULL(d.[RangeEn], '') AS [RangeEn], ISNULL(d.[DeviceType], '') AS [DeviceType],
+    ISNULL(d.[State], '') AS [State], t.[DateOfConfirm], d.[Location], t.[UnitOfTest], t.[DateOfTest], t.[CycleOfTest],
+    t.[TestType], d.[Quantity]
+FROM [dbo].[DeviceList] d
+    LEFT JOIN [dbo].[DeviceTestList] t ON t.[ID] = (SELECT TOP 1 x.[ID] FROM [dbo].[DeviceTestList] x
+        WHERE x.[IDOfDeviceList] = d.[ID] ORDER BY x.[DateOfValid] DESC, x.[ID] DESC)
+GO
+-- Device ledger search: one text column (keyword contained), one date column (from <= date < to), one number column
+-- (min..max), the state ('' or 全部: every state); an empty column name leaves that filter out
+CREATE PROCEDURE [dbo].[pdDeviceListQuery]
+    @StringColName varchar(50) = '',
+    @StringKeyWord varchar(200) = '',
+    @DateColName varchar(50) = '',
+    @DateFrom datetime = '1900-01-01',
+    @DateTo datetime = '2079-06-06',
+    @NumColName varchar(50) = '',
+    @NumValueMin decimal(18,4) = 0,
+    @NumValueMax decimal(18,4) = 0,
+    @State varchar(100) = ''
+AS
+BEGIN
+    SET @StringKeyWord = '%' + ISNULL(@StringKeyWord, '') + '%'
+    SELECT d.* FROM [dbo].[DeviceList] d
+    WHERE (ISNULL(@StringColName, '') = ''
+            OR (@StringColName = 'NoOfDepartment' AND d.[NoOfDepartment] LIKE @StringKeyWord)
+            OR (@StringColName = 'No' AND d.[No] LIKE @StringKeyWord)
+            OR (@StringColName = 'Name' AND d.[Name] LIKE @StringKeyWord)
+            OR (@StringColName = 'DeviceType' AND d.[DeviceType] LIKE @StringKeyWord)
+            OR (@StringColName = 'Model' AND d.[Model] LIKE @StringKeyWord)
+            OR (@StringColName = 'Range' AND d.[Range] LIKE @StringKeyWord)
+            OR (@StringColName = 'State' AND d.[State] LIKE @StringKeyWord)
+            OR (@StringColName = 'NationalFrom' AND d.[NationalFrom] LIKE @StringKeyWord)
+            OR (@StringColName = 'Manufacturer' AND d.[Manufacturer] LIKE @StringKeyWord)
+            OR (@StringColName = 'ProductNoOfDevice' AND d.[ProductNoOfDevice] LIKE @StringKeyWord)
+            OR (@StringColName = 'NoOfCustodian' AND d.[NoOfCustodian] LIKE @StringKeyWord)
+            OR (@StringColName = 'Location' AND d.[Location] LIKE @StringKeyWord)
+            OR (@StringColName = 'Memo' AND d.[Memo] LIKE @StringKeyWord)
+            OR (@StringColName = 'Tech' AND d.[Tech] LIKE @StringKeyWord)
+            OR (@StringColName = 'Unit' AND d.[Unit] LIKE @StringKeyWord)
+            OR (@StringColName = 'VoucherNo' AND d.[VoucherNo] LIKE @StringKeyWord)
+            OR (@StringColName = 'Supplier' AND d.[Supplier] LIKE @StringKeyWord))
+        AND (ISNULL(@DateColName, '') = ''
+            OR (@DateColName = 'DateOfEnter' AND d.[DateOfEnter] >= @DateFrom AND d.[DateOfEnter] < @DateTo)
+            OR (@DateColName = 'DateOfBuy' AND d.[DateOfBuy] >= @DateFrom AND d.[DateOfBuy] < @DateTo)
+            OR (@DateColName = 'DateOfState' AND d.[DateOfState] >= @DateFrom AND d.[DateOfState] < @DateTo))
+        AND (ISNULL(@NumColName, '') = ''
+            OR (@NumColName = 'Quantity' AND d.[Quantity] >= @NumValueMin AND d.[Quantity] <= @NumValueMax)
+            OR (@NumColName = 'Price' AND d.[Price] >= @NumValueMin AND d.[Price] <= @NumValueMax))
+        AND (ISNULL(@State, '') = '' OR @State = '全部' OR d.[State] = @State)
+    ORDER BY d.[No]
+END
+GO
+CREATE PROCEDURE [dbo].[pdGetDeviceListByDeptNo]
+    @deptno varchar(50) = ''
+AS
+BEGIN
+    SELECT * FROM [dbo].[DeviceList] WHERE ISNULL(@deptno, '') = '' OR [NoOfDepartment] = @deptno ORDER BY [No]
+END
+GO
+CREATE PROCEDURE [dbo].[pdGetDeviceTestListByDeviceID]
+    @IDOfDeviceList int = 0
+AS
+BEGIN
+    SELECT * FROM [dbo].[DeviceTestList] WHERE [IDOfDeviceList] = @IDOfDeviceList ORDER BY [DateOfValid] DESC, [ID] DESC
+END
+GO
+CREATE PROCEDURE [dbo].[pdGetTechnicalFileListByTFType]
+    @type varchar(100) = ''
+AS
+BEGIN
+    SELECT * FROM [dbo].[TechnicalFileList] WHERE ISNULL(@type, '') = '' OR [Type] = @type ORDER BY [No]
+END
+GO
+-- Technical-file library search: the type ('' or 全部: every type), number, year and name contained
+CREATE PROCEDURE [dbo].[pdTechnicalFileListQuery]
+    @Type varchar(100) = '',
+    @No varchar(100) = '',
+    @PublishYear varchar(20) = '',
+    @Name varchar(200) = ''
+AS
+BEGIN
+    SELECT * FROM [dbo].[TechnicalFileList]
+    WHERE (ISNULL(@Type, '') = '' OR @Type = '全部' OR [Type] = @Type)
+        AND [No] LIKE '%' + ISNULL(@No, '') + '%'
+        AND ISNULL([PublishYear], '') LIKE '%' + ISNULL(@PublishYear, '') + '%'
+        AND ISNULL([Name], '') LIKE '%' + ISNULL(@Name, '') + '%'
+    ORDER BY [No]
+END
+GO
+-- Tester certificates with their projects certified from @datefrom up to (not including) @dateto; type ('' or 全部:
+-- every type), user name and project contained
+CREATE PROCEDURE [dbo].[pdTesterCertListQuery]
+    @datefrom datetime = '1900-01-01',
+    @dateto datetime = '2079-06-06',
+    @certtype varchar(100) = '',
+    @username varchar(50) = '',
+    @nameofproject varchar(200) = ''
+AS
+BEGIN
+    SELECT c.[ID], c.[UserID], c.[UserName], c.[CertificationType], c.[CertificationNo], c.[CertificationUnit],
+        p.[ItemNo], p.[NameOfProject], p.[DateOfCert], p.[DateOfValid], p.[Memo], p.[IsApproved]
+    FROM [dbo].[TesterCertList] c
+        INNER JOIN [dbo].[TesterCertProjectList] p ON p.[IDOfTesterCertList] = c.[ID]
+    WHERE p.[DateOfCert] >= @datefrom AND p.[DateOfCert] < @dateto
+        AND (ISNULL(@certtype, '') = '' OR @certtype = '全部' OR c.[CertificationType] = @certtype)
+        AND c.[UserName] LIKE '%' + ISNULL(@username, '') + '%'
+        AND p.[NameOfProject] LIKE '%' + ISNULL(@nameofproject, '') + '%'
+    ORDER BY c.[UserName], c.[ID], p.[ItemNo]
+END
+GO
+-- Development-item search (also the model for CProcForQ.QueryByDataType): one text column of the item, one date column
+-- of its standard (TStandar), ID or BaseID in a range, one bit column equal to @BoolValue ('True'/'False')
+CREATE PROCEDURE [dbo].[pdTStandarDevelopQuery]
+    @StringColName varchar(50) = '',
+    @StringKeyWord varchar(200) = '',
+    @DateColName varchar(50) = '',
+    @DateFrom datetime = '1900-01-01',
+    @DateTo datetime = '2079-06-06',
+    @NumColName varchar(50) = '',
+    @NumValueMin decimal(18,4) = 0,
+    @NumValueMax decimal(18,4) = 0,
+    @BoolColName varchar(50) = '',
+    @BoolValue varchar(10) = 'True'
+AS
+BEGIN
+    SET @StringKeyWord = '%' + ISNULL(@StringKeyWord, '') + '%'
+    SELECT d.* FROM [dbo].[TStandarDevelop] d
+        LEFT JOIN [dbo].[TStandar] s ON s.[ID] = d.[BaseID]
+    WHERE (ISNULL(@StringColName, '') = ''
+            OR (@StringColName = 'Name' AND d.[Name] LIKE @StringKeyWord)
+            OR (@StringColName = 'Model' AND d.[Model] LIKE @StringKeyWord)
+            OR (@StringColName = 'Range' AND d.[Range] LIKE @StringKeyWord)
+            OR (@StringColName = 'Uncertainty' AND d.[Uncertainty] LIKE @StringKeyWord)
+            OR (@StringColName = 'Accuracy' AND d.[Accuracy] LIKE @StringKeyWord)
+            OR (@StringColName = 'Error' AND d.[Error] LIKE @StringKeyWord)
+            OR (@StringColName = 'Environment' AND d.[Environment] LIKE @StringKeyWord)
+            OR (@StringColName = 'Remark' AND d.[Remark] LIKE @StringKeyWord)
+            OR (@StringColName = 'Accordings' AND d.[Accordings] LIKE @StringKeyWord))
+        AND (ISNULL(@DateColName, '') = ''
+            OR (@DateColName = 'BuildDate' AND s.[BuildDate] >= @DateFrom AND s.[BuildDate] < @DateTo)
+            OR (@DateColName = 'IssuedDate' AND s.[IssuedDate] >= @DateFrom AND s.[IssuedDate] < @DateTo)
+            OR (@DateColName = 'ExpiryDate' AND s.[ExpiryDate] >= @DateFrom AND s.[ExpiryDate] < @DateTo))
+        AND (ISNULL(@NumColName, '') = ''
+            OR (@NumColName = 'ID' AND d.[ID] >= @NumValueMin AND d.[ID] <= @NumValueMax)
+            OR (@NumColName = 'BaseID' AND d.[BaseID] >= @NumValueMin AND d.[BaseID] <= @NumValueMax))
+        AND (ISNULL(@BoolColName, '') = ''
+            OR (@BoolColName = 'IsVer' AND d.[IsVer] = CASE WHEN @BoolValue = 'True' THEN 1 ELSE 0 END)
+            OR (@BoolColName = 'IsCal' AND d.[IsCal] = CASE WHEN @BoolValue = 'True' THEN 1 ELSE 0 END)
+            OR (@BoolColName = 'IsTest' AND d.[IsTest] = CASE WHEN @BoolValue = 'True' THEN 1 ELSE 0 END)
+            OR (@BoolColName = 'IsCnal' AND d.[IsCnal] = CASE WHEN @BoolValue = 'True' THEN 1 ELSE 0 END)
+            OR (@BoolColName = 'IsExtend' AND d.[IsExtend] = CASE WHEN @BoolValue = 'True' THEN 1 ELSE 0 END)
+            OR (@BoolColName = 'NotShowInList' AND d.[NotShowInList] = CASE WHEN @BoolValue = 'True' THEN 1 ELSE 0 END)
+            OR (@BoolColName = 'Simple' AND d.[Simple] = CASE WHEN @BoolValue = 'True' THEN 1 ELSE 0 END))
+    ORDER BY d.[BaseID], d.[Name]
+END
+GO
+-- Measuring equipment for a certificate: the department's devices ('' : every department) with their last test, @QSKey
+-- naming the column searched for @QSValue (EquipmentNo/No, Name, Model, ProductNoOfDevice, DeviceType, Location;
+-- @QueryType '精确' for an equal value, otherwise contained), @EquipmentSign given back in every row
+CREATE PROCEDURE [dbo].[pd4CertQueryEquipment]
+    @NoOfDepartment varchar(50) = '',
+    @QSKey varchar(50) = '',
+    @QSValue varchar(200) = '',
+    @EquipmentSign varchar(8) = '',
+    @QueryType varchar(20) = ''
+AS
+BEGIN
+    IF ISNULL(@QueryType, '') <> '精确'
+        SET @QSValue = '%' + ISNULL(@QSValue, '') + '%'
+    SELECT v.[NoOfDepartment], v.[EquipmentNo], v.[Name], v.[Model], v.[CertificationNo], v.[DateOfValid], v.[Tech],
+        v.[ProductNoOfDevice], v.[NameEn], v.[ModelEn], v.[TechEn], v.[Range], ISNULL(@EquipmentSign, '') AS [EquipmentSign],
+        v.[RangeEn], v.[DeviceType], v.[State], v.[DateOfConfirm], v.[Location], v.[UnitOfTest], v.[DateOfTest],
+        v.[CycleOfTest], v.[TestType], v.[Quantity]
+    FROM [dbo].[V_DeviceWeekTest] v
+    WHERE (ISNULL(@NoOfDepartment, '') = '' OR v.[NoOfDepartment] = @NoOfDepartment)
+        AND (ISNULL(@QSKey, '') = ''
+            OR (@QSKey IN ('EquipmentNo', 'No') AND v.[EquipmentNo] LIKE @QSValue)
+            OR (@QSKey = 'Name' AND v.[Name] LIKE @QSValue)
+            OR (@QSKey = 'Model' AND v.[Model] LIKE @QSValue)
+            OR (@QSKey = 'ProductNoOfDevice' AND v.[ProductNoOfDevice] LIKE @QSValue)
+            OR (@QSKey = 'DeviceType' AND v.[DeviceType] LIKE @QSValue)
+            OR (@QSKey = 'Location' AND v.[Location] LIKE @QSValue))
+    ORDER BY v.[EquipmentNo]
+END
+GO
+-- Standards for a certificate, repealed ones left out: type ('' : every type), number and name contained
+CREATE PROCEDURE [dbo].[pd4CertQueryTechnicalFile]
+    @Type varchar(100) = '',
+    @No varchar(100) = '',
+    @Name varchar(200) = ''
+AS
+BEGIN
+    SELECT [No], [Name], [Type], ISNULL([NameEn], '') AS [NameEn], [Execution]
+    FROM [dbo].[TechnicalFileList]
+    WHERE [IsRepeal] = 0
+        AND (ISNULL(@Type, '') = '' OR [Type] = @Type)
+        AND [No] LIKE '%' + ISNULL(@No, '') + '%'
+        AND ISNULL([Name], '') LIKE '%' + ISNULL(@Name, '') + '%'
+    ORDER BY [No]
+END
+GO
+-- The standards a device belongs to
+CREATE PROCEDURE [dbo].[pdGetTStandarByIDOfDevice]
+    @IDOfDevice int = 0
+AS
+BEGIN
+    SELECT s.* FROM [dbo].[TStandar] s
+    WHERE EXISTS (SELECT 1 FROM [dbo].[TStandarDevice] x WHERE x.[StandarID] = s.[ID] AND x.[IDOfDevice] = @IDOfDevice)
+    ORDER BY s.[NoOfDepartment], s.[SN]
+END
+GO
+
+-- 020 quality testing (dcQTDataContext): layouts and templates per setting, samples and spot checks with their result
+-- documents, stone forms and their items, jewellery and noble-metal items. Sign-off dates hold 1900-01-01 until signed.
+CREATE TABLE [dbo].[TSettingQT] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FSettingName] varchar(50) NOT NULL,
+    [FDataType] varchar(50) NOT NULL,
+    [FColName] varchar(50) NOT NULL,
+    [FHeardText] varchar(50) NOT NULL,
+    [FListOrder] int NOT NULL,
+    [FIsVisual] bit NOT NULL,
+    [FWidth] int NOT NULL,
+    [FTableNum] int NOT NULL,
+    [FRow] int NOT NULL,
+    [FCol] int NOT NULL,
+    [IsBookMark] bit NOT NULL,
+    [CertTableNum] int NOT NULL,
+    [CertRow] int NOT NULL,
+    [CertCol] int NOT NULL,
+    [CertIsBookMark] bit NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TQTDatumOle] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FType] varchar(50) NULL,
+    [FFileName] varchar(100) NULL,
+    [FSettingName] varchar(200) NOT NULL,
+    [Datum] image NULL
+)
+GO
+CREATE TABLE [dbo].[TSample] (
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [No] varchar(20) NOT NULL PRIMARY KEY,
+    [CompanyName] varchar(200) NOT NULL,
+    [CompanyAddress] varchar(200) NOT NULL,
+    [ZipCode] varchar(20) NOT NULL,
+    [Telephone] varchar(20) NOT NULL,
+    [Fax] varchar(20) NULL,
+    [LinkMan] varchar(20) NULL,
+    [BeCheckCompany] varchar(200) NULL,
+    [Name] varchar(200) NULL,
+    [Model] varchar(200) NULL,
+    [Grade] varchar(200) NULL,
+    [ProductDate] varchar(50) NULL,
+    [BatchNo] varchar(100) NULL,
+    [Quantity] decimal(18,2) NULL,
+    [Unit] varchar(5) NULL,
+    [Logo] varchar(200) NULL,
+    [Manufacturer] varchar(200) NULL,
+    [SampleState] varchar(20) NULL,
+    [Productstandards] varchar(200) NULL,
+    [TestProject] varchar(200) NULL,
+    [TestAccording] varchar(200) NULL,
+    [TestPrice] decimal(18,2) NOT NULL,
+    [Memo] varchar(200) NULL,
+    [DateReceive] datetime NULL,
+    [DateSend] datetime NULL,
+    [NameOfFinished] varchar(20) NULL,
+    [DateFinished] datetime NULL,
+    [DateFinishPlan] datetime NULL,
+    [Progress] varchar(20) NULL,
+    [Group] varchar(20) NULL,
+    [ExcuteMan] varchar(30) NULL,
+    [ExcuteDate] smalldatetime NULL,
+    [CheckMan] varchar(30) NULL,
+    [CheckDate] smalldatetime NULL,
+    [ApproveMan] varchar(30) NULL,
+    [ApproveDate] smalldatetime NULL,
+    [CertNo] varchar(50) NULL,
+    [Environment] varchar(100) NULL,
+    [SampleBase] varchar(100) NULL,
+    [SampleAddress] varchar(100) NULL,
+    [SampleType] varchar(30) NULL,
+    [Conclusion] varchar(300) NULL,
+    [IsCharge] bit NOT NULL,
+    [DateOfCharge] datetime NULL,
+    [NameOfCharge] varchar(30) NULL
+)
+GO
+CREATE TABLE [dbo].[TSampleDatumOle] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [SampleID] int NOT NULL,
+    [Datum] image NULL,
+    [PDFDatum] image NULL
+)
+GO
+CREATE TABLE [dbo].[TSpotcheck] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [No] varchar(20) NOT NULL,
+    [TaskSource] varchar(100) NULL,
+    [TestType] varchar(20) NULL,
+    [CompanyName] varchar(200) NULL,
+    [LegalPerson] varchar(20) NULL,
+    [CompanyAddress] varchar(200) NULL,
+    [LinkMan] varchar(20) NULL,
+    [CompanyLinkAddress] varchar(200) NULL,
+    [CompanyNo] varchar(100) NULL,
+    [ZipCode] varchar(20) NULL,
+    [Telephone] varchar(20) NULL,
+    [Mobile] varchar(20) NULL,
+    [ProductCompanyName] varchar(20) NULL,
+    [ProductAddress] varchar(100) NULL,
+    [ProductZipCode] varchar(100) NULL,
+    [ProductLegalPerson] varchar(100) NULL,
+    [ProductLinkman] varchar(100) NULL,
+    [ProductTel] varchar(100) NULL,
+    [ProductCompanyNo] varchar(100) NULL,
+    [ProductCompanyScale] varchar(100) NULL,
+    [SaleMoney] varchar(200) NULL,
+    [Economictype] varchar(100) NULL,
+    [Productionpermit] varchar(100) NULL,
+    [ProductName] varchar(200) NULL,
+    [Model] varchar(200) NULL,
+    [ProductDate] varchar(50) NULL,
+    [Logo] varchar(200) NULL,
+    [Grade] varchar(200) NULL,
+    [Quantity] decimal(18,2) NULL,
+    [SampleBase] varchar(100) NULL,
+    [ProductBatch] varchar(100) NULL,
+    [ProductPrice] varchar(100) NULL,
+    [BatchTotal] varchar(100) NULL,
+    [Standard] varchar(100) NULL,
+    [SpareAndLocation] varchar(100) NULL,
+    [Sealingstate] varchar(100) NULL,
+    [Samplinglocation] varchar(100) NULL,
+    [IsPass] varchar(10) NULL,
+    [SampleSendLastDate] varchar(100) NULL,
+    [SampleSendAddress] varchar(100) NULL,
+    [SuperviseSpotchecks] varchar(200) NULL,
+    [SamplingName] varchar(200) NULL,
+    [SamplingLinkMan] varchar(200) NULL,
+    [SamplingAddress] varchar(200) NULL,
+    [SamplingTel] varchar(200) NULL,
+    [SamplingZipCode] varchar(200) NULL,
+    [SamplingFax] varchar(100) NULL,
+    [SamplingEmail] varchar(100) NULL,
+    [SamplingPeples] varchar(100) NULL,
+    [SamplingDate] datetime NULL,
+    [NameOfFinished] varchar(20) NULL,
+    [DateFinished] datetime NULL,
+    [DateFinishPlan] datetime NULL,
+    [Progress] varchar(20) NULL,
+    [Group] varchar(20) NULL,
+    [ExcuteMan] varchar(30) NULL,
+    [ExcuteDate] smalldatetime NULL,
+    [CheckMan] varchar(30) NULL,
+    [CheckDate] smalldatetime NULL,
+    [ApproveMan] varchar(30) NULL,
+    [ApproveDate] smalldatetime NULL,
+    [CertNo] varchar(50) NULL,
+    [Conclusion] varchar(300) NULL,
+    [TestPrice] decimal(18,2) NULL,
+    [IsCharge] bit NULL,
+    [DateOfCharge] datetime NULL,
+    [NameOfCharge] varchar(30) NULL,
+    [Memo] varchar(300) NULL
+)
+GO
+CREATE TABLE [dbo].[TSpotcheckDatumOle] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [SpotcheckID] int NOT NULL,
+    [Datum] image NULL,
+    [PDFDatum] image NULL
+)
+GO
+CREATE TABLE [dbo].[TStoneForm] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FormNo] varchar(50) NOT NULL,
+    [Type] varchar(50) NOT NULL,
+    [State] varchar(50) NOT NULL,
+    [DateReceive] datetime NOT NULL,
+    [CompanyName] varchar(200) NOT NULL,
+    [CompanyAddress] varchar(200) NOT NULL,
+    [BillType] varchar(10) NOT NULL,
+    [BillName] varchar(200) NOT NULL,
+    [Department] varchar(50) NOT NULL,
+    [LinkName] varchar(50) NOT NULL,
+    [Mobile] varchar(50) NOT NULL,
+    [Tel] varchar(50) NOT NULL,
+    [Fax] varchar(50) NOT NULL,
+    [Email] varchar(50) NOT NULL,
+    [Require] varchar(200) NOT NULL,
+    [Remark] varchar(max) NOT NULL,
+    [IsCharge] bit NOT NULL,
+    [DateOfCharge] datetime NULL,
+    [NameOfCharge] varchar(30) NULL,
+    [TestPrice] decimal(18,2) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TStoneDetail] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FormNo] varchar(50) NOT NULL,
+    [ItemNo] int NOT NULL,
+    [Name] varchar(300) NOT NULL,
+    [Model] varchar(200) NOT NULL,
+    [ProductNo] varchar(100) NOT NULL,
+    [Logo] varchar(100) NOT NULL,
+    [Quantity] int NOT NULL,
+    [Appearance] varchar(200) NOT NULL,
+    [Tech] varchar(200) NOT NULL,
+    [Require] varchar(200) NOT NULL,
+    [Memo] varchar(200) NOT NULL,
+    [Fee] decimal(18,2) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TJewellery] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FormNo] varchar(20) NOT NULL,
+    [ItemNo] int NOT NULL,
+    [CertNo] varchar(50) NULL,
+    [WGMS] varchar(100) NULL,
+    [FDJY] varchar(100) NULL,
+    [GXTZ] varchar(100) NULL,
+    [HWGP] varchar(100) NULL,
+    [Memo] varchar(100) NULL,
+    [ExcuteMan] varchar(30) NULL,
+    [ExcuteDate] smalldatetime NULL,
+    [CheckMan] varchar(30) NULL,
+    [CheckDate] smalldatetime NULL,
+    [ApproveMan] varchar(30) NULL,
+    [ApproveDate] smalldatetime NULL,
+    [Conclusion] varchar(300) NULL,
+    [Quality] varchar(30) NULL,
+    [ZSL] varchar(200) NULL,
+    [ZWKJGP] varchar(100) NULL,
+    [Tech] varchar(100) NULL,
+    [imgDatum] image NULL,
+    [Datum] image NULL
+)
+GO
+CREATE TABLE [dbo].[TNoblemetal] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FormNo] varchar(20) NOT NULL,
+    [ItemNo] int NOT NULL,
+    [CertNo] varchar(50) NULL,
+    [Name] varchar(100) NULL,
+    [Quality] varchar(30) NULL,
+    [Conclusion] varchar(300) NULL,
+    [Memo] varchar(100) NULL,
+    [ExcuteMan] varchar(30) NULL,
+    [ExcuteDate] smalldatetime NULL,
+    [CheckMan] varchar(30) NULL,
+    [CheckDate] smalldatetime NULL,
+    [ApproveMan] varchar(30) NULL,
+    [ApproveDate] smalldatetime NULL,
+    [Datum] image NULL
+)
+GO
+-- The spot checks as the sign-off lists and the Excel result page read them (ID = TSpotcheck.ID)
+CREATE VIEW [dbo].[vw4JYFinished] AS
+SELECT * FROM [dbo].[TSpotcheck]
+GO
+-- Jewellery report: each item with its stone-form item (by FormNo, ItemNo) and the form's customer
+CREATE VIEW [dbo].[vwJewellery] AS
+SELECT j.[ID], j.[FormNo], j.[ItemNo], j.[CertNo], ISNULL(d.[Name], '') AS [Name], ISNULL(d.[Model], '') AS [Model],
+    ISNULL(d.[ProductNo], '') AS [ProductNo], ISNULL(d.[Logo], '') AS [Logo], d.[Quantity], j.[WGMS], j.[FDJY], j.[GXTZ], j.[HWGP],
+    j.[ZSL], j.[ZWKJGP], j.[Tech], j.[Quality], j.[Conclusion], j.[Memo], j.[ExcuteMan], j.[ExcuteDate], j.[CheckMan],
+    j.[CheckDate], j.[ApproveMan], j.[ApproveDate], j.[imgDatum], ISNULL(f.[CompanyName], '') AS [CompanyName],
+    ISNULL(f.[CompanyAddress], '') AS [CompanyAddress], f.[DateReceive]
+FROM [dbo].[TJewellery] j
+    LEFT JOIN [dbo].[TStoneForm] f ON f.[FormNo] = j.[FormNo]
+    LEFT JOIN [dbo].[TStoneDetail] d ON d.[FormNo] = j.[FormNo] AND d.[ItemNo] = j.[ItemNo]
+GO
