@@ -216,7 +216,8 @@ namespace Enterprise.Tests
         {
             using (TestFolder folder = new TestFolder())
             {
-                Sql("INSERT INTO DeviceList ([No], [Name], LastTestID) VALUES (@no, N'活塞压力计', 0)", new SqlParameter("@no", "E1" + tag));
+                Sql("INSERT INTO DeviceList ([No], [Name], Quantity, Price, DateOfEnter, DateOfBuy, DateOfState, LastTestID) " +
+                    "VALUES (@no, N'活塞压力计', 1, 0, GETDATE(), GETDATE(), GETDATE(), 0)", new SqlParameter("@no", "E1" + tag));
                 string blank = folder["模板.doc"];
                 Assert.True(new OfficeControl().CreateResultFile(blank));
                 TModel model = new TModel { TeamCode = Group, Name = "压力表模板", ResultSign = "WORD", Pages = 3, ResultPath = blank };
