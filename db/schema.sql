@@ -792,3 +792,860 @@ CREATE TABLE [dbo].[TApparatus] (
     [DateSend] datetime NOT NULL
 )
 GO
+
+-- 020 ApparatusData and BusinessData: orders and samples (tracks, shelves, simple send/accept list, pick-up slips,
+-- fee lists, payment slips, order passwords, certificate changes, history copies), customers and contacts, the
+-- address lookups, standard prices, quotations with their search views, invoices and the OA domain per company.
+-- Procedures that fill a typed DataSet table return exactly its columns in its order (a DataTable.Merge fails on a
+-- type mismatch); "全部" (type, fee state) and '' (text filters, group) mean no filter.
+CREATE TABLE [dbo].[TTrack] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FormNo] varchar(50) NOT NULL,
+    [ItemNo] int NOT NULL,
+    [LocationFrom] varchar(50) NOT NULL,
+    [LocationTo] varchar(50) NOT NULL,
+    [ShelfNo] varchar(50) NOT NULL,
+    [OtherNo] varchar(50) NOT NULL,
+    [FTime] datetime NOT NULL,
+    [FName] varchar(50) NOT NULL,
+    [Operation] varchar(50) NOT NULL,
+    [Object] varchar(50) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TShelf] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ShelfType] varchar(50) NOT NULL,
+    [ShelfNo] varchar(50) NOT NULL,
+    [Title] varchar(50) NULL,
+    [ListOrder] int NULL
+)
+GO
+CREATE TABLE [dbo].[TSimpleTrack] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FType] varchar(50) NOT NULL,
+    [FormNo] varchar(50) NOT NULL,
+    [ItemNo] int NOT NULL,
+    [Group] varchar(50) NOT NULL,
+    [ApplyTime] datetime NOT NULL,
+    [ApplyName] varchar(50) NOT NULL,
+    [ApplyMemo] varchar(100) NOT NULL,
+    [AcceptTime] datetime NULL,
+    [AcceptName] varchar(50) NULL,
+    [AcceptMemo] varchar(100) NULL,
+    [IsAccept] bit NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TOut] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [OutNo] varchar(50) NOT NULL,
+    [TakeCompany] varchar(100) NOT NULL,
+    [TakeMan] varchar(100) NOT NULL,
+    [DateOfApply] datetime NOT NULL,
+    [NameOfApply] varchar(50) NOT NULL,
+    [DateOfPrint] datetime NOT NULL,
+    [NameOfPrint] varchar(50) NOT NULL,
+    [DateOfOut] datetime NOT NULL,
+    [NameOfOut] varchar(50) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TOutAppa] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [OutNo] varchar(50) NOT NULL,
+    [FormNo] varchar(50) NOT NULL,
+    [ItemNo] int NOT NULL,
+    [ShelfNo] varchar(50) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TFeeList] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FeeListNo] varchar(20) NOT NULL,
+    [CompanyNo] varchar(50) NOT NULL,
+    [CompanyName] varchar(200) NOT NULL,
+    [DateOfFee] smalldatetime NOT NULL,
+    [DateOfPrint] smalldatetime NOT NULL,
+    [Remark] varchar(200) NOT NULL,
+    [FeeTotal] decimal(18,2) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TFeeListForm] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FeeListNo] varchar(50) NOT NULL,
+    [CompanyNo] varchar(50) NOT NULL,
+    [CompanyName] varchar(200) NOT NULL,
+    [FormNo] varchar(50) NOT NULL,
+    [FeeTraffic] decimal(18,2) NOT NULL,
+    [FeeTravel] decimal(18,2) NOT NULL,
+    [FeePostBack] decimal(18,2) NOT NULL,
+    [FeeDiscount] int NOT NULL,
+    [Fee_ActualPay] decimal(18,2) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TFeeListAppa] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FeeListNo] varchar(12) NOT NULL,
+    [FormNo] varchar(20) NOT NULL,
+    [ItemNo] int NOT NULL,
+    [Name] varchar(300) NOT NULL,
+    [Model] varchar(200) NOT NULL,
+    [ProductNo] varchar(100) NOT NULL,
+    [Quantity] int NOT NULL,
+    [Fee_Price] decimal(18,2) NOT NULL,
+    [Fee_Maintain] decimal(18,2) NOT NULL,
+    [Fee_Other] decimal(18,2) NOT NULL,
+    [Fee_Amount] decimal(18,2) NOT NULL,
+    [Fee_Discount] decimal(18,2) NOT NULL,
+    [Fee_DisAmount] decimal(18,2) NOT NULL,
+    [Fee_ActualPay] decimal(18,2) NOT NULL,
+    [Memo] varchar(200) NOT NULL,
+    [IsNotice] bit NOT NULL,
+    [PayType] varchar(50) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TChargeList] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ChargeType] varchar(50) NOT NULL,
+    [ChargeNo] varchar(50) NOT NULL,
+    [CompanyNo] varchar(50) NOT NULL,
+    [CompanyName] varchar(600) NOT NULL,
+    [DateOfCharge] datetime NOT NULL,
+    [NameOfCharger] varchar(50) NOT NULL,
+    [ChargeTotal] decimal(18,2) NOT NULL,
+    [Memo] varchar(200) NOT NULL,
+    [FeeListNo] varchar(1000) NOT NULL,
+    [BillNo] varchar(50) NOT NULL,
+    [GetMoney] decimal(18,2) NOT NULL,
+    [UseMoney] decimal(18,2) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TChargeForm] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ChargeNo] varchar(50) NOT NULL,
+    [FormNo] varchar(50) NOT NULL,
+    [FeeCharge] decimal(18,2) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TChargeAppa] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ChargeNo] varchar(50) NOT NULL,
+    [FormNo] varchar(50) NOT NULL,
+    [ItemNo] int NOT NULL,
+    [FeeCharge] decimal(18,2) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TFormPassWord] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FormNo] varchar(50) NOT NULL,
+    [PasswordForQuery] varchar(50) NOT NULL,
+    [FName] varchar(50) NOT NULL,
+    [FTime] datetime NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TCertModifyInfo] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ManuName] varchar(512) NOT NULL,
+    [CertSign] varchar(50) NOT NULL,
+    [TeamCode] varchar(50) NOT NULL,
+    [Name] varchar(256) NOT NULL,
+    [Type] varchar(256) NOT NULL,
+    [SN] varchar(256) NOT NULL,
+    [Reason] varchar(256) NOT NULL,
+    [IsRecoveryOldCert] bit NOT NULL,
+    [DateOfRecovery] datetime NULL,
+    [Connecter] varchar(50) NOT NULL,
+    [DateOfConnect] datetime NULL,
+    [NameOfZLB] varchar(50) NOT NULL,
+    [State] varchar(50) NOT NULL,
+    [IsFENLARIA] bit NOT NULL,
+    [IsClient] bit NOT NULL,
+    [IsOther] bit NOT NULL,
+    [IsRD] bit NOT NULL,
+    [IsBusiness] bit NOT NULL,
+    [IsLab] bit NOT NULL,
+    [DateOfFinished] datetime NULL,
+    [Fee_Price] decimal(18,2) NOT NULL,
+    [ExcuteMan] varchar(50) NOT NULL,
+    [Fee_ExcuteMan] decimal(18,2) NOT NULL,
+    [CheckMan] varchar(50) NOT NULL,
+    [Fee_CheckMan] decimal(18,2) NOT NULL,
+    [Approve] varchar(50) NOT NULL,
+    [Fee_Approve] decimal(18,2) NOT NULL,
+    [Director] varchar(50) NOT NULL,
+    [Fee_Director] decimal(18,2) NOT NULL,
+    [DeputyDirector] varchar(50) NOT NULL,
+    [Fee_DeputyDirector] decimal(18,2) NOT NULL,
+    [OldCertNo] varchar(50) NOT NULL,
+    [FormNo] varchar(50) NOT NULL,
+    [ItemNo] int NOT NULL,
+    [DateOfApply] datetime NULL,
+    [ErrorInfo] varchar(max) NOT NULL,
+    [OldFormNo] varchar(50) NOT NULL,
+    [OldItemNo] int NOT NULL,
+    [Quantity] int NOT NULL
+)
+GO
+-- History copies: the order or sample row as it was before a change, with who, what, why and when
+CREATE TABLE [dbo].[TFormHistory] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FormNo] varchar(50) NOT NULL,
+    [Type] varchar(50) NOT NULL,
+    [State] varchar(50) NOT NULL,
+    [TestType] varchar(50) NOT NULL,
+    [DateReceive] datetime NOT NULL,
+    [FeeDiscount] int NOT NULL,
+    [FeeTraffic] decimal(18,2) NOT NULL,
+    [FeeTravel] decimal(18,2) NOT NULL,
+    [IsPostBack] bit NOT NULL,
+    [FeePostBack] decimal(18,2) NOT NULL,
+    [IsRepair] bit NOT NULL,
+    [CompanyNo] varchar(50) NOT NULL,
+    [CompanyName] varchar(200) NOT NULL,
+    [CertCompanyName] varchar(200) NOT NULL,
+    [CertCompanyAddress] varchar(200) NOT NULL,
+    [BillType] varchar(10) NOT NULL,
+    [BillName] varchar(200) NOT NULL,
+    [Department] varchar(50) NOT NULL,
+    [LinkName] varchar(50) NOT NULL,
+    [Mobile] varchar(50) NOT NULL,
+    [Tel] varchar(50) NOT NULL,
+    [Fax] varchar(50) NOT NULL,
+    [Email] varchar(50) NOT NULL,
+    [Require] varchar(200) NOT NULL,
+    [Remark] varchar(max) NOT NULL,
+    [Fee_ActualPay] decimal(18,2) NOT NULL,
+    [FeeState] varchar(50) NOT NULL,
+    [PurposeName] varchar(50) NOT NULL,
+    [NameOfModify] varchar(50) NOT NULL,
+    [DoType] varchar(50) NOT NULL,
+    [WhyDo] varchar(200) NOT NULL,
+    [DateOfModify] datetime NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TApparatusHistory] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FormNo] varchar(50) NOT NULL,
+    [ItemNo] int NOT NULL,
+    [DateReceive] datetime NOT NULL,
+    [TestType] varchar(50) NOT NULL,
+    [IsEmergency] bit NOT NULL,
+    [DaysEmergency] int NOT NULL,
+    [IsFinished] bit NOT NULL,
+    [DateFinished] datetime NOT NULL,
+    [NameOfFinished] varchar(50) NOT NULL,
+    [Name] varchar(300) NOT NULL,
+    [Model] varchar(200) NOT NULL,
+    [ProductNo] varchar(100) NOT NULL,
+    [Manufacturer] varchar(100) NOT NULL,
+    [No] varchar(100) NOT NULL,
+    [Quantity] int NOT NULL,
+    [QuantityFinished] int NOT NULL,
+    [Unit] varchar(5) NOT NULL,
+    [Appearance] varchar(200) NULL,
+    [Requirement] varchar(400) NULL,
+    [Attachement] varchar(1024) NULL,
+    [Fee_Price] decimal(18,2) NOT NULL,
+    [Fee_Maintain] decimal(18,2) NOT NULL,
+    [Fee_Other] decimal(18,2) NOT NULL,
+    [Fee_Amount] decimal(18,2) NOT NULL,
+    [Fee_Discount] decimal(18,2) NOT NULL,
+    [Fee_DisAmount] decimal(18,2) NOT NULL,
+    [Fee_ActualPay] decimal(18,2) NOT NULL,
+    [Fee_Memo] varchar(200) NOT NULL,
+    [Fee_State] varchar(50) NOT NULL,
+    [Fee_DatePay] datetime NOT NULL,
+    [State] varchar(50) NOT NULL,
+    [AppaLocation] varchar(50) NOT NULL,
+    [ShelfNo] varchar(50) NOT NULL,
+    [CertLocation] varchar(50) NOT NULL,
+    [Memo] varchar(200) NOT NULL,
+    [DateFinishPlan] datetime NOT NULL,
+    [Group] varchar(50) NOT NULL,
+    [PayType] varchar(10) NOT NULL,
+    [DateSend] datetime NOT NULL,
+    [NameOfModify] varchar(50) NOT NULL,
+    [DoType] varchar(50) NOT NULL,
+    [DateOfModify] datetime NOT NULL
+)
+GO
+CREATE PROCEDURE [dbo].[prcDataModifyTFormHistory]
+    @FormNo varchar(50) = '',
+    @NameOfModify varchar(50) = '',
+    @DoType varchar(50) = '',
+    @whydo varchar(200) = ''
+AS
+BEGIN
+    INSERT INTO [dbo].[TFormHistory] ([FormNo], [Type], [State], [TestType], [DateReceive], [FeeDiscount], [FeeTraffic], [FeeTravel],
+        [IsPostBack], [FeePostBack], [IsRepair], [CompanyNo], [CompanyName], [CertCompanyName], [CertCompanyAddress], [BillType],
+        [BillName], [Department], [LinkName], [Mobile], [Tel], [Fax], [Email], [Require], [Remark], [Fee_ActualPay], [FeeState],
+        [PurposeName], [NameOfModify], [DoType], [WhyDo], [DateOfModify])
+    SELECT [FormNo], [Type], [State], [TestType], [DateReceive], [FeeDiscount], [FeeTraffic], [FeeTravel],
+        [IsPostBack], [FeePostBack], [IsRepair], [CompanyNo], [CompanyName], [CertCompanyName], [CertCompanyAddress], [BillType],
+        [BillName], [Department], [LinkName], [Mobile], [Tel], [Fax], [Email], [Require], [Remark], [Fee_ActualPay], [FeeState],
+        [PurposeName], ISNULL(@NameOfModify, ''), ISNULL(@DoType, ''), ISNULL(@whydo, ''), GETDATE()
+    FROM [dbo].[TForm] WHERE [FormNo] = @FormNo
+END
+GO
+CREATE PROCEDURE [dbo].[prcDataModifyTApparatusHistory]
+    @FormNo varchar(50) = '',
+    @ItemNo int = 0,
+    @NameOfModify varchar(50) = '',
+    @DoType varchar(50) = ''
+AS
+BEGIN
+    INSERT INTO [dbo].[TApparatusHistory] ([FormNo], [ItemNo], [DateReceive], [TestType], [IsEmergency], [DaysEmergency], [IsFinished],
+        [DateFinished], [NameOfFinished], [Name], [Model], [ProductNo], [Manufacturer], [No], [Quantity], [QuantityFinished], [Unit],
+        [Appearance], [Requirement], [Attachement], [Fee_Price], [Fee_Maintain], [Fee_Other], [Fee_Amount], [Fee_Discount],
+        [Fee_DisAmount], [Fee_ActualPay], [Fee_Memo], [Fee_State], [Fee_DatePay], [State], [AppaLocation], [ShelfNo], [CertLocation],
+        [Memo], [DateFinishPlan], [Group], [PayType], [DateSend], [NameOfModify], [DoType], [DateOfModify])
+    SELECT [FormNo], [ItemNo], [DateReceive], [TestType], [IsEmergency], [DaysEmergency], [IsFinished],
+        [DateFinished], [NameOfFinished], [Name], [Model], [ProductNo], [Manufacturer], [No], [Quantity], [QuantityFinished], [Unit],
+        [Appearance], [Requirement], [Attachement], [Fee_Price], [Fee_Maintain], [Fee_Other], [Fee_Amount], [Fee_Discount],
+        [Fee_DisAmount], [Fee_ActualPay], [Fee_Memo], [Fee_State], [Fee_DatePay], [State], [AppaLocation], [ShelfNo], [CertLocation],
+        [Memo], [DateFinishPlan], [Group], [PayType], [DateSend], ISNULL(@NameOfModify, ''), ISNULL(@DoType, ''), GETDATE()
+    FROM [dbo].[TApparatus] WHERE [FormNo] = @FormNo AND [ItemNo] = @ItemNo
+END
+GO
+-- Orders (按订单, 按样品, 组合查询) with the summed quantities and fees of their samples (only the samples of @group
+-- when one is given), newest order number first, at most @returncount rows
+CREATE PROCEDURE [dbo].[pdGetFormListForQuery]
+    @Type varchar(50) = '全部',
+    @feestate varchar(50) = '全部',
+    @FormNo varchar(50) = '',
+    @companyno varchar(50) = '',
+    @ShortName varchar(50) = '',
+    @companyname varchar(200) = '',
+    @certcompanyname varchar(200) = '',
+    @dateFrom datetime = '1900-01-01',
+    @dateTo datetime = '2999-12-31',
+    @group varchar(50) = '',
+    @isequalformno bit = 0,
+    @returncount int = 1000,
+    @AppaName varchar(300) = '',
+    @AppaModel varchar(200) = '',
+    @AppaProductNo varchar(100) = '',
+    @QueryType varchar(20) = '按订单'
+AS
+BEGIN
+    SELECT TOP (@returncount) f.*,
+        CAST(ISNULL(s.[Quantity], 0) AS int) AS [Quantity], CAST(ISNULL(s.[QuantityFinished], 0) AS int) AS [QuantityFinished],
+        CAST(ISNULL(s.[Fee_Price], 0) AS decimal(18,2)) AS [Fee_Price], CAST(ISNULL(s.[Fee_Maintain], 0) AS decimal(18,2)) AS [Fee_Maintain],
+        CAST(ISNULL(s.[Fee_Other], 0) AS decimal(18,2)) AS [Fee_Other], CAST(ISNULL(s.[Fee_Amount], 0) AS decimal(18,2)) AS [Fee_Amount],
+        CAST(ISNULL(s.[Fee_DisAmount], 0) AS decimal(18,2)) AS [Fee_DisAmount]
+    FROM [dbo].[TForm] f
+        LEFT JOIN (SELECT [FormNo], SUM([Quantity]) AS [Quantity], SUM([QuantityFinished]) AS [QuantityFinished], SUM([Fee_Price]) AS [Fee_Price],
+                SUM([Fee_Maintain]) AS [Fee_Maintain], SUM([Fee_Other]) AS [Fee_Other], SUM([Fee_Amount]) AS [Fee_Amount],
+                SUM([Fee_DisAmount]) AS [Fee_DisAmount]
+            FROM [dbo].[TApparatus] WHERE ISNULL(@group, '') = '' OR [Group] = @group GROUP BY [FormNo]) s ON s.[FormNo] = f.[FormNo]
+    WHERE f.[DateReceive] >= @dateFrom AND f.[DateReceive] < @dateTo
+        AND (ISNULL(@group, '') = '' OR s.[FormNo] IS NOT NULL)
+        AND (@QueryType <> '按订单' OR (
+            (ISNULL(@Type, '全部') = '全部' OR f.[Type] = @Type)
+            AND (ISNULL(@feestate, '全部') = '全部' OR f.[FeeState] = @feestate)
+            AND (@isequalformno = 1 AND f.[FormNo] = @FormNo OR @isequalformno = 0 AND f.[FormNo] LIKE '%' + ISNULL(@FormNo, '') + '%')
+            AND f.[CompanyNo] LIKE '%' + ISNULL(@companyno, '') + '%'
+            AND (ISNULL(@ShortName, '') = '' OR f.[CompanyName] IN (SELECT [Name] FROM [dbo].[TCompany] WHERE [ShortName] = @ShortName)
+                OR f.[CertCompanyName] IN (SELECT [Name] FROM [dbo].[TCompany] WHERE [ShortName] = @ShortName))))
+        AND f.[CompanyName] LIKE '%' + ISNULL(@companyname, '') + '%'
+        AND f.[CertCompanyName] LIKE '%' + ISNULL(@certcompanyname, '') + '%'
+        AND (@QueryType = '按订单' OR EXISTS (SELECT 1 FROM [dbo].[TApparatus] a WHERE a.[FormNo] = f.[FormNo]
+            AND a.[Name] LIKE '%' + ISNULL(@AppaName, '') + '%' AND a.[Model] LIKE '%' + ISNULL(@AppaModel, '') + '%'
+            AND a.[ProductNo] LIKE '%' + ISNULL(@AppaProductNo, '') + '%'))
+    ORDER BY f.[FormNo] DESC
+END
+GO
+-- The samples of one order (pick-up and sample query); the TApparatus columns in table order
+CREATE PROCEDURE [dbo].[pdGetAppaListForQuery]
+    @feestate varchar(50) = '全部',
+    @FormNo varchar(50) = '',
+    @group varchar(50) = ''
+AS
+BEGIN
+    SELECT a.* FROM [dbo].[TApparatus] a
+    WHERE a.[FormNo] = @FormNo AND (ISNULL(@feestate, '全部') = '全部' OR a.[Fee_State] = @feestate)
+        AND (ISNULL(@group, '') = '' OR a.[Group] = @group)
+    ORDER BY a.[ItemNo]
+END
+GO
+CREATE PROCEDURE [dbo].[pdGetAppaListForQueryByFeeListNo]
+    @FeeListNo varchar(20) = ''
+AS
+BEGIN
+    SELECT a.* FROM [dbo].[TApparatus] a
+        INNER JOIN [dbo].[TFeeListAppa] l ON l.[FormNo] = a.[FormNo] AND l.[ItemNo] = a.[ItemNo]
+    WHERE l.[FeeListNo] = @FeeListNo
+    ORDER BY a.[FormNo], a.[ItemNo]
+END
+GO
+-- Certificate input: the orders and samples in test (在检) of the teams where the user may input certificates
+CREATE PROCEDURE [dbo].[pdGetFormListForCert]
+    @UserID varchar(20) = ''
+AS
+BEGIN
+    SELECT f.* FROM [dbo].[TForm] f
+    WHERE EXISTS (SELECT 1 FROM [dbo].[TApparatus] a WHERE a.[FormNo] = f.[FormNo] AND a.[State] = '在检'
+        AND a.[Group] IN (SELECT [TeamID] FROM [dbo].[TCertUserRight] WHERE [UserID] = @UserID AND [InputRight] = 1))
+    ORDER BY f.[FormNo]
+END
+GO
+CREATE PROCEDURE [dbo].[pdGetAppaListForCert]
+    @FormNo varchar(50) = '',
+    @UserID varchar(20) = ''
+AS
+BEGIN
+    SELECT a.* FROM [dbo].[TApparatus] a
+    WHERE a.[FormNo] = @FormNo AND a.[State] = '在检'
+        AND a.[Group] IN (SELECT [TeamID] FROM [dbo].[TCertUserRight] WHERE [UserID] = @UserID AND [InputRight] = 1)
+    ORDER BY a.[ItemNo]
+END
+GO
+CREATE PROCEDURE [dbo].[pdGetFormList]
+    @type varchar(50) = '全部',
+    @state varchar(50) = '全部',
+    @FormNo varchar(50) = '',
+    @CertCompanyName varchar(200) = '',
+    @dateFrom datetime = '1900-01-01',
+    @dateTo datetime = '2999-12-31'
+AS
+BEGIN
+    SELECT f.* FROM [dbo].[TForm] f
+    WHERE (ISNULL(@type, '全部') = '全部' OR f.[Type] = @type) AND (ISNULL(@state, '全部') = '全部' OR f.[State] = @state)
+        AND f.[FormNo] LIKE '%' + ISNULL(@FormNo, '') + '%' AND f.[CertCompanyName] LIKE '%' + ISNULL(@CertCompanyName, '') + '%'
+        AND f.[DateReceive] >= @dateFrom AND f.[DateReceive] < @dateTo
+    ORDER BY f.[FormNo]
+END
+GO
+CREATE PROCEDURE [dbo].[pdGetTFeeList]
+    @FeeListNo varchar(20) = '',
+    @FormNo varchar(50) = '',
+    @dateFrom datetime = '1900-01-01',
+    @dateTo datetime = '2999-12-31'
+AS
+BEGIN
+    SELECT l.* FROM [dbo].[TFeeList] l
+    WHERE l.[FeeListNo] LIKE '%' + ISNULL(@FeeListNo, '') + '%' AND l.[DateOfFee] >= @dateFrom AND l.[DateOfFee] < @dateTo
+        AND (ISNULL(@FormNo, '') = '' OR EXISTS (SELECT 1 FROM [dbo].[TFeeListForm] f WHERE f.[FeeListNo] = l.[FeeListNo]
+            AND f.[FormNo] LIKE '%' + @FormNo + '%'))
+    ORDER BY l.[FeeListNo]
+END
+GO
+-- Track entries of one kind (Operation, or 全部) with the order's company
+CREATE PROCEDURE [dbo].[pdGetTrackDetail]
+    @TrackType varchar(50) = '全部',
+    @FormNo varchar(50) = '',
+    @datefrom datetime = '1900-01-01',
+    @dateto datetime = '2999-12-31',
+    @CompanyName varchar(200) = ''
+AS
+BEGIN
+    SELECT t.*, ISNULL(f.[CompanyName], '') AS [CompanyName]
+    FROM [dbo].[TTrack] t LEFT JOIN [dbo].[TForm] f ON f.[FormNo] = t.[FormNo]
+    WHERE (ISNULL(@TrackType, '全部') = '全部' OR t.[Operation] = @TrackType) AND t.[FormNo] LIKE '%' + ISNULL(@FormNo, '') + '%'
+        AND t.[FTime] >= @datefrom AND t.[FTime] < @dateto AND ISNULL(f.[CompanyName], '') LIKE '%' + ISNULL(@CompanyName, '') + '%'
+    ORDER BY t.[FTime]
+END
+GO
+CREATE PROCEDURE [dbo].[pdGetAppaListByAppaLocation]
+    @AppaLocation varchar(50) = '',
+    @DateFrom datetime = '1900-01-01',
+    @DateTo datetime = '2999-12-31',
+    @FormNo varchar(50) = '',
+    @IsEqualFormNo bit = 0
+AS
+BEGIN
+    SELECT a.* FROM [dbo].[TApparatus] a
+    WHERE a.[AppaLocation] = @AppaLocation AND a.[DateReceive] >= @DateFrom AND a.[DateReceive] < @DateTo
+        AND (@IsEqualFormNo = 1 AND a.[FormNo] = @FormNo OR @IsEqualFormNo = 0 AND a.[FormNo] LIKE '%' + ISNULL(@FormNo, '') + '%')
+    ORDER BY a.[FormNo], a.[ItemNo]
+END
+GO
+-- The samples of a pick-up slip with where each sample is now ('' for a sample no longer there)
+CREATE PROCEDURE [dbo].[pdGetTOutAppa]
+    @outno varchar(50) = ''
+AS
+BEGIN
+    SELECT o.[ID], o.[OutNo], o.[FormNo], o.[ItemNo], o.[ShelfNo], ISNULL(a.[AppaLocation], '') AS [AppaLocation]
+    FROM [dbo].[TOutAppa] o LEFT JOIN [dbo].[TApparatus] a ON a.[FormNo] = o.[FormNo] AND a.[ItemNo] = o.[ItemNo]
+    WHERE o.[OutNo] = @outno
+    ORDER BY o.[FormNo], o.[ItemNo]
+END
+GO
+CREATE PROCEDURE [dbo].[pdGetTChargeForm]
+    @ChargeNo varchar(50) = ''
+AS
+BEGIN
+    SELECT [ID], [ChargeNo], [FormNo], [FeeCharge] FROM [dbo].[TChargeForm] WHERE [ChargeNo] = @ChargeNo ORDER BY [FormNo]
+END
+GO
+CREATE PROCEDURE [dbo].[pdGetTChargeAppa]
+    @ChargeNo varchar(50) = ''
+AS
+BEGIN
+    SELECT [ID], [ChargeNo], [FormNo], [ItemNo], [FeeCharge] FROM [dbo].[TChargeAppa] WHERE [ChargeNo] = @ChargeNo ORDER BY [FormNo], [ItemNo]
+END
+GO
+-- Invoices (frmInvoice import: the columns of 005 DlgInvoice's inserts, values arrive as text)
+CREATE TABLE [dbo].[TInvoice] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [BillType] varchar(50) NULL,
+    [TypeCode] varchar(50) NULL,
+    [BillNo] varchar(50) NULL,
+    [BuyName] varchar(200) NULL,
+    [BuyTaxNo] varchar(50) NULL,
+    [DateOfBill] datetime NULL,
+    [TotalMoney] decimal(18,2) NULL,
+    [TaxMoney] decimal(18,2) NULL,
+    [Memo] varchar(400) NULL,
+    [NameOfBill] varchar(50) NULL,
+    [NameOfCheck] varchar(50) NULL,
+    [NameOfGet] varchar(50) NULL,
+    [IsCancel] varchar(20) NULL,
+    [TotalTaxMoney] decimal(18,2) NULL,
+    [Name] varchar(200) NULL,
+    [Model] varchar(200) NULL,
+    [Unit] varchar(20) NULL,
+    [Quantity] decimal(18,2) NULL,
+    [Price] decimal(18,2) NULL,
+    [FMoeny] decimal(18,2) NULL,
+    [Tax] decimal(18,2) NULL,
+    [TaxAmount] decimal(18,2) NULL,
+    [_NameOfInput] varchar(50) NULL,
+    [_DateOfInput] datetime NULL
+)
+GO
+-- The OA server of each company (FrmLogin: "http://" + Domain)
+CREATE TABLE [dbo].[Databases] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [CompanyName] varchar(200) NOT NULL,
+    [Domain] varchar(200) NOT NULL
+)
+GO
+-- Customers (企业信息库) and their contacts; the columns after Memo are only read by QuotationSearcher's customer search
+CREATE TABLE [dbo].[TCompany] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [No] varchar(50) NOT NULL,
+    [Name] varchar(200) NOT NULL,
+    [ShortName] varchar(50) NULL,
+    [FType] varchar(50) NULL,
+    [Province] varchar(50) NULL,
+    [City] varchar(50) NULL,
+    [Town] varchar(50) NULL,
+    [Address] varchar(200) NULL,
+    [Zipcode] varchar(50) NULL,
+    [Industry] varchar(50) NULL,
+    [Discount] int NOT NULL,
+    [Balance] decimal(18,2) NOT NULL,
+    [Memo] varchar(200) NULL,
+    [LinkMan] varchar(50) NULL,
+    [Tel] varchar(50) NULL,
+    [Mobile] varchar(50) NULL,
+    [Fax] varchar(50) NULL,
+    [Email] varchar(50) NULL,
+    [Key1] varchar(200) NULL,
+    [Key2] varchar(200) NULL,
+    [CompCode] varchar(50) NULL
+)
+GO
+CREATE TABLE [dbo].[TLinkman] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [CompanyID] int NOT NULL,
+    [LinkmanName] varchar(50) NULL,
+    [Department] varchar(50) NULL,
+    [Tel] varchar(50) NULL,
+    [Mobile] varchar(50) NULL,
+    [Fax] varchar(50) NULL,
+    [Email] varchar(50) NULL,
+    [ListOrder] int NOT NULL
+)
+GO
+CREATE PROCEDURE [dbo].[pdGetCompanyByType]
+    @FType varchar(50) = ''
+AS
+BEGIN
+    SELECT [ID], [No], [Name], [ShortName], [FType], [Province], [City], [Town], [Address], [Zipcode], [Industry], [Discount], [Balance], [Memo]
+    FROM [dbo].[TCompany] WHERE ISNULL(@FType, '') IN ('', '全部') OR [FType] = @FType ORDER BY [No]
+END
+GO
+CREATE PROCEDURE [dbo].[pdTcompanyListQuery]
+    @FType varchar(50) = '',
+    @No varchar(50) = '',
+    @Name varchar(200) = '',
+    @ShortName varchar(50) = '',
+    @Province varchar(50) = '',
+    @City varchar(50) = '',
+    @Town varchar(50) = '',
+    @Address varchar(200) = '',
+    @Zipcode varchar(50) = '',
+    @Industry varchar(50) = '',
+    @Memo varchar(200) = ''
+AS
+BEGIN
+    SELECT [ID], [No], [Name], [ShortName], [FType], [Province], [City], [Town], [Address], [Zipcode], [Industry], [Discount], [Balance], [Memo]
+    FROM [dbo].[TCompany]
+    WHERE (ISNULL(@FType, '') IN ('', '全部') OR [FType] = @FType) AND [No] LIKE '%' + ISNULL(@No, '') + '%'
+        AND [Name] LIKE '%' + ISNULL(@Name, '') + '%' AND ISNULL([ShortName], '') LIKE '%' + ISNULL(@ShortName, '') + '%'
+        AND ISNULL([Province], '') LIKE '%' + ISNULL(@Province, '') + '%' AND ISNULL([City], '') LIKE '%' + ISNULL(@City, '') + '%'
+        AND ISNULL([Town], '') LIKE '%' + ISNULL(@Town, '') + '%' AND ISNULL([Address], '') LIKE '%' + ISNULL(@Address, '') + '%'
+        AND ISNULL([Zipcode], '') LIKE '%' + ISNULL(@Zipcode, '') + '%' AND ISNULL([Industry], '') LIKE '%' + ISNULL(@Industry, '') + '%'
+        AND ISNULL([Memo], '') LIKE '%' + ISNULL(@Memo, '') + '%'
+    ORDER BY [No]
+END
+GO
+-- Companies with their contacts (a company without contacts gives one row with empty contact columns)
+CREATE PROCEDURE [dbo].[pdGetCompanyLinkman]
+    @ShortName varchar(50) = '',
+    @No varchar(50) = '',
+    @Name varchar(200) = '',
+    @LinkmanName varchar(50) = '',
+    @Mobile varchar(50) = ''
+AS
+BEGIN
+    SELECT c.[ID] AS [CompanyID], c.[No], c.[Name], c.[ShortName], ISNULL(l.[ID], 0) AS [ID], ISNULL(l.[LinkmanName], '') AS [LinkmanName],
+        ISNULL(l.[Department], '') AS [Department], ISNULL(l.[Tel], '') AS [Tel], ISNULL(l.[Mobile], '') AS [Mobile],
+        ISNULL(l.[Fax], '') AS [Fax], ISNULL(l.[Email], '') AS [Email], ISNULL(l.[ListOrder], 0) AS [ListOrder]
+    FROM [dbo].[TCompany] c LEFT JOIN [dbo].[TLinkman] l ON l.[CompanyID] = c.[ID]
+    WHERE ISNULL(c.[ShortName], '') LIKE '%' + ISNULL(@ShortName, '') + '%' AND c.[No] LIKE '%' + ISNULL(@No, '') + '%'
+        AND c.[Name] LIKE '%' + ISNULL(@Name, '') + '%' AND ISNULL(l.[LinkmanName], '') LIKE '%' + ISNULL(@LinkmanName, '') + '%'
+        AND ISNULL(l.[Mobile], '') LIKE '%' + ISNULL(@Mobile, '') + '%'
+    ORDER BY c.[No], l.[ListOrder]
+END
+GO
+-- Address lookups (province, city, district) for the customer window
+CREATE TABLE [dbo].[TProvince] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Province] varchar(50) NULL,
+    [Code] varchar(50) NULL,
+    [ShortName] varchar(50) NULL,
+    [ListOrder] int NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TCity] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [City] varchar(50) NULL,
+    [Code] varchar(50) NULL,
+    [ListOrder] int NOT NULL,
+    [Province] varchar(50) NULL
+)
+GO
+CREATE TABLE [dbo].[TTown] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Town] varchar(50) NULL,
+    [City] varchar(50) NULL,
+    [Province] varchar(50) NULL,
+    [ListOrder] int NULL
+)
+GO
+-- Standard prices (标准库); @Type picks the field matched with LIKE: 0 all, 1 AppaName, 2 Model, 3 Department, 4 Team
+CREATE TABLE [dbo].[ApparatusStandar] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [SN] varchar(20) NULL,
+    [AppaName] varchar(100) NULL,
+    [Model] varchar(255) NULL,
+    [Prec] varchar(200) NULL,
+    [Calibration] int NOT NULL,
+    [Unit] varchar(10) NULL,
+    [Remark] varchar(200) NULL,
+    [CNAL] bit NOT NULL,
+    [Department] varchar(20) NULL,
+    [Team] varchar(50) NULL,
+    [WorkMode] varchar(20) NULL,
+    [According] varchar(200) NULL
+)
+GO
+CREATE PROCEDURE [dbo].[pdApparatusStandarListQuery]
+    @Type int = 0,
+    @Value varchar(255) = ''
+AS
+BEGIN
+    SELECT [ID], [SN], [AppaName], [Model], [Prec], [Calibration], [Unit], [Remark], [CNAL], [Department], [Team], [WorkMode], [According]
+    FROM [dbo].[ApparatusStandar]
+    WHERE ISNULL(@Type, 0) = 0
+        OR @Type = 1 AND ISNULL([AppaName], '') LIKE '%' + ISNULL(@Value, '') + '%'
+        OR @Type = 2 AND ISNULL([Model], '') LIKE '%' + ISNULL(@Value, '') + '%'
+        OR @Type = 3 AND ISNULL([Department], '') LIKE '%' + ISNULL(@Value, '') + '%'
+        OR @Type = 4 AND ISNULL([Team], '') LIKE '%' + ISNULL(@Value, '') + '%'
+    ORDER BY [AppaName], [Model]
+END
+GO
+-- Quotations; their lines are the Apparatus table above. Key2 and CompCode are only read by QuotationSearcher, IsOut
+-- (是否外部报价) only by vwQuotationQuery; nothing sets them yet.
+CREATE TABLE [dbo].[Quotation] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FileNum] varchar(30) NOT NULL,
+    [FileTime] datetime NOT NULL,
+    [ConTime] datetime NOT NULL,
+    [Company] varchar(200) NULL,
+    [CardNum] varchar(100) NULL,
+    [Address] varchar(250) NULL,
+    [Zip] varchar(100) NULL,
+    [LinkMan] varchar(100) NULL,
+    [Department] varchar(100) NULL,
+    [Tel] varchar(100) NULL,
+    [Fax] varchar(100) NULL,
+    [Mobile] varchar(100) NULL,
+    [Email] varchar(100) NULL,
+    [IsAgree] bit NOT NULL,
+    [Reporter] varchar(100) NULL,
+    [BusinessUser] varchar(100) NULL,
+    [CarCost] int NOT NULL,
+    [OtherCost] int NOT NULL,
+    [Life] datetime NULL,
+    [Sort] int NOT NULL,
+    [TotQuan] int NOT NULL,
+    [TotCost] money NOT NULL,
+    [Discount] int NOT NULL,
+    [DisCost] money NOT NULL,
+    [Descriptions] varchar(400) NULL,
+    [Remarks] varchar(600) NULL,
+    [IsDone] bit NOT NULL,
+    [Key1] varchar(200) NULL,
+    [IsNew] bit NOT NULL,
+    [DeptID] varchar(50) NOT NULL,
+    [Key2] varchar(200) NULL,
+    [CompCode] varchar(50) NULL,
+    [IsOut] bit NOT NULL DEFAULT 0
+)
+GO
+-- The quotations of one day (D), month (M) or year (Y)
+CREATE PROCEDURE [dbo].[pdQuotationListQuery]
+    @Type char(1) = 'D',
+    @Date datetime = NULL
+AS
+BEGIN
+    SELECT [ID], [FileNum], [FileTime], [ConTime], [Company], [CardNum], [Address], [Zip], [LinkMan], [Department], [Tel], [Fax], [Mobile],
+        [Email], [IsAgree], [Reporter], [BusinessUser], [CarCost], [OtherCost], [Life], [Sort], [TotQuan], [TotCost], [Discount], [DisCost],
+        [Descriptions], [Remarks], [IsDone], [Key1], [IsNew], [DeptID]
+    FROM [dbo].[Quotation]
+    WHERE YEAR([FileTime]) = YEAR(@Date)
+        AND (@Type = 'Y' OR MONTH([FileTime]) = MONTH(@Date))
+        AND (@Type IN ('Y', 'M') OR DAY([FileTime]) = DAY(@Date))
+    ORDER BY [FileNum]
+END
+GO
+-- Quotation search: every text matched with LIKE (code = CardNum), FileTime in [@fdate, @tdate)
+CREATE PROCEDURE [dbo].[pdQuotationListAdQuery]
+    @formno varchar(30) = '',
+    @code varchar(100) = '',
+    @linkman varchar(100) = '',
+    @tel varchar(100) = '',
+    @email varchar(100) = '',
+    @company varchar(200) = '',
+    @mobile varchar(100) = '',
+    @fax varchar(100) = '',
+    @fdate datetime = '1900-01-01',
+    @tdate datetime = '2999-12-31'
+AS
+BEGIN
+    SELECT [ID], [FileNum], [FileTime], [ConTime], [Company], [CardNum], [Address], [Zip], [LinkMan], [Department], [Tel], [Fax], [Mobile],
+        [Email], [IsAgree], [Reporter], [BusinessUser], [CarCost], [OtherCost], [Life], [Sort], [TotQuan], [TotCost], [Discount], [DisCost],
+        [Descriptions], [Remarks], [IsDone], [Key1], [IsNew], [DeptID]
+    FROM [dbo].[Quotation]
+    WHERE [FileNum] LIKE '%' + ISNULL(@formno, '') + '%' AND ISNULL([CardNum], '') LIKE '%' + ISNULL(@code, '') + '%'
+        AND ISNULL([LinkMan], '') LIKE '%' + ISNULL(@linkman, '') + '%' AND ISNULL([Tel], '') LIKE '%' + ISNULL(@tel, '') + '%'
+        AND ISNULL([Email], '') LIKE '%' + ISNULL(@email, '') + '%' AND ISNULL([Company], '') LIKE '%' + ISNULL(@company, '') + '%'
+        AND ISNULL([Mobile], '') LIKE '%' + ISNULL(@mobile, '') + '%' AND ISNULL([Fax], '') LIKE '%' + ISNULL(@fax, '') + '%'
+        AND [FileTime] >= @fdate AND [FileTime] < @tdate
+    ORDER BY [FileTime] DESC
+END
+GO
+-- Quotation search list (QuotationSearcher): the seller is the reporter
+CREATE VIEW [dbo].[vwQuotationQuery] AS
+SELECT [FileNum], [FileTime], [Company], [LinkMan], [Tel], [Fax], [Mobile], [Email], [Reporter] AS [Seller], [IsOut], [IsDone]
+FROM [dbo].[Quotation]
+GO
+-- Customer list of department Z (QuotationSearcher.SearchComByCondition)
+CREATE TABLE [dbo].[CompanyInfo] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Company] varchar(200) NULL,
+    [Department] varchar(100) NULL,
+    [LinkMan] varchar(100) NULL,
+    [Phone] varchar(100) NULL,
+    [Mobile] varchar(100) NULL,
+    [Fax] varchar(100) NULL,
+    [Zip] varchar(100) NULL,
+    [Email] varchar(100) NULL,
+    [Address] varchar(250) NULL,
+    [Discount] int NOT NULL,
+    [Key1] varchar(200) NULL,
+    [Key2] varchar(200) NULL,
+    [CompCode] varchar(50) NULL
+)
+GO
+-- Sample searches over the three price sources (QuotationSearcher and the pdGetQuoUnionList* procedures): the standard
+-- library (DBO A), quotation lines (B) and received samples (C)
+CREATE VIEW [dbo].[vwAppaQueryStandar] AS
+SELECT [ID], [SN], [AppaName], [Model], [Prec], [Calibration], [Unit], [Remark], [CNAL], [Department], [Team], [WorkMode], [According],
+    '' AS [ProductNo], '' AS [Company]
+FROM [dbo].[ApparatusStandar]
+GO
+CREATE VIEW [dbo].[vwAppaQueryQAppa] AS
+SELECT a.[ID], a.[Name], a.[Model], q.[Company], a.[ProductNo] AS [SerialNum], a.[Calibration], q.[FileNum], q.[FileTime], a.[Unit],
+    a.[Department], a.[Remark], q.[DeptID]
+FROM [dbo].[Apparatus] a INNER JOIN [dbo].[Quotation] q ON q.[ID] = a.[QuotationID]
+GO
+CREATE VIEW [dbo].[vwAppaQueryRD] AS
+SELECT a.[ID], a.[Name], a.[Model], f.[CompanyName], a.[ProductNo], a.[Fee_Price], a.[Fee_Price] AS [Fee_Price_Checked],
+    a.[FormNo] AS [No], a.[DateReceive], a.[Unit], ISNULL(d.[DepartmentName], '') AS [DepartmentName], a.[Memo] AS [TestMemo],
+    a.[NameOfFinished] AS [SignName_Excute], a.[DateFinished],
+    ISNULL((SELECT MAX(c.[CertNo]) FROM [dbo].[TCertDetail] c WHERE c.[FormNo] = a.[FormNo] AND c.[FormItemNo] = a.[ItemNo]), '') AS [CertNo],
+    a.[Group] AS [GroupCode]
+FROM [dbo].[TApparatus] a
+    INNER JOIN [dbo].[TForm] f ON f.[FormNo] = a.[FormNo]
+    LEFT JOIN [dbo].[UserTeam] t ON t.[TeamID] = a.[Group]
+    LEFT JOIN [dbo].[UserDepartment] d ON d.[DepartmentID] = t.[DepartmentID]
+GO
+CREATE VIEW [dbo].[vwUnionSearch] AS
+SELECT [AppaName] AS [Name], [Model], '' AS [Company], '' AS [ProductNo], '标准库' AS [DB], CAST([Calibration] AS decimal(18,2)) AS [Calibration],
+    '' AS [FileNum], CAST(NULL AS datetime) AS [FileTime], 'A' AS [DBO], [Unit], [ID], [Department], [Remark]
+FROM [dbo].[ApparatusStandar]
+UNION ALL
+SELECT [Name], [Model], [Company], [SerialNum], '报价库', CAST([Calibration] AS decimal(18,2)), [FileNum], [FileTime], 'B', [Unit], [ID],
+    [Department], [Remark]
+FROM [dbo].[vwAppaQueryQAppa]
+UNION ALL
+SELECT [Name], [Model], [CompanyName], [ProductNo], '收发库', [Fee_Price], [No], [DateReceive], 'C', [Unit], [ID], [DepartmentName], [TestMemo]
+FROM [dbo].[vwAppaQueryRD]
+GO
+CREATE PROCEDURE [dbo].[pdGetQuoUnionListByPar]
+    @companyname varchar(200) = '',
+    @name varchar(300) = '',
+    @model varchar(200) = '',
+    @productno varchar(100) = '',
+    @dbo char(1) = ''
+AS
+BEGIN
+    SELECT * FROM [dbo].[vwUnionSearch]
+    WHERE (ISNULL(@dbo, '') = '' OR [DBO] = @dbo)
+        AND ISNULL([Company], '') LIKE '%' + ISNULL(@companyname, '') + '%' AND ISNULL([Name], '') LIKE '%' + ISNULL(@name, '') + '%'
+        AND ISNULL([Model], '') LIKE '%' + ISNULL(@model, '') + '%' AND ISNULL([ProductNo], '') LIKE '%' + ISNULL(@productno, '') + '%'
+    ORDER BY [DBO], [FileTime] DESC
+END
+GO
+CREATE PROCEDURE [dbo].[pdGetQuoUnionListForStandardByPar]
+    @companyname varchar(200) = '',
+    @name varchar(300) = '',
+    @model varchar(200) = '',
+    @productno varchar(100) = ''
+AS
+BEGIN
+    EXEC [dbo].[pdGetQuoUnionListByPar] @companyname = @companyname, @name = @name, @model = @model, @productno = @productno, @dbo = 'A'
+END
+GO
+CREATE PROCEDURE [dbo].[pdGetQuoUnionListForQuotationByPar]
+    @companyname varchar(200) = '',
+    @name varchar(300) = '',
+    @model varchar(200) = '',
+    @productno varchar(100) = ''
+AS
+BEGIN
+    EXEC [dbo].[pdGetQuoUnionListByPar] @companyname = @companyname, @name = @name, @model = @model, @productno = @productno, @dbo = 'B'
+END
+GO
+CREATE PROCEDURE [dbo].[pdGetQuoUnionListForApparatusByPar]
+    @companyname varchar(200) = '',
+    @name varchar(300) = '',
+    @model varchar(200) = '',
+    @productno varchar(100) = ''
+AS
+BEGIN
+    EXEC [dbo].[pdGetQuoUnionListByPar] @companyname = @companyname, @name = @name, @model = @model, @productno = @productno, @dbo = 'C'
+END
+GO
