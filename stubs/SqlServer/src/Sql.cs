@@ -41,6 +41,7 @@ namespace SqlServerStandIn
             "RETURN", "EXEC", "EXECUTE", "PRINT", "RAISERROR", "COMMIT", "ROLLBACK", "TRUNCATE", "DROP", "CREATE", "ALTER", "GRANT", "USE", "UPDATETEXT", "DBCC", "WITH" };
         static readonly HashSet<string> NotOperand = new HashSet<string> { "SELECT", "WHERE", "AND", "OR", "NOT", "ON", "WHEN", "THEN", "ELSE", "IN", "EXISTS", "LIKE", "AS",
             "FROM", "BY", "IS", "BETWEEN", "VALUES", "SET", "RETURN", "IF", "DISTINCT", "TOP", "HAVING", "JOIN", "UNION", "ALL", "ANY", "SOME", "INTO", "OVER", "END" };
+        static readonly HashSet<string> MariaReserved = new HashSet<string> { "FORCE", "DATABASES" };
         static readonly HashSet<string> StringFuncs = new HashSet<string> { "CONCAT", "LEFT", "RIGHT", "SUBSTRING", "LTRIM", "RTRIM", "TRIM", "UPPER", "LOWER", "REPLACE",
             "DATE_FORMAT", "REPEAT", "SPACE", "REVERSE", "CHAR", "NCHAR", "UUID", "STR", "FORMAT" };
 
@@ -190,6 +191,8 @@ namespace SqlServerStandIn
             {
                 var t = l[i];
                 if (t.K == '(') { t.Kids = Level(t.Kids); continue; }
+                // words that MariaDB reserves and T-SQL takes as names (a table Databases, a column Force)
+                if (t.K == 'w' && MariaReserved.Contains(t.U)) { l[i] = new Tok { K = 'q', T = t.T }; continue; }
                 // db..T, db.dbo.T -> T, dbo.T
                 if ((t.K == 'w' || t.K == 'q') && i + 3 < l.Count && l[i + 1].P(".") && l[i + 2].P(".") && !t.Is("DBO")) { l.RemoveRange(i, 3); i--; continue; }
                 if ((t.K == 'w' || t.K == 'q') && i + 4 < l.Count && l[i + 1].P(".") && (l[i + 2].K == 'w' || l[i + 2].K == 'q') && l[i + 2].T.Equals("dbo", StringComparison.OrdinalIgnoreCase) && l[i + 3].P(".") && !t.T.Equals("dbo", StringComparison.OrdinalIgnoreCase)) { l.RemoveRange(i, 2); i--; continue; }
