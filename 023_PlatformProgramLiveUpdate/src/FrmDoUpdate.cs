@@ -8,7 +8,7 @@ using System.IO;
 using Platform.LinQData.PublicData;
 using Platform.Version;
 using Platform.Global;
-using Platform.Global.Software;
+using static Platform.Global.Software;
 using DataSet = Platform.Version.DataSet;
 
 namespace Platform.Program.LiveUpdate
@@ -153,12 +153,12 @@ namespace Platform.Program.LiveUpdate
         private void _loader_StartDownload(long contentLength)
         {
             pbMain.Value = 0;
-            pbMain.Maximum = Convert.ToInt32(contentLength);
+            if (contentLength > 0) pbMain.Maximum = Convert.ToInt32(contentLength);
         }
 
         private void _loader_Downloading(long currentLength)
         {
-            pbMain.Value = Convert.ToInt32(currentLength);
+            pbMain.Value = Math.Min(Convert.ToInt32(currentLength), pbMain.Maximum);
             Application.DoEvents();
         }
 
@@ -236,14 +236,14 @@ namespace Platform.Program.LiveUpdate
             {
                 filename = dr["filename"].ToString();
                 filename = filename.Substring(0, filename.Length - 4);
+                System.Diagnostics.Process[] pros = System.Diagnostics.Process.GetProcessesByName(filename);
+                if (pros.Length == 0)
+                    continue;
+
                 if (MessageBox.Show(filename + "程序运行中，是否关闭程序？", "关闭程序", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
                 {
                     continue;
                 }
-
-                System.Diagnostics.Process[] pros = System.Diagnostics.Process.GetProcessesByName(filename);
-                if (pros.Length == 0)
-                    continue;
 
                 try
                 {
@@ -323,7 +323,7 @@ namespace Platform.Program.LiveUpdate
         {
             try
             {
-                string basePath = Path.GetFullPath(baseFolder).TrimEnd('\\', '/') + "\\";
+                string basePath = Path.GetFullPath(baseFolder).TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
                 string fullPath = Path.GetFullPath(Path.Combine(baseFolder, relativePath));
                 return fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase);
             }

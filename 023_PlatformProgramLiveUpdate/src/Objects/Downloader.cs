@@ -33,9 +33,10 @@ namespace Platform.Program.LiveUpdate.Objects
         public abstract void Download(string serverUrl, string fileName, string localPath);
         public virtual bool TestConnect()
         {
-            WebRequest request = this.GetRequest(new Uri(UpdateConfig.Default.ServerURI + "/" + Properties.Settings.Default.UpdateVerFile), 120, false);
+            WebRequest request = null;
             try
             {
+                request = this.GetRequest(new Uri(UpdateConfig.Default.ServerURI + "/" + Properties.Settings.Default.UpdateVerFile), 120, false);
                 request.GetResponse();
             }
             catch
@@ -44,7 +45,7 @@ namespace Platform.Program.LiveUpdate.Objects
             }
             finally
             {
-                request.Abort();
+                if (request != null) request.Abort();
             }
             return true;
         }
