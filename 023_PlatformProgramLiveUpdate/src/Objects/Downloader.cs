@@ -79,6 +79,7 @@ namespace Platform.Program.LiveUpdate.Objects
                 } while (readSize > 0);
 
                 fs.Close();
+                response.Close();
 
                 OnEndDownload(true);
             }
