@@ -792,3 +792,51 @@ CREATE TABLE [dbo].[TApparatus] (
     [DateSend] datetime NOT NULL
 )
 GO
+
+-- Shared UI pieces (PlatformControls, 002 DlgShelf): shelves for the shelf labels, and the customers and contacts
+-- that the order header control (UCForm) and the customer controls (UCCompany, UCLinkman) edit
+CREATE TABLE [dbo].[TShelf] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ShelfType] varchar(50) NOT NULL,
+    [ShelfNo] varchar(50) NOT NULL,
+    [Title] varchar(50) NULL,
+    [ListOrder] int NULL
+)
+GO
+CREATE TABLE [dbo].[TCompany] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [No] varchar(50) NOT NULL,
+    [Name] varchar(200) NOT NULL,
+    [ShortName] varchar(50) NULL,
+    [FType] varchar(50) NULL,
+    [Province] varchar(50) NULL,
+    [City] varchar(50) NULL,
+    [Town] varchar(50) NULL,
+    [Address] varchar(200) NULL,
+    [Zipcode] varchar(50) NULL,
+    [Industry] varchar(50) NULL,
+    [Discount] int NOT NULL,
+    [Balance] decimal(18,2) NOT NULL,
+    [Memo] varchar(200) NULL,
+    [LinkMan] varchar(50) NULL,
+    [Tel] varchar(50) NULL,
+    [Mobile] varchar(50) NULL,
+    [Fax] varchar(50) NULL,
+    [Email] varchar(50) NULL,
+    [Key1] varchar(200) NULL,
+    [Key2] varchar(200) NULL,
+    [CompCode] varchar(50) NULL
+)
+GO
+CREATE TABLE [dbo].[TLinkman] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [CompanyID] int NOT NULL,
+    [LinkmanName] varchar(50) NULL,
+    [Department] varchar(50) NULL,
+    [Tel] varchar(50) NULL,
+    [Mobile] varchar(50) NULL,
+    [Fax] varchar(50) NULL,
+    [Email] varchar(50) NULL,
+    [ListOrder] int NOT NULL
+)
+GO

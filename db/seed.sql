@@ -301,3 +301,75 @@ INSERT INTO [dbo].[SoftIcon] ([IconEnName], [IconName], [ListOrder]) VALUES
     ('loginbg9', N'登录背景9', 106)
 UPDATE [dbo].[SoftIcon] SET [Icon] = 0x89504E470D0A1A0A0000000D4948445200000020000000200806000000737A7AF40000001A4944415478DAEDC101010000008220FFAF6E484001000000EF0610200001C9B5C3B10000000049454E44AE426082
 GO
+
+-- Shared UI pieces: company types (value = the prefix of the company number), invoice types, and the first-start
+-- column layout (setting name '') of every grid of 样品查询 (frmAppaQuery) and 发件 (frmTake); FQueryName is the window
+-- caption followed by the grid (订单, 样品, ...)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'企业类型', N'企业', N'Q', 1)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'企业类型', N'事业单位', N'S', 2)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'企业类型', N'个人', N'G', 3)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Form.BillType', N'普通发票', N'普通发票', 1)
+INSERT INTO [dbo].[TEnum] ([Type], [String], [Value], [ListOrder]) VALUES (N'Form.BillType', N'增值税专用发票', N'增值税专用发票', 2)
+INSERT INTO [dbo].[TDataGridViewSetting] ([FQueryName], [FSettingName], [FDataType], [FColName], [FHeardText], [FListOrder], [FIsVisual], [FWidth]) VALUES
+    (N'样品查询订单', '', 'String', 'FormNo', N'订单号', 1, 1, 110),
+    (N'样品查询订单', '', 'String', 'Type', N'类型', 2, 1, 60),
+    (N'样品查询订单', '', 'String', 'CompanyName', N'单位名称', 3, 1, 220),
+    (N'样品查询订单', '', 'String', 'LinkName', N'联系人', 4, 1, 80),
+    (N'样品查询订单', '', 'String', 'Tel', N'电话', 5, 1, 110),
+    (N'样品查询订单', '', 'DateTime', 'DateReceive', N'收件日期', 6, 1, 100),
+    (N'样品查询订单', '', 'Int32', 'Quantity', N'数量', 7, 1, 60),
+    (N'样品查询订单', '', 'Int32', 'QuantityFinished', N'完成数', 8, 1, 60),
+    (N'样品查询订单', '', 'Decimal', 'Fee_Amount', N'金额', 9, 1, 80),
+    (N'样品查询订单', '', 'Decimal', 'Fee_DisAmount', N'折后金额', 10, 1, 80),
+    (N'样品查询订单', '', 'String', 'FeeState', N'收费状态', 11, 1, 80),
+    (N'样品查询样品', '', 'String', 'FormNo', N'订单号', 1, 1, 110),
+    (N'样品查询样品', '', 'Int32', 'ItemNo', N'序号', 2, 1, 50),
+    (N'样品查询样品', '', 'String', 'Name', N'名称', 3, 1, 160),
+    (N'样品查询样品', '', 'String', 'Model', N'型号', 4, 1, 120),
+    (N'样品查询样品', '', 'String', 'ProductNo', N'出厂编号', 5, 1, 100),
+    (N'样品查询样品', '', 'String', 'Manufacturer', N'制造单位', 6, 1, 160),
+    (N'样品查询样品', '', 'Int32', 'Quantity', N'数量', 7, 1, 50),
+    (N'样品查询样品', '', 'String', 'State', N'状态', 8, 1, 60),
+    (N'样品查询样品', '', 'String', 'ShelfNo', N'货架号', 9, 1, 80),
+    (N'样品查询样品', '', 'String', 'Group', N'组别', 10, 1, 80),
+    (N'样品查询样品', '', 'Decimal', 'Fee_Amount', N'金额', 11, 1, 80),
+    (N'样品查询样品', '', 'DateTime', 'DateFinishPlan', N'计划完成日期', 12, 1, 110),
+    (N'样品查询样品跟踪', '', 'DateTime', 'FTime', N'时间', 1, 1, 140),
+    (N'样品查询样品跟踪', '', 'String', 'Operation', N'操作', 2, 1, 80),
+    (N'样品查询样品跟踪', '', 'String', 'LocationFrom', N'从', 3, 1, 100),
+    (N'样品查询样品跟踪', '', 'String', 'LocationTo', N'到', 4, 1, 100),
+    (N'样品查询样品跟踪', '', 'String', 'ShelfNo', N'货架号', 5, 1, 80),
+    (N'样品查询样品跟踪', '', 'String', 'FName', N'操作人', 6, 1, 80),
+    (N'样品查询报告信息', '', 'String', 'Name', N'样品名称', 1, 1, 160),
+    (N'样品查询报告信息', '', 'String', 'Model', N'型号', 2, 1, 120),
+    (N'样品查询报告信息', '', 'String', 'CertType', N'报告类型', 3, 1, 100),
+    (N'样品查询报告信息', '', 'String', 'Conclusion', N'结论', 4, 1, 120),
+    (N'样品查询报告信息', '', 'String', 'ExcuteMan', N'检测员', 5, 1, 80),
+    (N'样品查询报告信息', '', 'String', 'ApproveMan', N'批准人', 6, 1, 80),
+    (N'样品查询订单历史', '', 'String', 'FormNo', N'订单号', 1, 1, 110),
+    (N'样品查询订单历史', '', 'String', 'CompanyName', N'单位名称', 2, 1, 200),
+    (N'样品查询订单历史', '', 'String', 'DoType', N'操作', 3, 1, 80),
+    (N'样品查询订单历史', '', 'String', 'WhyDo', N'原因', 4, 1, 160),
+    (N'样品查询订单历史', '', 'String', 'NameOfModify', N'修改人', 5, 1, 80),
+    (N'样品查询订单历史', '', 'DateTime', 'DateOfModify', N'修改时间', 6, 1, 140),
+    (N'样品查询样品历史', '', 'String', 'FormNo', N'订单号', 1, 1, 110),
+    (N'样品查询样品历史', '', 'Int32', 'ItemNo', N'序号', 2, 1, 50),
+    (N'样品查询样品历史', '', 'String', 'Name', N'名称', 3, 1, 160),
+    (N'样品查询样品历史', '', 'String', 'State', N'状态', 4, 1, 60),
+    (N'样品查询样品历史', '', 'String', 'DoType', N'操作', 5, 1, 80),
+    (N'样品查询样品历史', '', 'String', 'NameOfModify', N'修改人', 6, 1, 80),
+    (N'样品查询样品历史', '', 'DateTime', 'DateOfModify', N'修改时间', 7, 1, 140),
+    (N'发件订单', '', 'String', 'FormNo', N'订单号', 1, 1, 110),
+    (N'发件订单', '', 'String', 'CompanyName', N'单位名称', 2, 1, 220),
+    (N'发件订单', '', 'String', 'LinkName', N'联系人', 3, 1, 80),
+    (N'发件订单', '', 'String', 'Tel', N'电话', 4, 1, 110),
+    (N'发件订单', '', 'Int32', 'Quantity', N'数量', 5, 1, 60),
+    (N'发件订单', '', 'Int32', 'QuantityFinished', N'完成数', 6, 1, 60),
+    (N'发件样品', '', 'String', 'FormNo', N'订单号', 1, 1, 110),
+    (N'发件样品', '', 'Int32', 'ItemNo', N'序号', 2, 1, 50),
+    (N'发件样品', '', 'String', 'Name', N'名称', 3, 1, 160),
+    (N'发件样品', '', 'String', 'Model', N'型号', 4, 1, 120),
+    (N'发件样品', '', 'String', 'State', N'状态', 5, 1, 60),
+    (N'发件样品', '', 'String', 'ShelfNo', N'货架号', 6, 1, 80),
+    (N'发件样品', '', 'String', 'AppaLocation', N'位置', 7, 1, 80)
+GO

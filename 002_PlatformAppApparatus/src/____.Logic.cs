@@ -6,7 +6,6 @@ using Platform.Reports;
 using Platform.Mail;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using Aspose.Cells;
 using System.Windows.Forms;
 using Platform.LinQData;
 using Platform.DYMessage;

@@ -16,6 +16,7 @@ using Platform.Users;
 using Platform.Controls;
 using System.Data.SqlClient;
 using Platform.Controls.Business;
+using Platform.Controls.Public;
 using Platform.DYMessage;
 using System.Text.RegularExpressions;
 using Platform.Global;

@@ -166,7 +166,7 @@ namespace Platform.App.Cert.Controls
             Form f = new FormOleTip();
             string f_cFilePath = item.GetCertPath();
 
-            OfficeControl oc = new OfficeControl();
+            LinQData.DBCertData.OfficeControl oc = new LinQData.DBCertData.OfficeControl();
             //判断检验文件是否已经生成，否则拷贝模版
             if (oc.CheckFile(f_cFilePath) != 0)
             {

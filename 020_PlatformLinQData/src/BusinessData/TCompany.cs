@@ -201,7 +201,7 @@ namespace Platform.LinQData.BusinessData
 		/// <summary>
 		/// 企业编号（代码），在企业信息库中唯一。
 		/// </summary>
-		[Column(Storage="_No", DbType="VarChar(50 NOT NULL)", CanBeNull=false)]
+		[Column(Storage="_No", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
 		public string No
 		{
 			get
@@ -222,7 +222,7 @@ namespace Platform.LinQData.BusinessData
 		/// <summary>
 		/// 企业名称。
 		/// </summary>
-		[Column(Storage="_Name", DbType="VarChar(200 NOT NULL)", CanBeNull=false)]
+		[Column(Storage="_Name", DbType="VarChar(200) NOT NULL", CanBeNull=false)]
 		public string Name
 		{
 			get
