@@ -29,8 +29,6 @@ namespace Platform.LinQData.ApparatusData {
         private TOutAppaDataTable tableTOutAppa;
         private TFormPassWordDataTable tableTFormPassWord;
         private TSimpleTrackDataTable tableTSimpleTrack;
-        private pdGetTChargeFormDataTable tablepdGetTChargeForm;
-        private pdGetTChargeAppaDataTable tablepdGetTChargeAppa;
         private TTrackDataTable tableTTrack;
 
         public dsApparatus() {
@@ -195,18 +193,6 @@ namespace Platform.LinQData.ApparatusData {
             }
         }
 
-        public pdGetTChargeFormDataTable pdGetTChargeForm {
-            get {
-                return this.tablepdGetTChargeForm;
-            }
-        }
-
-        public pdGetTChargeAppaDataTable pdGetTChargeAppa {
-            get {
-                return this.tablepdGetTChargeAppa;
-            }
-        }
-
         public TTrackDataTable TTrack {
             get {
                 return this.tableTTrack;
@@ -324,14 +310,6 @@ namespace Platform.LinQData.ApparatusData {
             if ((this.tableTSimpleTrack != null)) {
                 this.tableTSimpleTrack.InitVars();
             }
-            this.tablepdGetTChargeForm = ((pdGetTChargeFormDataTable)(base.Tables["pdGetTChargeForm"]));
-            if ((this.tablepdGetTChargeForm != null)) {
-                this.tablepdGetTChargeForm.InitVars();
-            }
-            this.tablepdGetTChargeAppa = ((pdGetTChargeAppaDataTable)(base.Tables["pdGetTChargeAppa"]));
-            if ((this.tablepdGetTChargeAppa != null)) {
-                this.tablepdGetTChargeAppa.InitVars();
-            }
             this.tableTTrack = ((TTrackDataTable)(base.Tables["TTrack"]));
             if ((this.tableTTrack != null)) {
                 this.tableTTrack.InitVars();
@@ -395,10 +373,6 @@ namespace Platform.LinQData.ApparatusData {
             base.Tables.Add(this.tableTFormPassWord);
             this.tableTSimpleTrack = new TSimpleTrackDataTable();
             base.Tables.Add(this.tableTSimpleTrack);
-            this.tablepdGetTChargeForm = new pdGetTChargeFormDataTable();
-            base.Tables.Add(this.tablepdGetTChargeForm);
-            this.tablepdGetTChargeAppa = new pdGetTChargeAppaDataTable();
-            base.Tables.Add(this.tablepdGetTChargeAppa);
             this.tableTTrack = new TTrackDataTable();
             base.Tables.Add(this.tableTTrack);
         }
@@ -4182,160 +4156,6 @@ namespace Platform.LinQData.ApparatusData {
         }
 
         /// <summary>
-        ///存储过程 pdGetTChargeForm 的结果：收费单的订单收费
-        ///</summary>
-        public partial class pdGetTChargeFormDataTable : global::System.Data.TypedTableBase<pdGetTChargeFormRow> {
-
-            private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnChargeNo;
-            private global::System.Data.DataColumn columnFormNo;
-            private global::System.Data.DataColumn columnFeeCharge;
-
-            public pdGetTChargeFormDataTable() {
-                this.TableName = "pdGetTChargeForm";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-
-            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
-            public global::System.Data.DataColumn ChargeNoColumn { get { return this.columnChargeNo; } }
-            public global::System.Data.DataColumn FormNoColumn { get { return this.columnFormNo; } }
-            public global::System.Data.DataColumn FeeChargeColumn { get { return this.columnFeeCharge; } }
-
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public pdGetTChargeFormRow this[int index] {
-                get {
-                    return ((pdGetTChargeFormRow)(this.Rows[index]));
-                }
-            }
-
-            public void AddpdGetTChargeFormRow(pdGetTChargeFormRow row) {
-                this.Rows.Add(row);
-            }
-
-            public pdGetTChargeFormRow NewpdGetTChargeFormRow() {
-                return ((pdGetTChargeFormRow)(this.NewRow()));
-            }
-
-            public override global::System.Data.DataTable Clone() {
-                pdGetTChargeFormDataTable cln = ((pdGetTChargeFormDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new pdGetTChargeFormDataTable();
-            }
-
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnChargeNo = base.Columns["ChargeNo"];
-                this.columnFormNo = base.Columns["FormNo"];
-                this.columnFeeCharge = base.Columns["FeeCharge"];
-            }
-
-            private void InitClass() {
-                this.columnID = base.Columns.Add("ID", typeof(int));
-                this.columnChargeNo = base.Columns.Add("ChargeNo", typeof(string));
-                this.columnFormNo = base.Columns.Add("FormNo", typeof(string));
-                this.columnFeeCharge = base.Columns.Add("FeeCharge", typeof(decimal));
-            }
-
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new pdGetTChargeFormRow(builder);
-            }
-
-            protected override global::System.Type GetRowType() {
-                return typeof(pdGetTChargeFormRow);
-            }
-        }
-
-        /// <summary>
-        ///存储过程 pdGetTChargeAppa 的结果：收费单的样品收费
-        ///</summary>
-        public partial class pdGetTChargeAppaDataTable : global::System.Data.TypedTableBase<pdGetTChargeAppaRow> {
-
-            private global::System.Data.DataColumn columnID;
-            private global::System.Data.DataColumn columnChargeNo;
-            private global::System.Data.DataColumn columnFormNo;
-            private global::System.Data.DataColumn columnItemNo;
-            private global::System.Data.DataColumn columnFeeCharge;
-
-            public pdGetTChargeAppaDataTable() {
-                this.TableName = "pdGetTChargeAppa";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-
-            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
-            public global::System.Data.DataColumn ChargeNoColumn { get { return this.columnChargeNo; } }
-            public global::System.Data.DataColumn FormNoColumn { get { return this.columnFormNo; } }
-            public global::System.Data.DataColumn ItemNoColumn { get { return this.columnItemNo; } }
-            public global::System.Data.DataColumn FeeChargeColumn { get { return this.columnFeeCharge; } }
-
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public pdGetTChargeAppaRow this[int index] {
-                get {
-                    return ((pdGetTChargeAppaRow)(this.Rows[index]));
-                }
-            }
-
-            public void AddpdGetTChargeAppaRow(pdGetTChargeAppaRow row) {
-                this.Rows.Add(row);
-            }
-
-            public pdGetTChargeAppaRow NewpdGetTChargeAppaRow() {
-                return ((pdGetTChargeAppaRow)(this.NewRow()));
-            }
-
-            public override global::System.Data.DataTable Clone() {
-                pdGetTChargeAppaDataTable cln = ((pdGetTChargeAppaDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new pdGetTChargeAppaDataTable();
-            }
-
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnChargeNo = base.Columns["ChargeNo"];
-                this.columnFormNo = base.Columns["FormNo"];
-                this.columnItemNo = base.Columns["ItemNo"];
-                this.columnFeeCharge = base.Columns["FeeCharge"];
-            }
-
-            private void InitClass() {
-                this.columnID = base.Columns.Add("ID", typeof(int));
-                this.columnChargeNo = base.Columns.Add("ChargeNo", typeof(string));
-                this.columnFormNo = base.Columns.Add("FormNo", typeof(string));
-                this.columnItemNo = base.Columns.Add("ItemNo", typeof(int));
-                this.columnFeeCharge = base.Columns.Add("FeeCharge", typeof(decimal));
-            }
-
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new pdGetTChargeAppaRow(builder);
-            }
-
-            protected override global::System.Type GetRowType() {
-                return typeof(pdGetTChargeAppaRow);
-            }
-        }
-
-        /// <summary>
         ///样品跟踪（TTrack 表的列）
         ///</summary>
         public partial class TTrackDataTable : global::System.Data.TypedTableBase<TTrackRow> {
@@ -7584,77 +7404,6 @@ namespace Platform.LinQData.ApparatusData {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public partial class pdGetTChargeFormRow : global::System.Data.DataRow {
-
-            private pdGetTChargeFormDataTable tablepdGetTChargeForm;
-
-            internal pdGetTChargeFormRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tablepdGetTChargeForm = ((pdGetTChargeFormDataTable)(this.Table));
-            }
-
-            public int ID {
-                get { return ((int)(this[this.tablepdGetTChargeForm.IDColumn])); }
-                set { this[this.tablepdGetTChargeForm.IDColumn] = value; }
-            }
-
-            public string ChargeNo {
-                get { return this.IsNull(this.tablepdGetTChargeForm.ChargeNoColumn) ? null : ((string)(this[this.tablepdGetTChargeForm.ChargeNoColumn])); }
-                set { this[this.tablepdGetTChargeForm.ChargeNoColumn] = value; }
-            }
-
-            public string FormNo {
-                get { return this.IsNull(this.tablepdGetTChargeForm.FormNoColumn) ? null : ((string)(this[this.tablepdGetTChargeForm.FormNoColumn])); }
-                set { this[this.tablepdGetTChargeForm.FormNoColumn] = value; }
-            }
-
-            public decimal FeeCharge {
-                get { return ((decimal)(this[this.tablepdGetTChargeForm.FeeChargeColumn])); }
-                set { this[this.tablepdGetTChargeForm.FeeChargeColumn] = value; }
-            }
-        }
-
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class pdGetTChargeAppaRow : global::System.Data.DataRow {
-
-            private pdGetTChargeAppaDataTable tablepdGetTChargeAppa;
-
-            internal pdGetTChargeAppaRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tablepdGetTChargeAppa = ((pdGetTChargeAppaDataTable)(this.Table));
-            }
-
-            public int ID {
-                get { return ((int)(this[this.tablepdGetTChargeAppa.IDColumn])); }
-                set { this[this.tablepdGetTChargeAppa.IDColumn] = value; }
-            }
-
-            public string ChargeNo {
-                get { return this.IsNull(this.tablepdGetTChargeAppa.ChargeNoColumn) ? null : ((string)(this[this.tablepdGetTChargeAppa.ChargeNoColumn])); }
-                set { this[this.tablepdGetTChargeAppa.ChargeNoColumn] = value; }
-            }
-
-            public string FormNo {
-                get { return this.IsNull(this.tablepdGetTChargeAppa.FormNoColumn) ? null : ((string)(this[this.tablepdGetTChargeAppa.FormNoColumn])); }
-                set { this[this.tablepdGetTChargeAppa.FormNoColumn] = value; }
-            }
-
-            public int ItemNo {
-                get { return ((int)(this[this.tablepdGetTChargeAppa.ItemNoColumn])); }
-                set { this[this.tablepdGetTChargeAppa.ItemNoColumn] = value; }
-            }
-
-            public decimal FeeCharge {
-                get { return ((decimal)(this[this.tablepdGetTChargeAppa.FeeChargeColumn])); }
-                set { this[this.tablepdGetTChargeAppa.FeeChargeColumn] = value; }
-            }
-        }
-
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
         public partial class TTrackRow : global::System.Data.DataRow {
 
             private TTrackDataTable tableTTrack;
@@ -8427,16 +8176,16 @@ namespace Platform.LinQData.ApparatusData {
         ///</summary>
         public class pdGetTChargeFormRowChangeEvent : global::System.EventArgs {
 
-            private pdGetTChargeFormRow eventRow;
+            private global::Platform.LinQData.dsCharge.pdGetTChargeFormRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
 
-            public pdGetTChargeFormRowChangeEvent(pdGetTChargeFormRow row, global::System.Data.DataRowAction action) {
+            public pdGetTChargeFormRowChangeEvent(global::Platform.LinQData.dsCharge.pdGetTChargeFormRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            public pdGetTChargeFormRow Row {
+            public global::Platform.LinQData.dsCharge.pdGetTChargeFormRow Row {
                 get {
                     return this.eventRow;
                 }
@@ -8454,16 +8203,16 @@ namespace Platform.LinQData.ApparatusData {
         ///</summary>
         public class pdGetTChargeAppaRowChangeEvent : global::System.EventArgs {
 
-            private pdGetTChargeAppaRow eventRow;
+            private global::Platform.LinQData.dsCharge.pdGetTChargeAppaRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
 
-            public pdGetTChargeAppaRowChangeEvent(pdGetTChargeAppaRow row, global::System.Data.DataRowAction action) {
+            public pdGetTChargeAppaRowChangeEvent(global::Platform.LinQData.dsCharge.pdGetTChargeAppaRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
 
-            public pdGetTChargeAppaRow Row {
+            public global::Platform.LinQData.dsCharge.pdGetTChargeAppaRow Row {
                 get {
                     return this.eventRow;
                 }
