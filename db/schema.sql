@@ -872,29 +872,10 @@ CREATE PROCEDURE [dbo].[pdInfoSumDepartmentOne]
 AS
 BEGIN
     -- @typeParam: the department; no row when it has no samples
-    SELECT d.[DepartmentID], d.[DepartmentName],
-        CAST(COUNT(DISTINCT a.[FormNo]) AS decimal(18,2)) AS [FormCount],
-        CAST(COUNT(*) AS decimal(18,2)) AS [AppaCount],
-        CAST(SUM(a.[Quantity]) AS decimal(18,2)) AS [Quantity],
-        CAST(SUM(CASE WHEN a.[IsFinished] = 1 THEN 1 ELSE 0 END) AS decimal(18,2)) AS [FinishedCount],
-        CAST(SUM(CASE WHEN a.[IsFinished] = 1 AND a.[DateFinished] > a.[DateFinishPlan] OR a.[IsFinished] = 0 AND a.[DateFinishPlan] < GETDATE() THEN 1 ELSE 0 END) AS decimal(18,2)) AS [OverdueCount],
-        CAST(SUM(ISNULL(c.[CertCount], 0)) AS decimal(18,2)) AS [CertCount],
-        SUM(a.[Fee_Amount]) AS [Fee_Amount], SUM(a.[Fee_DisAmount]) AS [Fee_DisAmount], SUM(a.[Fee_ActualPay]) AS [Fee_ActualPay]
-    FROM [dbo].[TApparatus] a
-        INNER JOIN [dbo].[TForm] f ON f.[FormNo] = a.[FormNo]
-        INNER JOIN [dbo].[UserTeam] t ON t.[TeamID] = a.[Group]
-        INNER JOIN [dbo].[UserDepartment] d ON d.[DepartmentID] = t.[DepartmentID]
-        LEFT JOIN (SELECT [FormNo], [FormItemNo], COUNT(*) AS [CertCount] FROM [dbo].[TCertDetail] GROUP BY [FormNo], [FormItemNo]) c
-            ON c.[FormNo] = a.[FormNo] AND c.[FormItemNo] = a.[ItemNo]
-    WHERE t.[DepartmentID] = @typeParam
-        AND f.[Type] = CASE @type WHEN 1 THEN N'外检' WHEN 2 THEN N'内检' WHEN 3 THEN N'巡检' ELSE f.[Type] END
-        AND (@start IS NULL OR DATEDIFF(day, @start, a.[DateReceive]) >= 0) AND (@end IS NULL OR DATEDIFF(day, a.[DateReceive], @end) >= 0)
-        AND (a.[IsFinished] = 0 OR (@fstart IS NULL OR DATEDIFF(day, @fstart, a.[DateFinished]) >= 0) AND (@fend IS NULL OR DATEDIFF(day, a.[DateFinished], @fend) >= 0))
-        AND (ISNULL(@workType, '') = '' OR a.[TestType] = @workType) AND (ISNULL(@consignType, '') = '' OR f.[Type] = @consignType)
-        AND (ISNULL(@teamname, '') = '' OR t.[TeamName] = @teamname) AND (ISNULL(@appaname, '') = '' OR a.[Name] LIKE '%' + @appaname + '%')
-        AND (ISNULL(@ctname, '') = '' OR f.[CompanyName] LIKE '%' + @ctname + '%')
-        AND (ISNULL(@ipcode, '') = '' OR @iswx = 1 AND f.[CompanyNo] <> @ipcode OR @iswx <> 1 AND f.[CompanyNo] = @ipcode)
-    GROUP BY d.[DepartmentID], d.[DepartmentName]
+    IF ISNULL(@typeParam, '') <> ''
+        EXEC [dbo].[pdInfoSumDepartment] @type = @type, @start = @start, @end = @end, @fstart = @fstart, @fend = @fend,
+            @workType = @workType, @consignType = @consignType, @teamname = @teamname, @appaname = @appaname,
+            @ctname = @ctname, @typeParam = @typeParam, @iswx = @iswx, @ipcode = @ipcode
 END
 GO
 CREATE PROCEDURE [dbo].[pdInfoDetailDepartmentOne]
