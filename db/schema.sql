@@ -442,25 +442,14 @@ CREATE TABLE [dbo].[TCertUserRight] (
     [SearchRight] bit NULL
 )
 GO
--- the view reads each right from a bit column of this two-row table (0 and 1), so the rights reach the client as bit
--- through the stand-in as well (MariaDB types any expression over a bit column, CAST or ISNULL, as an integer)
-CREATE TABLE [dbo].[TCertRightFlag] (
-    [Flag] bit NOT NULL PRIMARY KEY
-)
-GO
-INSERT INTO [dbo].[TCertRightFlag] ([Flag]) VALUES (0), (1)
-GO
 CREATE VIEW [dbo].[vwCertRight] AS
 SELECT u.[UserID], u.[UserName], t.[DeptID], t.[Code] AS [TeamID], ISNULL(t.[TeamName], '') AS [TeamName],
     ISNULL(r.[ID], 0) AS [ID],
-    fi.[Flag] AS [InputRight], ft.[Flag] AS [TestRight], fa.[Flag] AS [ApprovalRight], fs.[Flag] AS [SearchRight]
+    CAST(ISNULL(r.[InputRight], 0) AS bit) AS [InputRight], CAST(ISNULL(r.[TestRight], 0) AS bit) AS [TestRight],
+    CAST(ISNULL(r.[ApprovalRight], 0) AS bit) AS [ApprovalRight], CAST(ISNULL(r.[SearchRight], 0) AS bit) AS [SearchRight]
 FROM [dbo].[Users] u
     CROSS JOIN [dbo].[TCertTeamCode] t
     LEFT JOIN [dbo].[TCertUserRight] r ON r.[UserID] = u.[UserID] AND r.[TeamID] = t.[Code]
-    JOIN [dbo].[TCertRightFlag] fi ON fi.[Flag] = ISNULL(r.[InputRight], 0)
-    JOIN [dbo].[TCertRightFlag] ft ON ft.[Flag] = ISNULL(r.[TestRight], 0)
-    JOIN [dbo].[TCertRightFlag] fa ON fa.[Flag] = ISNULL(r.[ApprovalRight], 0)
-    JOIN [dbo].[TCertRightFlag] fs ON fs.[Flag] = ISNULL(r.[SearchRight], 0)
 GO
 
 -- 020 certificates: the record, its equipment, standards and result file (BaseID/CertID = TCertDetail.ID), report

@@ -24,6 +24,7 @@ namespace SqlServerStandIn
             {
                 using var s = new Session(null);
                 s.Sql("DROP DATABASE IF EXISTS dbo; CREATE DATABASE dbo CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci; USE dbo");
+                s.Sql(Translator.BitFunctionSql);
                 foreach (var file in args.Skip(1))
                     foreach (var batch in Regex.Split(File.ReadAllText(file), @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
                     {

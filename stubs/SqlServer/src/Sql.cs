@@ -41,6 +41,11 @@ namespace SqlServerStandIn
             "RETURN", "EXEC", "EXECUTE", "PRINT", "RAISERROR", "COMMIT", "ROLLBACK", "TRUNCATE", "DROP", "CREATE", "ALTER", "GRANT", "USE", "UPDATETEXT", "DBCC", "WITH" };
         static readonly HashSet<string> NotOperand = new HashSet<string> { "SELECT", "WHERE", "AND", "OR", "NOT", "ON", "WHEN", "THEN", "ELSE", "IN", "EXISTS", "LIKE", "AS",
             "FROM", "BY", "IS", "BETWEEN", "VALUES", "SET", "RETURN", "IF", "DISTINCT", "TOP", "HAVING", "JOIN", "UNION", "ALL", "ANY", "SOME", "INTO", "OVER", "END" };
+        /// <summary>MariaDB has no CAST to BIT, and any expression over a bit column loses the type: CAST(x AS bit) and
+        /// CONVERT(bit, x) call this function (created with the database) instead; a BIT(1) result reaches the client as bit.</summary>
+        public const string BitFunction = "standin_bit";
+        public const string BitFunctionSql = "CREATE FUNCTION " + BitFunction + "(v VARCHAR(64)) RETURNS BIT(1) DETERMINISTIC " +
+            "RETURN CASE WHEN v IS NULL THEN NULL WHEN LOWER(v) = 'true' THEN 1 WHEN LOWER(v) = 'false' THEN 0 ELSE v + 0 <> 0 END";
         static readonly HashSet<string> MariaReserved = new HashSet<string> { "FORCE", "DATABASES" };
         static readonly HashSet<string> StringFuncs = new HashSet<string> { "CONCAT", "LEFT", "RIGHT", "SUBSTRING", "LTRIM", "RTRIM", "TRIM", "UPPER", "LOWER", "REPLACE",
             "DATE_FORMAT", "REPEAT", "SPACE", "REVERSE", "CHAR", "NCHAR", "UUID", "STR", "FORMAT" };
@@ -251,12 +256,15 @@ namespace SqlServerStandIn
                         int k = g.Kids.FindLastIndex(x => x.Is("AS"));
                         if (k < 0 || k + 1 >= g.Kids.Count) break;
                         var tt = g.Kids[k + 1]; var sz = k + 2 < g.Kids.Count ? g.Kids[k + 2] : null;
+                        // a bit result through a function typed BIT(1), so that it reaches the client as bit
+                        if (tt.Is("BIT")) { f.T = BitFunction; g.Kids.RemoveRange(k, g.Kids.Count - k); break; }
                         g.Kids.RemoveRange(k + 1, g.Kids.Count - k - 1); g.Kids.AddRange(Lx(MapType(tt.T, sz, true)));
                         break;
                     }
                 case "CONVERT":
                     {
                         if (a.Count < 2 || a[0].Count == 0) break;
+                        if (a[0][0].Is("BIT")) { f.T = BitFunction; g.Kids = new List<Tok>(a[1]); break; }
                         string type = MapType(a[0][0].T, a[0].Count > 1 ? a[0][1] : null, true);
                         string style = a.Count > 2 ? Emit(a[2]) : null;
                         string fmt = style == null || !type.StartsWith("CHAR") ? null : style switch
