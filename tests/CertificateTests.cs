@@ -13,6 +13,7 @@ using Platform.LinQData;
 using Platform.LinQData.DBCertData;
 using Platform.Users;
 using Xunit;
+using static Enterprise.Tests.TestDb;
 
 namespace Enterprise.Tests
 {
@@ -24,7 +25,7 @@ namespace Enterprise.Tests
     {
         static CertificateTests()
         {
-            Software.Config.DbConfigFileName = Path.Combine(TestFolder.ProgramFolder, "PlatformConfig.dat");
+            TestDb.UseProgramConfig();
             CGlobalData.LoadGlobalData();
         }
 
@@ -45,16 +46,6 @@ namespace Enterprise.Tests
         private string Group
         {
             get { return "Z" + tag; }
-        }
-
-        private static object Scalar(string sql, params SqlParameter[] paras)
-        {
-            return DBControler.Default.ExecuteScalar(PlatformConfigs.Default.DbMain, sql, CommandType.Text, paras);
-        }
-
-        private static void Sql(string sql, params SqlParameter[] paras)
-        {
-            Assert.True(DBControler.Default.ExecuteCommand(PlatformConfigs.Default.DbMain, sql, paras), sql);
         }
 
         private User NewUser(string id, string name)

@@ -10,6 +10,7 @@ using Platform.EventLog;
 using Platform.Global;
 using Platform.Manage;
 using Xunit;
+using static Enterprise.Tests.TestDb;
 
 namespace Enterprise.Tests
 {
@@ -21,17 +22,12 @@ namespace Enterprise.Tests
     {
         static DatabaseTests()
         {
-            Software.Config.DbConfigFileName = Path.Combine(TestFolder.ProgramFolder, "PlatformConfig.dat");
+            TestDb.UseProgramConfig();
         }
 
         private static string Db
         {
             get { return PlatformConfigs.Default.DbMain; }
-        }
-
-        private static object Scalar(string sql, params SqlParameter[] paras)
-        {
-            return DBControler.Default.ExecuteScalar(Db, sql, CommandType.Text, paras);
         }
 
         [Fact]

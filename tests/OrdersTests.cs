@@ -12,6 +12,7 @@ using Platform.LinQData.ApparatusData;
 using Platform.LinQData.BusinessData;
 using Platform.Users;
 using Xunit;
+using static Enterprise.Tests.TestDb;
 
 namespace Enterprise.Tests
 {
@@ -24,7 +25,7 @@ namespace Enterprise.Tests
     {
         static OrdersTests()
         {
-            Software.Config.DbConfigFileName = Path.Combine(TestFolder.ProgramFolder, "PlatformConfig.dat");
+            TestDb.UseProgramConfig();
         }
 
         private readonly string tag = new Random().Next(100000, 999999).ToString();
@@ -38,11 +39,6 @@ namespace Enterprise.Tests
         private string FormNo
         {
             get { return "T" + tag; }
-        }
-
-        private static void Sql(string sql, params SqlParameter[] paras)
-        {
-            Assert.True(DBControler.Default.ExecuteCommand(PlatformConfigs.Default.DbMain, sql, paras), sql);
         }
 
         public void Dispose()

@@ -15,6 +15,7 @@ using Platform.LinQData.QualityTesting;
 using Platform.LinQData.QualityTesting.dsQTTableAdapters;
 using Platform.Users;
 using Xunit;
+using static Enterprise.Tests.TestDb;
 
 namespace Enterprise.Tests
 {
@@ -27,7 +28,7 @@ namespace Enterprise.Tests
     {
         static QualityTests()
         {
-            Software.Config.DbConfigFileName = Path.Combine(TestFolder.ProgramFolder, "PlatformConfig.dat");
+            TestDb.UseProgramConfig();
         }
 
         private readonly string tag = new Random().Next(100000, 999999).ToString();
@@ -36,16 +37,6 @@ namespace Enterprise.Tests
         public QualityTests()
         {
             User.GetUser("admin").SetToCurrentUser();
-        }
-
-        private static object Scalar(string sql, params SqlParameter[] paras)
-        {
-            return DBControler.Default.ExecuteScalar(PlatformConfigs.Default.DbMain, sql, CommandType.Text, paras);
-        }
-
-        private static void Sql(string sql, params SqlParameter[] paras)
-        {
-            Assert.True(DBControler.Default.ExecuteCommand(PlatformConfigs.Default.DbMain, sql, paras), sql);
         }
 
         public void Dispose()

@@ -31,6 +31,7 @@ using Platform.Reports.AppaReports;
 using Platform.Reports.BusinessReports;
 using Platform.Reports.CertReports;
 using Xunit;
+using static Enterprise.Tests.TestDb;
 
 namespace Enterprise.Tests
 {
@@ -43,15 +44,10 @@ namespace Enterprise.Tests
     {
         static SharedUiTests()
         {
-            Software.Config.DbConfigFileName = Path.Combine(TestFolder.ProgramFolder, "PlatformConfig.dat");
+            TestDb.UseProgramConfig();
         }
 
         private readonly string tag = new Random().Next(100000, 999999).ToString();
-
-        private static void Sql(string sql, params SqlParameter[] paras)
-        {
-            Assert.True(DBControler.Default.ExecuteCommand(PlatformConfigs.Default.DbMain, sql, paras), sql);
-        }
 
         private static T Find<T>(Control root, string name) where T : Control
         {

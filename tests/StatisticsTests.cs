@@ -10,6 +10,7 @@ using Platform.LinQData.ApparatusData;
 using Platform.LinQData.StaData;
 using Platform.Users;
 using Xunit;
+using static Enterprise.Tests.TestDb;
 
 namespace Enterprise.Tests
 {
@@ -21,17 +22,12 @@ namespace Enterprise.Tests
     {
         static StatisticsTests()
         {
-            Software.Config.DbConfigFileName = Path.Combine(TestFolder.ProgramFolder, "PlatformConfig.dat");
+            TestDb.UseProgramConfig();
         }
 
         private readonly string tag = new Random().Next(100000, 999999).ToString();
 
         private static readonly DateTime Received = DateTime.Today.AddDays(-10);
-
-        private static void Sql(string sql, params SqlParameter[] paras)
-        {
-            Assert.True(DBControler.Default.ExecuteCommand(PlatformConfigs.Default.DbMain, sql, paras), sql);
-        }
 
         private void NewForm(string formNo, string type)
         {

@@ -16,6 +16,7 @@ using Platform.Users;
 using Platform.Users.DataSet;
 using Platform.Users.Right;
 using Xunit;
+using static Enterprise.Tests.TestDb;
 
 namespace Enterprise.Tests
 {
@@ -27,20 +28,10 @@ namespace Enterprise.Tests
     {
         static UsersTests()
         {
-            Software.Config.DbConfigFileName = Path.Combine(TestFolder.ProgramFolder, "PlatformConfig.dat");
+            TestDb.UseProgramConfig();
         }
 
         private readonly string tag = new Random().Next(100000, 999999).ToString();
-
-        private static object Scalar(string sql, params SqlParameter[] paras)
-        {
-            return DBControler.Default.ExecuteScalar(PlatformConfigs.Default.DbMain, sql, CommandType.Text, paras);
-        }
-
-        private static void Sql(string sql, params SqlParameter[] paras)
-        {
-            Assert.True(DBControler.Default.ExecuteCommand(PlatformConfigs.Default.DbMain, sql, paras), sql);
-        }
 
         private User NewUser(string id, string name, string mobile = null)
         {
