@@ -142,6 +142,8 @@ namespace Platform.App.Mail
                 }
             }
             string s = txbLinkman.Text;
+            // The hint text left in the box counts as no recipient.
+            if (s == _tip_linkman) { s = ""; }
             string errorlinkman = "";
             List<string> lsl = new List<string>();
             // Tag holds the contacts picked in the dialog, but addresses are read only from the

@@ -23,7 +23,11 @@ namespace Platform.DYMessage
         /// <summary>
         /// 报价通知
         /// </summary>
-        报价通知
+        报价通知,
+        /// <summary>
+        /// 短信模板1（报价单的报价通知）
+        /// </summary>
+        SMSTemplate1 = 报价通知
     }
 
     /// <summary>
