@@ -2588,3 +2588,83 @@ BEGIN
     EXEC [dbo].[pdGetQuoUnionListByPar] @companyname = @companyname, @name = @name, @model = @model, @productno = @productno, @dbo = 'C'
 END
 GO
+
+-- SMS (016), mail (021/006) and eCQS upload (017)
+-- 016: gateway settings (no caller) and one SMSDetail row per SMS sent
+CREATE TABLE [dbo].[SMSPar] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [SMSUrl] varchar(200) NULL,
+    [SMSAppkey] varchar(200) NULL,
+    [SMSSecret] varchar(200) NULL
+)
+GO
+CREATE TABLE [dbo].[SMSDetail] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [SMSExtend] varchar(50) NULL,
+    [SMSType] varchar(50) NULL,
+    [SMSFeeSign] varchar(50) NULL,
+    [SMSParam] varchar(200) NULL,
+    [SMSNum] varchar(50) NULL,
+    [SMSTemplate] varchar(50) NULL,
+    [SMSState] varchar(50) NULL,
+    [SMSErrorCode] varchar(200) NULL,
+    [SMSDemo] varchar(500) NULL
+)
+GO
+-- 021: each user's address book, sending accounts, mails and attachments
+CREATE TABLE [dbo].[TMLinkman] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [TORVODEXUserName] varchar(50) NOT NULL,
+    [TORVODEXUserLinkmanName] varchar(50) NOT NULL,
+    [Telephone] varchar(50) NULL,
+    [Fax] varchar(50) NULL,
+    [Mobile] varchar(50) NULL,
+    [Address] varchar(50) NULL,
+    [Email] varchar(50) NULL,
+    [ZipCode] varchar(50) NULL,
+    [ListOrder] int NOT NULL,
+    [CompanyName] varchar(100) NULL,
+    [Memo] varchar(50) NULL
+)
+GO
+CREATE TABLE [dbo].[TMOutBox] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [TORVODEXUserName] varchar(50) NOT NULL,
+    [OutBoxName] varchar(50) NULL,
+    [Email] varchar(50) NULL,
+    [EmailUserName] varchar(50) NULL,
+    [EmailUserPassword] varchar(50) NULL,
+    [SMTP] varchar(50) NULL,
+    [POP3] varchar(50) NULL,
+    [ListOrder] int NOT NULL,
+    [Memo] varchar(50) NULL
+)
+GO
+CREATE TABLE [dbo].[TMMail] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [TORVODEXUserName] varchar(50) NOT NULL,
+    [EmailOutBoxName] varchar(50) NOT NULL,
+    [EmailUserName] varchar(50) NULL,
+    [EmailPassword] varchar(50) NULL,
+    [EmailSMTP] varchar(50) NULL,
+    [LinkmanIDS] varchar(200) NULL,
+    [LinkmanEmailAddress] text NULL,
+    [Title] varchar(200) NULL,
+    [EmailContent] text NULL,
+    [EmailFrom] varchar(50) NULL,
+    [EmailTo] varchar(50) NULL,
+    [DateCreated] datetime NULL,
+    [DateSent] datetime NULL
+)
+GO
+CREATE TABLE [dbo].[TMAttachment] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [TORVODEXUserName] varchar(50) NOT NULL,
+    [MailID] int NOT NULL,
+    [ListOrder] int NOT NULL,
+    [AttachmentName] varchar(50) NULL,
+    [FileType] varchar(50) NULL,
+    [Data] image NULL,
+    [FileName] varchar(50) NULL
+)
+GO

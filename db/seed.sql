@@ -446,3 +446,9 @@ INSERT INTO [dbo].[TDataGridViewSetting] ([FQueryName], [FSettingName], [FDataTy
     (N'发件样品', '', 'String', 'ShelfNo', N'货架号', 6, 1, 80),
     (N'发件样品', '', 'String', 'AppaLocation', N'位置', 7, 1, 80)
 GO
+
+-- SMS (016), mail (021/006) and eCQS upload (017)
+-- the administrator's sending account on the local SMTP server (scripts/message-servers; the port is in the exe config)
+INSERT INTO [dbo].[TMOutBox] ([TORVODEXUserName], [OutBoxName], [Email], [EmailUserName], [EmailUserPassword], [SMTP], [POP3], [ListOrder], [Memo])
+VALUES ('admin', N'检测所', 'lab@example.com', 'lab', 'lab', '127.0.0.1', '127.0.0.1', 1, N'本机邮件服务器')
+GO

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Text;
-using System.Web;
 
 namespace Top.Api
 {
@@ -74,7 +73,7 @@ namespace Top.Api
             {
                 if (p.Value == null) continue;
                 if (body.Length > 0) body.Append('&');
-                body.Append(p.Key).Append('=').Append(HttpUtility.UrlEncode(p.Value, Encoding.UTF8));
+                body.Append(p.Key).Append("=").Append(Uri.EscapeDataString(p.Value));
             }
             using (var web = new WebClient())
             {
