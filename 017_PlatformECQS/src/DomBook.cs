@@ -159,6 +159,7 @@ namespace Platform.ECQS
             try
             {
                 var Bus = new Business();
+                if (!string.IsNullOrEmpty(url)) Bus.Url = url;
 
                 DTOBook dTOReq = new DTOBook();
                 dTOReq.bookFormNo = bookNo;

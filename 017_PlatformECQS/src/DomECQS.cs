@@ -7,9 +7,6 @@ using System.Data.Linq;
 using Platform.Users;
 using Platform.Data;
 using Platform.ECQS.GDQJP;
-using Platform.Cert;
-using Platform.LBDJ.FormAppa;
-using Platform.Forms;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
 using Platform.ECQS.Dto;
@@ -289,6 +286,8 @@ namespace Platform.ECQS
             try
             {
                 DataUpload wsObj = new Platform.ECQS.GDQJP.DataUpload();
+                // The url given is the service to upload to; without one the default address is used.
+                if (!string.IsNullOrEmpty(url)) wsObj.Url = url;
                 DTOUploadData data = new DTOUploadData();
                 using (DCECQSDataContext db = DCECQSDataContext.GetContext())
                 {

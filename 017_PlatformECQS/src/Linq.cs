@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using Platform.Common;
-using Platform.Common.Smart;
 using Platform.Data;
 
 namespace Platform.ECQS
