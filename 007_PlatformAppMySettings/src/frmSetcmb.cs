@@ -275,8 +275,8 @@ namespace Platform.App.MySettings
 
         /// <summary>
         /// Runs the action named by the button caption that the toolbar and tree handlers last set.
-        /// Only the three captions below perform an action; any other caption falls through to
-        /// default.
+        /// The node-click captions 新建(&X) and 保存(&B) act as 新建 and 编辑; any other caption
+        /// falls through to default.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
@@ -287,6 +287,7 @@ namespace Platform.App.MySettings
                 switch (this.btnOK.Text.Trim())
                 {
                     case "新建(&A)":
+                    case "新建(&X)":
                         // A failed insert is reported as a duplicate option inside the category.
                         if (!cenum.Insert())
                         {
@@ -413,6 +414,7 @@ namespace Platform.App.MySettings
                         }
                         break;
                     case "编辑(&E)":
+                    case "保存(&B)":
                         if (!cenum.update())
                         {
                             MsgBox.Show("编辑失败！");
