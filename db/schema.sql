@@ -2588,3 +2588,113 @@ BEGIN
     EXEC [dbo].[pdGetQuoUnionListByPar] @companyname = @companyname, @name = @name, @model = @model, @productno = @productno, @dbo = 'C'
 END
 GO
+
+-- 009 statistics: DIY queries (TDIYSta), the 收件情况 query procedure, the monthly and per-person statistics of SFSummer
+-- One row per condition of a DIY query: StaName is the 查询 menu item, ProName the procedure it runs (also the item's
+-- right key), ParaName the parameter each condition is sent as, PDataType String/Int32/Decimal/DateTime/Boolean,
+-- cmbSql the SQL whose first column fills a drop-down, FHeardText and FWidth the condition column's caption and width.
+-- The identity ID keeps `select *` in insertion order, which is the order of the condition columns.
+CREATE TABLE [dbo].[TDIYSta] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [StaName] nvarchar(50) NOT NULL,
+    [ProName] varchar(50) NOT NULL,
+    [ParaName] varchar(50) NOT NULL,
+    [PDataType] varchar(20) NOT NULL,
+    [FHeardText] nvarchar(50) NOT NULL,
+    [FWidth] varchar(10) NOT NULL,
+    [cmbSql] nvarchar(500) NULL
+)
+GO
+-- 收件情况: the samples received from @start to @end (whole days); every condition arrives as text (dates in the
+-- client's culture, check boxes as True/False); '' or 全部 sets no limit. @isfinished True keeps finished samples,
+-- False open ones.
+CREATE PROCEDURE [dbo].[proDIYApparatusInfo]
+    @start varchar(50) = '',
+    @end varchar(50) = '',
+    @type nvarchar(50) = '',
+    @companyname nvarchar(200) = '',
+    @isfinished varchar(10) = ''
+AS
+BEGIN
+    SELECT a.[FormNo] AS [订单号], a.[ItemNo] AS [序号], a.[DateReceive] AS [收件日期], f.[Type] AS [订单类型],
+        f.[CompanyName] AS [委托单位], a.[Name] AS [样品名称], a.[Model] AS [型号], a.[Quantity] AS [数量],
+        a.[Fee_Amount] AS [金额], a.[State] AS [状态], a.[IsFinished] AS [已完成]
+    FROM [dbo].[TApparatus] a
+        INNER JOIN [dbo].[TForm] f ON f.[FormNo] = a.[FormNo]
+    WHERE (ISNULL(@start, '') = '' OR DATEDIFF(day, CAST(@start AS datetime), a.[DateReceive]) >= 0)
+        AND (ISNULL(@end, '') = '' OR DATEDIFF(day, a.[DateReceive], CAST(@end AS datetime)) >= 0)
+        AND (ISNULL(@type, '') IN ('', N'全部') OR f.[Type] = @type)
+        AND (ISNULL(@companyname, '') = '' OR f.[CompanyName] LIKE '%' + @companyname + '%')
+        AND (ISNULL(@isfinished, '') = '' OR @isfinished = 'True' AND a.[IsFinished] = 1 OR @isfinished = 'False' AND a.[IsFinished] = 0)
+    ORDER BY a.[DateReceive], a.[FormNo], a.[ItemNo]
+END
+GO
+-- SFSummer.SumMonthSta: one row for the team (@teamcode = TApparatus.[Group]) in the calendar month of @start, in the
+-- column order SFSummer reads by position: the due (Fee_DisAmount) and paid (Fee_ActualPay) fees of its samples and
+-- their difference against the paid sum as text (↑/↓ and a percentage, or 0 when nothing was paid), the same for the
+-- samples of 外检 orders, the pieces finished and received in the month, and the sample lines received. @type as in
+-- pdInfoSumDepartment; @consigntype and @worktype ('' = no limit) are TForm.Type and TApparatus.TestType.
+CREATE PROCEDURE [dbo].[pdInfoSumMonthSta]
+    @start datetime,
+    @teamname varchar(50) = '',
+    @teamcode varchar(50) = '',
+    @type int = 0,
+    @consigntype varchar(50) = '',
+    @worktype varchar(50) = ''
+AS
+BEGIN
+    SELECT s.[TeamName], s.[TeamCode], s.[RecDesignCost], s.[ActualDesignCost],
+        CASE WHEN s.[ActualDesignCost] = 0 THEN '0' ELSE CASE WHEN s.[RecDesignCost] >= s.[ActualDesignCost] THEN N'↑' ELSE N'↓' END
+            + CAST(CAST(ABS(s.[RecDesignCost] - s.[ActualDesignCost]) * 100 / s.[ActualDesignCost] AS decimal(18,2)) AS varchar(20)) + '%' END AS [DesignCostRate],
+        s.[RecTransOutCost], s.[ActualTransOutCost],
+        CASE WHEN s.[ActualTransOutCost] = 0 THEN '0' ELSE CASE WHEN s.[RecTransOutCost] >= s.[ActualTransOutCost] THEN N'↑' ELSE N'↓' END
+            + CAST(CAST(ABS(s.[RecTransOutCost] - s.[ActualTransOutCost]) * 100 / s.[ActualTransOutCost] AS decimal(18,2)) AS varchar(20)) + '%' END AS [TransOutCostRate],
+        s.[FSNumber], s.[SHNumber], s.[Count]
+    FROM (SELECT @teamname AS [TeamName], @teamcode AS [TeamCode],
+            ISNULL(SUM(CASE WHEN YEAR(a.[DateReceive]) = YEAR(@start) AND MONTH(a.[DateReceive]) = MONTH(@start) THEN a.[Fee_DisAmount] ELSE 0 END), 0) AS [RecDesignCost],
+            ISNULL(SUM(CASE WHEN YEAR(a.[DateReceive]) = YEAR(@start) AND MONTH(a.[DateReceive]) = MONTH(@start) THEN a.[Fee_ActualPay] ELSE 0 END), 0) AS [ActualDesignCost],
+            ISNULL(SUM(CASE WHEN YEAR(a.[DateReceive]) = YEAR(@start) AND MONTH(a.[DateReceive]) = MONTH(@start) AND f.[Type] = N'外检' THEN a.[Fee_DisAmount] ELSE 0 END), 0) AS [RecTransOutCost],
+            ISNULL(SUM(CASE WHEN YEAR(a.[DateReceive]) = YEAR(@start) AND MONTH(a.[DateReceive]) = MONTH(@start) AND f.[Type] = N'外检' THEN a.[Fee_ActualPay] ELSE 0 END), 0) AS [ActualTransOutCost],
+            ISNULL(SUM(CASE WHEN a.[IsFinished] = 1 AND YEAR(a.[DateFinished]) = YEAR(@start) AND MONTH(a.[DateFinished]) = MONTH(@start) THEN a.[Quantity] ELSE 0 END), 0) AS [FSNumber],
+            ISNULL(SUM(CASE WHEN YEAR(a.[DateReceive]) = YEAR(@start) AND MONTH(a.[DateReceive]) = MONTH(@start) THEN a.[Quantity] ELSE 0 END), 0) AS [SHNumber],
+            ISNULL(SUM(CASE WHEN YEAR(a.[DateReceive]) = YEAR(@start) AND MONTH(a.[DateReceive]) = MONTH(@start) THEN 1 ELSE 0 END), 0) AS [Count]
+        FROM [dbo].[TApparatus] a
+            INNER JOIN [dbo].[TForm] f ON f.[FormNo] = a.[FormNo]
+        WHERE a.[Group] = @teamcode
+            AND f.[Type] = CASE @type WHEN 1 THEN N'外检' WHEN 2 THEN N'内检' WHEN 3 THEN N'巡检' ELSE f.[Type] END
+            AND (ISNULL(@consigntype, '') = '' OR f.[Type] = @consigntype) AND (ISNULL(@worktype, '') = '' OR a.[TestType] = @worktype)) s
+END
+GO
+-- SFSummer.SumSingleSta: one row per team (its name), then for each person one row per team with the number of
+-- certificates (ExcuteMan "ID.Name") on the team's samples received from @start to @end; @type as above.
+CREATE PROCEDURE [dbo].[pdInfoSumSingleSta]
+    @start datetime = NULL,
+    @end datetime = NULL,
+    @teamname varchar(50) = '',
+    @teamcode varchar(50) = ''
+AS
+BEGIN
+    SELECT @teamname AS [小组]
+END
+GO
+CREATE PROCEDURE [dbo].[pdInfoSumSingleStaByUserName]
+    @start datetime = NULL,
+    @end datetime = NULL,
+    @teamname varchar(50) = '',
+    @teamcode varchar(50) = '',
+    @type int = 0,
+    @username varchar(50) = '',
+    @consigntype varchar(50) = '',
+    @worktype varchar(50) = ''
+AS
+BEGIN
+    SELECT COUNT(*) AS [CertCount]
+    FROM [dbo].[TCertDetail] c
+        INNER JOIN [dbo].[TApparatus] a ON a.[FormNo] = c.[FormNo] AND a.[ItemNo] = c.[FormItemNo]
+        INNER JOIN [dbo].[TForm] f ON f.[FormNo] = a.[FormNo]
+    WHERE a.[Group] = @teamcode AND c.[ExcuteMan] LIKE @username + '.%'
+        AND f.[Type] = CASE @type WHEN 1 THEN N'外检' WHEN 2 THEN N'内检' WHEN 3 THEN N'巡检' ELSE f.[Type] END
+        AND (@start IS NULL OR DATEDIFF(day, @start, a.[DateReceive]) >= 0) AND (@end IS NULL OR DATEDIFF(day, a.[DateReceive], @end) >= 0)
+        AND (ISNULL(@consigntype, '') = '' OR f.[Type] = @consigntype) AND (ISNULL(@worktype, '') = '' OR a.[TestType] = @worktype)
+END
+GO

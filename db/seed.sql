@@ -446,3 +446,17 @@ INSERT INTO [dbo].[TDataGridViewSetting] ([FQueryName], [FSettingName], [FDataTy
     (N'发件样品', '', 'String', 'ShelfNo', N'货架号', 6, 1, 80),
     (N'发件样品', '', 'String', 'AppaLocation', N'位置', 7, 1, 80)
 GO
+
+-- 009 statistics: the DIY query 收件情况 (also opened by the order window's 查询 → 收件) and its right rows
+INSERT INTO [dbo].[TDIYSta] ([StaName], [ProName], [ParaName], [PDataType], [FHeardText], [FWidth], [cmbSql]) VALUES
+    (N'收件情况', 'proDIYApparatusInfo', 'start', 'DateTime', N'收件日期从', '120', NULL),
+    (N'收件情况', 'proDIYApparatusInfo', 'end', 'DateTime', N'至', '120', NULL),
+    (N'收件情况', 'proDIYApparatusInfo', 'type', 'String', N'订单类型', '100', N'select String from TEnum where Type = ''Form.Type'' order by ListOrder'),
+    (N'收件情况', 'proDIYApparatusInfo', 'companyname', 'String', N'委托单位', '200', NULL),
+    (N'收件情况', 'proDIYApparatusInfo', 'isfinished', 'Boolean', N'已完成', '70', NULL)
+INSERT INTO [dbo].[MenuList] ([SoftID], [MenuName], [MenuDesc], [MenuGrade]) VALUES ('Sta', N'收件情况', NULL, 'proDIYApparatusInfo')
+INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [CanAdd], [CanEdit], [CanDelete], [CanPrint])
+SELECT 'sys', [MenuID], 1, 1, 1, 1, 1, 1 FROM [dbo].[MenuList] WHERE [MenuGrade] = 'proDIYApparatusInfo'
+INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [CanAdd], [CanEdit], [CanDelete], [CanPrint])
+SELECT 'user', [MenuID], 1, 1, 1, 0, 0, 0 FROM [dbo].[MenuList] WHERE [MenuGrade] = 'proDIYApparatusInfo'
+GO
