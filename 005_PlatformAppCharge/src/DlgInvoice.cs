@@ -1,21 +1,15 @@
 using Platform.Common;
-using Platform.Components.RightCheckItems;
 using Platform.Components.WinFormControl;
-using Platform.Components.WinFormControl.Public;
-using Platform.Consts;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Platform.Data;
-using Platform.Components.DBClass;
 using Platform.OfficeControl;
-using Platform.Components.Query;
 using Platform.Users;
 using Platform.LinQData.PublicData;
 using System.Linq.Expressions;
-using Platform.Components.GridViewQuery;
 
 namespace Platform.App.Charge
 {

@@ -1,5 +1,4 @@
 using Platform.Components;
-using Platform.Components.GridViewQuery;
 using Platform.Components.WinFormControl;
 using Platform.LinQData.PublicData;
 using System;
