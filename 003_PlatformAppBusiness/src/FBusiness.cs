@@ -95,7 +95,10 @@ namespace Platform.App.Business
 
         private void CloseAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            foreach (Form childForm in MdiChildren)
+            {
+                childForm.Close();
+            }
         }
     }
 }

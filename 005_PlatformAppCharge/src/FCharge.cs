@@ -79,7 +79,10 @@ namespace Platform.App.Charge
         }
         private void c_m_window_closeall_Click(object sender, EventArgs e)
         {
-
+            foreach (Form childForm in MdiChildren)
+            {
+                childForm.Close();
+            }
         }
         private void FCharge_Load(object sender, EventArgs e)
         {
