@@ -446,3 +446,43 @@ INSERT INTO [dbo].[TDataGridViewSetting] ([FQueryName], [FSettingName], [FDataTy
     (N'发件样品', '', 'String', 'ShelfNo', N'货架号', 6, 1, 80),
     (N'发件样品', '', 'String', 'AppaLocation', N'位置', 7, 1, 80)
 GO
+
+-- Customers, quotations and charges: first-start column layouts (setting name '') of 客户管理 (企业信息查询,
+-- 联系人信息查询), 标准收费管理 (标准收费管理查询) and 发票导入 (the invoice list and DlgInvoice's import map:
+-- FColName a TInvoice column, FHeardText the Excel header it is read from; '_' columns are only listed)
+INSERT INTO [dbo].[TDataGridViewSetting] ([FQueryName], [FSettingName], [FDataType], [FColName], [FHeardText], [FListOrder], [FIsVisual], [FWidth]) VALUES
+    (N'企业信息查询', '', 'String', 'No', N'企业编号', 1, 1, 80),
+    (N'企业信息查询', '', 'String', 'Name', N'企业名称', 2, 1, 220),
+    (N'企业信息查询', '', 'String', 'ShortName', N'简称', 3, 1, 90),
+    (N'企业信息查询', '', 'String', 'FType', N'类型', 4, 1, 50),
+    (N'企业信息查询', '', 'String', 'Province', N'省份', 5, 1, 70),
+    (N'企业信息查询', '', 'String', 'City', N'城市', 6, 1, 70),
+    (N'企业信息查询', '', 'String', 'Address', N'地址', 7, 1, 220),
+    (N'企业信息查询', '', 'Int32', 'Discount', N'折扣', 8, 1, 50),
+    (N'企业信息查询', '', 'String', 'Memo', N'备注', 9, 1, 150),
+    (N'联系人信息查询', '', 'String', 'LinkmanName', N'联系人', 1, 1, 90),
+    (N'联系人信息查询', '', 'String', 'Department', N'部门', 2, 1, 100),
+    (N'联系人信息查询', '', 'String', 'Tel', N'电话', 3, 1, 110),
+    (N'联系人信息查询', '', 'String', 'Mobile', N'手机', 4, 1, 110),
+    (N'联系人信息查询', '', 'String', 'Fax', N'传真', 5, 1, 110),
+    (N'联系人信息查询', '', 'String', 'Email', N'E-mail', 6, 1, 160),
+    (N'标准收费管理查询', '', 'String', 'AppaName', N'样品名称', 1, 1, 150),
+    (N'标准收费管理查询', '', 'String', 'Model', N'型号规格', 2, 1, 120),
+    (N'标准收费管理查询', '', 'String', 'Prec', N'准确度', 3, 1, 90),
+    (N'标准收费管理查询', '', 'Int32', 'Calibration', N'收费(元)', 4, 1, 70),
+    (N'标准收费管理查询', '', 'String', 'Unit', N'单位', 5, 1, 50),
+    (N'标准收费管理查询', '', 'String', 'Department', N'专业科室', 6, 1, 90),
+    (N'标准收费管理查询', '', 'String', 'Team', N'组别', 7, 1, 70),
+    (N'标准收费管理查询', '', 'String', 'WorkMode', N'工作方式', 8, 1, 70),
+    (N'标准收费管理查询', '', 'String', 'According', N'依据', 9, 1, 150),
+    (N'标准收费管理查询', '', 'Boolean', 'CNAL', N'CNAL', 10, 1, 50),
+    (N'标准收费管理查询', '', 'String', 'Remark', N'备注', 11, 1, 150),
+    (N'发票导入', '', 'String', 'BillNo', N'发票号码', 1, 1, 100),
+    (N'发票导入', '', 'String', 'BuyName', N'购方名称', 2, 1, 200),
+    (N'发票导入', '', 'DateTime', 'DateOfBill', N'开票日期', 3, 1, 100),
+    (N'发票导入', '', 'Decimal', 'TotalMoney', N'合计金额', 4, 1, 90),
+    (N'发票导入', '', 'Decimal', 'TaxMoney', N'税额', 5, 1, 80),
+    (N'发票导入', '', 'Decimal', 'TotalTaxMoney', N'价税合计', 6, 1, 90),
+    (N'发票导入', '', 'String', 'Memo', N'备注', 7, 1, 150),
+    (N'发票导入', '', 'String', '_NameOfInput', N'导入人', 8, 1, 80)
+GO

@@ -335,7 +335,7 @@ namespace Platform.App.Business
                         // User.GetUserByName is looked up from the quote's Reporter, so the
                         // printed phone follows whoever is recorded as reporter, not the current
                         // user.
-                        r.SetParameterValue("p_Tel", User.GetUserByName(_item.Reporter).Mobile);
+                        r.SetParameterValue("p_Tel", User.GetUserByName(_item.Reporter) == null ? "" : User.GetUserByName(_item.Reporter).Mobile);
                         r.SetParameterValue("p_Fax", fax);
                         r.SetParameterValue("p_WebSite", webSite);
                         r.SetParameterValue("p_Email", email);
@@ -1106,29 +1106,20 @@ namespace Platform.App.Business
             }
             else
             {
-                // The existing catalogue entry is only updated when the user answers Yes. On No, a
-                // further entry is inserted with the same name and model.
-                if (MsgBox.Show("标准库中已存在相同名称的样品，需要修改样品信息吗？", "样品已存在", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                {
-                    ap = ApparatusStandar.GetApparatusStandar(id);
-                    up = true;
-                }
-                else
-                {
-                    ap = new ApparatusStandar
-                    {
-                        AppaName = app.Name,
-                        Model = app.Model,
-                        Unit = app.Unit,
-                        Calibration = app.Calibration,
-                        Department = app.Department,
-                        CNAL = app.CNAL.Value,
-                        Remark = app.Remark,
-                        Team = app.Team,
-                        WorkMode = app.WorkMode,
-                        According = app.ProductNo
-                    };
-                }
+                // The existing catalogue entry is updated from this line when the user answers
+                // Yes; No ends the action, so no second entry with the same name and model is made.
+                if (MsgBox.Show("标准库中已存在相同名称的样品，需要修改样品信息吗？", "样品已存在", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    return;
+                ap = ApparatusStandar.GetApparatusStandar(id);
+                ap.Unit = app.Unit;
+                ap.Calibration = app.Calibration;
+                ap.Department = app.Department;
+                ap.CNAL = app.CNAL.Value;
+                ap.Remark = app.Remark;
+                ap.Team = app.Team;
+                ap.WorkMode = app.WorkMode;
+                ap.According = app.ProductNo;
+                up = true;
             }
             if (up)
             {
@@ -1947,10 +1938,10 @@ namespace Platform.App.Business
             TSysSetting mysyssetting = TSysSetting.GetItem();
             if (dsBusinessPrint1.GetPrintData(_item.ID, false)) 
             {
-                // The configured unit name is decrypted and compared with one specific name. A
-                // match uses the crQuotationhz layout, with organisation details from TEnum. Any
-                // other name uses crQuotation with fixed values.
-                if (DataEncryptDecrypt.Str_Decrypt(mysyssetting.UnitName) == "示例省示例市计量检测中心")
+                // The configured unit name is decrypted and compared with the name Print uses. A
+                // match uses the crQuotationhz layout; any other name uses crQuotation. Both take
+                // the organisation details from TEnum.
+                if (DataEncryptDecrypt.Str_Decrypt(mysyssetting.UnitName) == "示例市某某单位测试中心")
                 {
                     crQuotationhz singrpt = new crQuotationhz();
                     singrpt.SetDataSource(dsBusinessPrint1);
@@ -2011,7 +2002,7 @@ namespace Platform.App.Business
                     // The phone number printed is the mobile of the user who made the quotation,
                     // not the configured contact phone. Tel is read above but never passed to the
                     // report.
-                    singrpt.SetParameterValue("p_Tel",User.GetUserByName(_item.Reporter).Mobile);
+                    singrpt.SetParameterValue("p_Tel",User.GetUserByName(_item.Reporter) == null ? "" : User.GetUserByName(_item.Reporter).Mobile);
                     singrpt.SetParameterValue("p_Fax", Fax);                    
                     singrpt.SetParameterValue("p_WebSite", WebSite);
                     singrpt.SetParameterValue("p_Email", Email);
@@ -2079,14 +2070,17 @@ namespace Platform.App.Business
                         }
                     }
 
-                    singrpt.SetParameterValue("p_CompName", Global.Software.Name + "\r\nttt");
+                    // The organisation lines come from TEnum, as Print fills them.
+                    string CompName, Address, ZipCode, WebSite, Tel, Fax, Email;
+                    ReadOrgInfo(out CompName, out Address, out ZipCode, out WebSite, out Tel, out Fax, out Email);
+                    singrpt.SetParameterValue("p_CompName", CompName);
                     singrpt.SetParameterValue("p_QuotationTitle", "计量样品检定/校准报价单");
-                    singrpt.SetParameterValue("p_Address", "示例区示例路1号");
-                    singrpt.SetParameterValue("p_ZipCode", "000000");
-                    singrpt.SetParameterValue("p_Tel", "0000-0000000");
-                    singrpt.SetParameterValue("p_Fax", "0000-0000000");
-                    singrpt.SetParameterValue("p_WebSite", "http://www.metrology.example");
-                    singrpt.SetParameterValue("p_Email", "admin@metrology.example");
+                    singrpt.SetParameterValue("p_Address", Address);
+                    singrpt.SetParameterValue("p_ZipCode", ZipCode);
+                    singrpt.SetParameterValue("p_Tel", Tel);
+                    singrpt.SetParameterValue("p_Fax", Fax);
+                    singrpt.SetParameterValue("p_WebSite", WebSite);
+                    singrpt.SetParameterValue("p_Email", Email);
                     singrpt.SetParameterValue("p_FaxBack", "");
                     singrpt.SetParameterValue("p_Remarks", strRemarks);
                     singrpt.SetParameterValue("p_Reporter", " ");
@@ -2137,6 +2131,29 @@ namespace Platform.App.Business
         #endregion
 
 
+        /// <summary>
+        /// 机构信息（TEnum“机构”：名称、地址、邮编、网站）与报价联系方式（TEnum“报价联系方式”：电话、传真、电子邮箱）
+        /// </summary>
+        private void ReadOrgInfo(out string compName, out string address, out string zipCode, out string webSite, out string tel, out string fax, out string email)
+        {
+            compName = address = zipCode = webSite = tel = fax = email = "";
+            IQueryable<TEnum> org = TEnum.GetItem("机构");
+            if (org != null)
+            {
+                compName = org.First(p => p.String.Equals("名称")).Value;
+                address = org.First(p => p.String.Equals("地址")).Value;
+                zipCode = org.First(p => p.String.Equals("邮编")).Value;
+                webSite = org.First(p => p.String.Equals("网站")).Value;
+            }
+            IQueryable<TEnum> contact = TEnum.GetItem("报价联系方式");
+            if (contact != null)
+            {
+                tel = contact.First(p => p.String.Equals("电话")).Value;
+                fax = contact.First(p => p.String.Equals("传真")).Value;
+                email = contact.First(p => p.String.Equals("电子邮箱")).Value;
+            }
+        }
+
         #region 短信
         /// <summary>
         /// Sends a text message to the quotation's mobile number, using template 1 and the form
@@ -2153,6 +2170,7 @@ namespace Platform.App.Business
             msginfo.SMSModel = MTemplateCollection.SMSTemplate1;
             msginfo.SMSNum = _item.Mobile;
             msginfo.FileNum = _item.FileNum;
+            msginfo.FormNo = _item.FileNum;
             msginfo.Email = _item.Email;
             if (MMessageInfo.SendMessage(msginfo, Global.Software.UnitName))//统一通过类来发送短信，便于管理
             {

@@ -18,7 +18,7 @@ namespace Platform.App.Charge
         /// 发票列表和导入共用的列设置（TDataGridViewSetting 的查询名、设置名）
         /// </summary>
         private const string QueryName = "发票导入";
-        private const string SettingName = "发票列表";
+        private const string SettingName = "";
 
         public frmInvoice()
         {
