@@ -451,6 +451,7 @@ GO
 -- the administrator's sending account on the local SMTP server (scripts/message-servers; the port is in the exe config)
 INSERT INTO [dbo].[TMOutBox] ([TORVODEXUserName], [OutBoxName], [Email], [EmailUserName], [EmailUserPassword], [SMTP], [POP3], [ListOrder], [Memo])
 VALUES ('admin', N'检测所', 'lab@example.com', 'lab', 'lab', '127.0.0.1', '127.0.0.1', 1, N'本机邮件服务器')
+GO
 
 -- Customers, quotations and charges: first-start column layouts (setting name '') of 客户管理 (企业信息查询,
 -- 联系人信息查询), 标准收费管理 (标准收费管理查询) and 发票导入 (the invoice list and DlgInvoice's import map:
