@@ -4,6 +4,7 @@ using Platform.Controls;
 using Platform.Controls.Apparatus;
 using Platform.Global;
 using Platform.LinQData;
+using PublicData = Platform.LinQData.PublicData;
 using Platform.LinQData.ApparatusData;
 using Platform.LinQData.BusinessData;
 using Platform.Users;

@@ -137,7 +137,7 @@ namespace Platform.App.Apparatus
             frmForm.FormType = "内检";
             frmForm.TestType = "校准";
             frmForm.frmTitle = "内检";
-            MDIFormControler.ShowChildForm<frmForm>(this);
+            MDIFormControler.ShowChildFormNew<frmForm>(this);
         }
 
         private void a_m_reg_w_Click(object sender, EventArgs e)
@@ -145,7 +145,7 @@ namespace Platform.App.Apparatus
             frmForm.FormType = "外检";
             frmForm.TestType = "校准";
             frmForm.frmTitle = "外检";
-            MDIFormControler.ShowChildForm<frmForm>(this);
+            MDIFormControler.ShowChildFormNew<frmForm>(this);
         }
 
         private void a_m_reg_q_Click(object sender, EventArgs e)
@@ -153,7 +153,7 @@ namespace Platform.App.Apparatus
             frmForm.FormType = "强检";
             frmForm.TestType = "校准";
             frmForm.frmTitle = "强检";
-            MDIFormControler.ShowChildForm<frmForm>(this);
+            MDIFormControler.ShowChildFormNew<frmForm>(this);
         }
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace Platform.App.Apparatus
             frmSend.TrackType = "派送";
             frmSend.LocationFrom = "收件处";
             frmSend.LocationTo = "实验室";
-            MDIFormControler.ShowChildForm<frmSend>(this);
+            MDIFormControler.ShowChildFormNew<frmSend>(this);
         }
 
         private void a_m_circulation_in_Click(object sender, EventArgs e)
@@ -184,7 +184,7 @@ namespace Platform.App.Apparatus
             frmSend.TrackType = "入库";
             frmSend.LocationFrom = "实验室";
             frmSend.LocationTo = "已入库";
-            MDIFormControler.ShowChildForm<frmSend>(this);
+            MDIFormControler.ShowChildFormNew<frmSend>(this);
         }
 
         /// <summary>
@@ -205,7 +205,7 @@ namespace Platform.App.Apparatus
             frmSend.TrackType = "流转";
             frmSend.LocationFrom = "收件处";
             frmSend.LocationTo = "流转中";
-            MDIFormControler.ShowChildForm<frmSend>(this);
+            MDIFormControler.ShowChildFormNew<frmSend>(this);
         }
 
         private void a_m_finish_reg_Click(object sender, EventArgs e)
@@ -227,7 +227,7 @@ namespace Platform.App.Apparatus
             frmForm.FormType = "内检";
             frmForm.TestType = "校准";
             frmForm.frmTitle = "数据编辑";
-            MDIFormControler.ShowChildForm<frmForm>(this);
+            MDIFormControler.ShowChildFormNew<frmForm>(this);
         }
 
         private void a_m_data_pastelabel_Click(object sender, EventArgs e)
@@ -263,25 +263,25 @@ namespace Platform.App.Apparatus
         private void a_m_query_takeaway_Click(object sender, EventArgs e)
         {
             frmQueryDetail.frmTitle = "发件情况";
-            MDIFormControler.ShowChildForm<frmQueryDetail>(this);
+            MDIFormControler.ShowChildFormNew<frmQueryDetail>(this);
         }
 
         private void a_m_query_send_Click(object sender, EventArgs e)
         {
             frmQueryDetail.frmTitle = "派送情况";
-            MDIFormControler.ShowChildForm<frmQueryDetail>(this);
+            MDIFormControler.ShowChildFormNew<frmQueryDetail>(this);
         }
 
         private void a_m_query_in_Click(object sender, EventArgs e)
         {
             frmQueryDetail.frmTitle = "入库情况";
-            MDIFormControler.ShowChildForm<frmQueryDetail>(this);
+            MDIFormControler.ShowChildFormNew<frmQueryDetail>(this);
         }
 
         private void a_m_query_out_Click(object sender, EventArgs e)
         {
             frmQueryDetail.frmTitle = "出仓情况";
-            MDIFormControler.ShowChildForm<frmQueryDetail>(this);
+            MDIFormControler.ShowChildFormNew<frmQueryDetail>(this);
         }
 
         private void a_m_query_stock_Click(object sender, EventArgs e)
@@ -302,7 +302,7 @@ namespace Platform.App.Apparatus
         private void a_m_query_finish_Click(object sender, EventArgs e)
         {
             frmQueryDetail.frmTitle = "完检情况";
-            MDIFormControler.ShowChildForm<frmQueryDetail>(this);
+            MDIFormControler.ShowChildFormNew<frmQueryDetail>(this);
         }
 
         private void a_m_query_finishnotice_Click(object sender, EventArgs e)
@@ -364,6 +364,10 @@ namespace Platform.App.Apparatus
 
         private void a_m_window_closeall_Click(object sender, EventArgs e)
         {
+            foreach (Form f in this.MdiChildren)
+            {
+                f.Close();
+            }
         }
 
         /// <summary>

@@ -7,6 +7,8 @@ using Platform.Controls;
 using Platform.LinQData;
 using Platform.LinQData.ApparatusData;
 using Platform.LinQData.PublicData;
+using PublicData = Platform.LinQData.PublicData;
+using DBCertData = Platform.LinQData.DBCertData;
 using Platform.Users;
 
 namespace Platform.App.Apparatus.Query

@@ -1,5 +1,6 @@
 using Platform.LinQData.ApparatusData;
 using Platform.LinQData.PublicData;
+using PublicData = Platform.LinQData.PublicData;
 using Platform.Users;
 using System;
 using System.Collections.Generic;

@@ -17,6 +17,25 @@ namespace Platform.App.Apparatus.appaTrack
 {
     public partial class frmTake : Form
     {
+        /// <summary>
+        /// 仓库通知服务的回调对象：出仓后服务端通知提货方（NoticeTaker），本窗体重新查询订单。
+        /// </summary>
+        private CNoticeClient _noticer;
+        private DuplexChannelFactory<IStorageWcfService> _channel;
+        private IStorageWcfService _server;
+        /// <summary>
+        /// 本窗体在通知服务上订阅所用的客户端编号
+        /// </summary>
+        private string _clientID = Guid.NewGuid().ToString();
+
+        public frmTake()
+        {
+            InitializeComponent();
+            Init();
+            _noticer = new CNoticeClient(this);
+            _noticer.Noticed += (s, e) => btnQueryByForm_Click(s, e);
+        }
+
         private void Init()
         {
             dgv_Apparatus.AutoGenerateColumns = false;
@@ -207,7 +226,7 @@ namespace Platform.App.Apparatus.appaTrack
         private void tsmi_SetForm_Click(object sender, EventArgs e)
         {
             DlgDataGridViewSetting d = new DlgDataGridViewSetting(this.Text + "订单",
-                new Platform.LinQData.ApparatusData.dsApparatus().pdGetFormListForQuery.Columns, Properties.Settings.Default.查询样品信息订单);
+                new Platform.LinQData.ApparatusData.dsApparatus().pdGetFormListForQuery.Columns, Properties.Settings.Default.frmTakeForm);
             if (d.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 Platform.App.Apparatus.Properties.Settings.Default.frmTakeForm = d.cmbFSettingName.Text;
@@ -219,7 +238,7 @@ namespace Platform.App.Apparatus.appaTrack
         private void tsmiSetAppa_Click(object sender, EventArgs e)
         {
             DlgDataGridViewSetting d = new DlgDataGridViewSetting(this.Text + "样品",
-                new Platform.LinQData.ApparatusData.dsApparatus().pdGetAppaListForQuery.Columns, Properties.Settings.Default.查询样品信息样品);
+                new Platform.LinQData.ApparatusData.dsApparatus().pdGetAppaListForQuery.Columns, Properties.Settings.Default.frmTakeAppa);
             if (d.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 Platform.App.Apparatus.Properties.Settings.Default.frmTakeAppa = d.cmbFSettingName.Text;

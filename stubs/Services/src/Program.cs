@@ -26,6 +26,7 @@ namespace Platform.Services.StandIn
             host.AddServiceEndpoint(typeof(ICertMergePrintService), binding, address);
             host.AddServiceEndpoint(typeof(ICertRecordApprove), binding, address);
             host.Open();
+            StorageService.Open(Environment.GetEnvironmentVariable("STORAGE_URL"));
             Console.WriteLine("Certificate services stand-in listening on " + address);
             Thread.Sleep(Timeout.Infinite);
         }
