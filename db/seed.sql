@@ -446,3 +446,10 @@ INSERT INTO [dbo].[TDataGridViewSetting] ([FQueryName], [FSettingName], [FDataTy
     (N'发件样品', '', 'String', 'ShelfNo', N'货架号', 6, 1, 80),
     (N'发件样品', '', 'String', 'AppaLocation', N'位置', 7, 1, 80)
 GO
+-- Certificates: the preview's print buttons (UCPreview, CheckKey tsbnPrintCertOne), rights as the other keys have
+INSERT INTO [dbo].[MenuList] ([SoftID], [MenuName], [MenuDesc], [MenuGrade]) VALUES ('Certificate', N'打印报告', NULL, 'tsbnPrintCertOne')
+INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [CanAdd], [CanEdit], [CanDelete], [CanPrint])
+SELECT 'sys', [MenuID], 1, 1, 1, 1, 1, 1 FROM [dbo].[MenuList] WHERE [MenuGrade] = 'tsbnPrintCertOne'
+INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [CanAdd], [CanEdit], [CanDelete], [CanPrint])
+SELECT 'user', [MenuID], 1, 1, 1, 0, 0, 0 FROM [dbo].[MenuList] WHERE [MenuGrade] = 'tsbnPrintCertOne'
+GO

@@ -113,10 +113,12 @@ namespace Platform.App.Cert
                             //根据新报告编号获得文件路径
                             string newPath = cert.GetCertPath();
                             //修改文件名称
-                            System.IO.FileInfo fi = new System.IO.FileInfo(oldPath);
-                            // MoveTo throws when the file at the old path is missing or a file
-                            // already exists at the new path.
-                            fi.MoveTo(newPath);
+                            // MoveTo throws when a file already exists at the new path.
+                            if (System.IO.File.Exists(oldPath))
+                            {
+                                System.IO.FileInfo fi = new System.IO.FileInfo(oldPath);
+                                fi.MoveTo(newPath);
+                            }
                         }
                     }                 
                     //创建新对象
@@ -194,8 +196,9 @@ namespace Platform.App.Cert
         {
             var cert = ucCert1.GetItem();
             // This runs on every close, whether by OK or Cancel, and deletes the file at the
-            // record's current path.
-            CCert.DeleteDatum(cert.GetCertPath());
+            // record's current path. GetItem gives null while a required field is empty.
+            if (cert != null)
+                CCert.DeleteDatum(cert.GetCertPath());
         }      
 
         /// <summary>

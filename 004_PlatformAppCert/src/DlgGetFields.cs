@@ -5,6 +5,8 @@ using System.Linq.Expressions;
 using Platform.LinQData;
 using Platform.App.Cert.Properties;
 using System.Reflection;
+using PublicData = Platform.LinQData.PublicData;
+using DBCertData = Platform.LinQData.DBCertData;
 
 namespace Platform.App.Cert
 {

@@ -6,6 +6,7 @@ using Platform.Controls;
 using Platform.LinQData;
 using Platform.LinQData.PublicData;
 using Platform.Users;
+using DBCertData = Platform.LinQData.DBCertData;
 
 
 namespace Platform.App.Cert
@@ -195,6 +196,8 @@ namespace Platform.App.Cert
 
         private void FCert_Load(object sender, EventArgs e)
         {
+            // 报告结果页的本地目录（TCertDetail.GetCertPath）
+            System.IO.Directory.CreateDirectory(Application.StartupPath + @"\result");
             // Only the user whose ID is exactly "admin" sees report generation. The comparison is
             // ordinal and case-sensitive, so "Admin" hides the item.
             if (User.CurrentUser.ID == "admin")

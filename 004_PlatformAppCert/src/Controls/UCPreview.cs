@@ -3,6 +3,8 @@ using CrystalDecisions.Shared;
 using Platform.Components;
 using Platform.LinQData;
 using Platform.LinQData.DBCertData;
+using Platform.App.Apparatus;
+using PublicData = Platform.LinQData.PublicData;
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -84,6 +86,7 @@ namespace Platform.App.Cert.Controls
             tsbnPrintCur.ImageScaling = ToolStripItemImageScaling.None;
             tsbnPrint.Image = PublicData.SoftIcon.GetImage(PublicData.SoftIcon.GetSoftIcon("dayin").Icon.ToArray());
             tsbnPrint.ImageScaling = ToolStripItemImageScaling.None;
+            ts.CheckItemsRight();
         }
 
         /// <summary>
@@ -113,6 +116,7 @@ namespace Platform.App.Cert.Controls
             }
             catch (Exception e)
             {
+                crvMain.ReportSource = null;
                 MsgBox.Error(e.Message);
             }
             // Runs even when building the report failed, so the host is always told the view is
@@ -305,8 +309,8 @@ namespace Platform.App.Cert.Controls
             }
 
             // The result page is checked before the printer is switched. On this early return the
-            // printer selection is left untouched.
-            if (_cert.LoadResult()==0)
+            // printer selection is left untouched. A report without a result page has none to load.
+            if ((_cert.ResultSign == "WORD" || _cert.ResultSign == "EXCEL") && _cert.LoadResult()==0)
             {
                 MsgBox.Info(_cert.CertNo + " 加载结果页失败 " + DateTime.Now.ToString());//用于报告编号错误自查
                 return;
@@ -325,6 +329,7 @@ namespace Platform.App.Cert.Controls
             if (!_cert.Print(ps))//用于报告编号错误自查
             {
                 MsgBox.Info(_cert.CertNo + " 打印结果页失败 " + DateTime.Now.ToString());
+                PrinterSettingHelper.RestorePrinter();
                 return;
             }
             PrinterSettingHelper.RestorePrinter();

@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using Platform.LinQData;
+using Platform.LinQData.DBCertData;
+using Platform.LinQData.PublicData;
+using Platform.Users;
+
+namespace Platform.App.Cert.Controls
+{
+    /// <summary>
+    /// 报告模板信息控件
+    /// </summary>
+    public partial class UCModel : UserControl
+    {
+        /// <summary>
+        /// 当前模板
+        /// </summary>
+        public TModel _item { get; set; }
+
+        private BindingList<TCertEquipment> _equipments = new BindingList<TCertEquipment>();
+        private BindingList<TCertAccording> _accordings = new BindingList<TCertAccording>();
+
+        public UCModel()
+        {
+            InitializeComponent();
+            dgvEquipment.AutoGenerateColumns = false;
+            dgvAccording.AutoGenerateColumns = false;
+        }
+
+        /// <summary>
+        /// 加载下拉框数据：专业组、结果页类型、页眉模板
+        /// </summary>
+        public void LoadComboBoxData()
+        {
+            cmbTeam.Items.Clear();
+            cmbTeam.Items.AddRange(vwCertRight.GetTeamArray(User.CurrentUser, CertRightCollection.模板));
+            cmbResultSign.Items.Clear();
+            cmbResultSign.Items.AddRange(new object[] { "WORD", "EXCEL" });
+            List<TCertHead> heads = new TCertHead().GetList() ?? new List<TCertHead>();
+            cmbModelPrint.DisplayMember = "CertType";
+            cmbModelPrint.ValueMember = "ID";
+            cmbModelPrint.DataSource = heads;
+        }
+
+        /// <summary>
+        /// 设置只读
+        /// </summary>
+        public void SetReadOnly(bool isReadOnly)
+        {
+            tlpMain.Enabled = !isReadOnly;
+            dgvEquipment.ReadOnly = isReadOnly;
+            dgvAccording.ReadOnly = isReadOnly;
+            dgvEquipment.AllowUserToAddRows = !isReadOnly;
+            dgvAccording.AllowUserToAddRows = !isReadOnly;
+            dgvEquipment.AllowUserToDeleteRows = !isReadOnly;
+            dgvAccording.AllowUserToDeleteRows = !isReadOnly;
+        }
+
+        /// <summary>
+        /// 显示模板
+        /// </summary>
+        public void SetItem(TModel item)
+        {
+            _item = item;
+            txtName.Text = item.Name;
+            cmbTeam.SelectedIndex = -1;
+            foreach (object o in cmbTeam.Items)
+            {
+                if (o.ToString().Split('.')[0] == item.TeamCode)
+                    cmbTeam.SelectedItem = o;
+            }
+            cmbResultSign.SelectedItem = item.ResultSign;
+            numPages.Value = item.Pages;
+            numEquipmentSign.Value = item.EquipmentSign;
+            if (cmbModelPrint.Items.Count > 0)
+            {
+                cmbModelPrint.SelectedValue = item.ModelPrintID;
+                if (cmbModelPrint.SelectedValue == null || (int)cmbModelPrint.SelectedValue != item.ModelPrintID)
+                    cmbModelPrint.SelectedIndex = -1;
+            }
+            _equipments = new BindingList<TCertEquipment>(item.ID > 0 ? CProcForCert.GetModelEquipmentList(item.ID) ?? new List<TCertEquipment>() : new List<TCertEquipment>());
+            _accordings = new BindingList<TCertAccording>(item.ID > 0 ? CProcForCert.GetModelAccordingList(item.ID) ?? new List<TCertAccording>() : new List<TCertAccording>());
+            dgvEquipment.DataSource = _equipments;
+            dgvAccording.DataSource = _accordings;
+        }
+
+        /// <summary>
+        /// 取回编辑后的模板（含设备和依据）；名称或专业组为空时返回 null
+        /// </summary>
+        public TModel GetItem()
+        {
+            if (_item == null || txtName.Text.Trim() == "" || cmbTeam.SelectedItem == null)
+            {
+                MessageBox.Show("请输入模板名称并选择专业组");
+                return null;
+            }
+            _item.Name = txtName.Text.Trim();
+            _item.TeamCode = cmbTeam.SelectedItem.ToString().Split('.')[0];
+            _item.ResultSign = cmbResultSign.Text;
+            _item.Pages = (short)numPages.Value;
+            _item.EquipmentSign = (short)numEquipmentSign.Value;
+            _item.ModelPrintID = cmbModelPrint.SelectedValue == null ? 0 : (int)cmbModelPrint.SelectedValue;
+            _item._equipmentlst = _equipments.Where(p => !string.IsNullOrEmpty(p.EquipmentNo)).Select(p => new TModelEquipment
+            {
+                ItemNo = p.ItemNo,
+                EquipmentNo = p.EquipmentNo,
+                EquipmentSign = string.IsNullOrEmpty(p.EquipmentSign) ? '1' : p.EquipmentSign[0]
+            }).ToList();
+            _item._accordinglst = _accordings.Where(p => !string.IsNullOrEmpty(p.No)).Select(p => new TModelAccording { ItemNo = p.ItemNo, No = p.No }).ToList();
+            return _item;
+        }
+    }
+}
