@@ -503,4 +503,10 @@ INSERT INTO [dbo].[TDataGridViewSetting] ([FQueryName], [FSettingName], [FDataTy
     (N'发票导入', '', 'Decimal', 'TotalTaxMoney', N'价税合计', 6, 1, 90),
     (N'发票导入', '', 'String', 'Memo', N'备注', 7, 1, 150),
     (N'发票导入', '', 'String', '_NameOfInput', N'导入人', 8, 1, 80)
+-- Certificates: the preview's print buttons (UCPreview, CheckKey tsbnPrintCertOne), rights as the other keys have
+INSERT INTO [dbo].[MenuList] ([SoftID], [MenuName], [MenuDesc], [MenuGrade]) VALUES ('Certificate', N'打印报告', NULL, 'tsbnPrintCertOne')
+INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [CanAdd], [CanEdit], [CanDelete], [CanPrint])
+SELECT 'sys', [MenuID], 1, 1, 1, 1, 1, 1 FROM [dbo].[MenuList] WHERE [MenuGrade] = 'tsbnPrintCertOne'
+INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [CanAdd], [CanEdit], [CanDelete], [CanPrint])
+SELECT 'user', [MenuID], 1, 1, 1, 0, 0, 0 FROM [dbo].[MenuList] WHERE [MenuGrade] = 'tsbnPrintCertOne'
 GO
