@@ -2588,3 +2588,9 @@ BEGIN
     EXEC [dbo].[pdGetQuoUnionListByPar] @companyname = @companyname, @name = @name, @model = @model, @productno = @productno, @dbo = 'C'
 END
 GO
+-- public settings and administration (008, 029): holidays of the work-day window (DSHoliday)
+CREATE TABLE [dbo].[Holiday] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Holiday] datetime NOT NULL
+)
+GO

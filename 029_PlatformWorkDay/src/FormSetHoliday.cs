@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Platform.Components;
 using Platform.Common;
 using Platform.LinQData;
+using PublicData = Platform.LinQData.PublicData;
 
 namespace Platform.WorkDay
 {
@@ -106,6 +107,8 @@ PublicData.SoftIcon.GetSoftIcon("quxiao").Icon.ToArray());
             {
                 MsgBox.Show("初始化假期出错。", Text, MsgIcon.Information);
             }
+            else
+                LoadData();
         }
 
         private void tlsCmbYear_SelectedIndexChanged(object sender, EventArgs e)
@@ -255,7 +258,11 @@ PublicData.SoftIcon.GetSoftIcon("quxiao").Icon.ToArray());
             DataRow dRow = drv.Row;
 
             int id = FieldConverter.ToInt(dRow, "ID");
-            _hd.DeleteHoliday(id);
+            if (!_hd.DeleteHoliday(id))
+            {
+                MsgBox.Show("删除失败", Text, MsgIcon.Error);
+                return;
+            }
 
             // RemoveAt drops the row rather than marking it Deleted, so a later GetChanges never
             // sees it. The grid row index matches the table row only while the binding has no sort

@@ -1158,6 +1158,32 @@ namespace Platform.Users.Right.DataSet.DSPlatformUserRightTableAdapters {
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
+        
+        public virtual int Insert(string GroupID, int MenuID, bool CanShow, bool CanSearch, bool CanAdd, bool CanEdit, bool CanDelete, bool CanPrint) {
+            global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand("INSERT INTO dbo.GroupRight (GroupID, MenuID, CanShow, CanSearch, CanAdd, CanEdit, CanDelete, CanPrint) VALUES (@GroupID, @MenuID, @CanShow, @CanSearch, @CanAdd, @CanEdit, @CanDelete, @CanPrint)", this.Connection);
+            command.Parameters.Add("@GroupID", global::System.Data.SqlDbType.VarChar, 10).Value = ((object)(GroupID)) ?? global::System.DBNull.Value;
+            command.Parameters.Add("@MenuID", global::System.Data.SqlDbType.Int).Value = MenuID;
+            command.Parameters.Add("@CanShow", global::System.Data.SqlDbType.Bit).Value = CanShow;
+            command.Parameters.Add("@CanSearch", global::System.Data.SqlDbType.Bit).Value = CanSearch;
+            command.Parameters.Add("@CanAdd", global::System.Data.SqlDbType.Bit).Value = CanAdd;
+            command.Parameters.Add("@CanEdit", global::System.Data.SqlDbType.Bit).Value = CanEdit;
+            command.Parameters.Add("@CanDelete", global::System.Data.SqlDbType.Bit).Value = CanDelete;
+            command.Parameters.Add("@CanPrint", global::System.Data.SqlDbType.Bit).Value = CanPrint;
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            try {
+                return command.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+                command.Dispose();
+            }
+        }
     }
     
     /// <summary>

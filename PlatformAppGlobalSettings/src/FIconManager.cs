@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Platform.Components;
+using Platform.LinQData.PublicData;
+
+namespace Platform.App.GlobalSettings
+{
+    /// <summary>
+    /// 图标管理：图标库（SoftIcon，按 IconType 分类），各窗体按英文名读取图标。新建、更换图片、保存、删除。
+    /// </summary>
+    public partial class FIconManager : Form
+    {
+        private bool _isNew;
+        private int _id;
+        private byte[] _icon;
+
+        public FIconManager()
+        {
+            InitializeComponent();
+        }
+
+        private void FIconManager_Load(object sender, EventArgs e)
+        {
+            List<IconType> types;
+            using (dcPublicDataContext dc = dcPublicDataContext.GetContext())
+                types = dc.IconType.OrderBy(p => p.ListOrder).ToList();
+            cmbType.DisplayMember = "TypeName";
+            cmbType.ValueMember = "TypeID";
+            cmbType.DataSource = new List<IconType>(types);
+            // “全部”列出所有图标，包括没有类型的
+            types.Insert(0, new IconType { TypeID = "", TypeName = "全部" });
+            tscType.ComboBox.DisplayMember = "TypeName";
+            tscType.ComboBox.ValueMember = "TypeID";
+            tscType.ComboBox.DataSource = types;
+        }
+
+        private void tscType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            LoadData();
+        }
+
+        private void LoadData()
+        {
+            string typeID = Convert.ToString(tscType.ComboBox.SelectedValue);
+            DataTable t = new DataTable();
+            t.Columns.Add("ID", typeof(int));
+            t.Columns.Add("IconEnName");
+            t.Columns.Add("IconName");
+            t.Columns.Add("ListOrder", typeof(int));
+            t.Columns.Add("Image", typeof(Image));
+            using (dcPublicDataContext dc = dcPublicDataContext.GetContext())
+            {
+                foreach (SoftIcon i in dc.SoftIcon.Where(p => typeID == "" || p.TypeID == typeID).OrderBy(p => p.ListOrder))
+                    t.Rows.Add(i.ID, i.IconEnName, i.IconName, i.ListOrder, i.Icon == null ? null : SoftIcon.GetImage(i.Icon));
+            }
+            dgvList.DataSource = t;
+        }
+
+        private void dgvList_SelectionChanged(object sender, EventArgs e)
+        {
+            if (dgvList.CurrentRow == null) return;
+            SoftIcon i = SoftIcon.GetSoftIcon(Convert.ToInt32(dgvList.CurrentRow.Cells["colID"].Value));
+            if (i == null) return;
+            _isNew = false;
+            _id = i.ID;
+            txtEnName.Text = i.IconEnName;
+            txtName.Text = i.IconName;
+            numOrder.Value = i.ListOrder;
+            cmbType.SelectedValue = i.TypeID ?? "";
+            _icon = i.Icon == null ? null : i.Icon.ToArray();
+            picIcon.Image = i.Icon == null ? null : SoftIcon.GetImage(i.Icon);
+        }
+
+        /// <summary>
+        /// 选择图片文件（须能读成位图：窗体的图标由位图转换）
+        /// </summary>
+        private bool PickImage()
+        {
+            using (OpenFileDialog dlg = new OpenFileDialog())
+            {
+                dlg.Filter = "图片文件|*.png;*.bmp;*.jpg;*.gif;*.ico|所有文件|*.*";
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                    return false;
+                byte[] b = File.ReadAllBytes(dlg.FileName);
+                try
+                {
+                    picIcon.Image = new Bitmap(new MemoryStream(b));
+                }
+                catch (ArgumentException)
+                {
+                    MsgBox.Error("不是图片文件。", Text);
+                    return false;
+                }
+                _icon = b;
+                return true;
+            }
+        }
+
+        private void tsbNew_Click(object sender, EventArgs e)
+        {
+            if (!PickImage()) return;
+            _isNew = true;
+            txtEnName.Text = "";
+            txtName.Text = "";
+            string typeID = Convert.ToString(tscType.ComboBox.SelectedValue);
+            if (typeID != "")
+                cmbType.SelectedValue = typeID;
+            numOrder.Value = SoftIcon.GetMaxListOrder(typeID) + 1;
+            txtEnName.Focus();
+        }
+
+        private void tsbImage_Click(object sender, EventArgs e)
+        {
+            PickImage();
+        }
+
+        private void tsbSave_Click(object sender, EventArgs e)
+        {
+            if (txtEnName.Text.Trim() == "" || _icon == null)
+            {
+                MsgBox.Info("请输入英文名并选择图片。", Text);
+                return;
+            }
+            SoftIcon i = new SoftIcon
+            {
+                TypeID = cmbType.SelectedValue == null ? null : cmbType.SelectedValue.ToString(),
+                IconEnName = txtEnName.Text.Trim(),
+                IconName = txtName.Text.Trim(),
+                ListOrder = (int)numOrder.Value,
+                Icon = _icon
+            };
+            if (!_isNew)
+                i.ID = _id;
+            if (!(_isNew ? i.Insert() : i.Update()))
+            {
+                MsgBox.Error("保存失败。", Text);
+                return;
+            }
+            _isNew = false;
+            LoadData();
+        }
+
+        private void tsbDelete_Click(object sender, EventArgs e)
+        {
+            if (_isNew || dgvList.CurrentRow == null || !MsgBox.Question("是否删除图标 " + txtEnName.Text + "？", Text))
+                return;
+            if (!new SoftIcon { ID = _id }.Delete())
+                MsgBox.Error("删除失败。", Text);
+            LoadData();
+        }
+
+        private void tsbRefresh_Click(object sender, EventArgs e)
+        {
+            LoadData();
+        }
+    }
+}
