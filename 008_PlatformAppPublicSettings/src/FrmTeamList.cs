@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using Platform.Components;
 using Platform.Users;
 using Platform.Users.DataSet;
@@ -9,24 +8,25 @@ namespace Platform.App.PublicSettings
     /// <summary>
     /// 组管理：各部门的组，新建、保存、删除，组的成员。
     /// </summary>
-    public partial class FrmTeamList : Form
+    public partial class FrmTeamList : FrmUserCollectionList
     {
         private DSPlatformUsers.UserTeamDataTable _table = new DSPlatformUsers.UserTeamDataTable();
-        private bool _isNew;
 
         public FrmTeamList()
         {
             InitializeComponent();
         }
 
-        private void FrmTeamList_Load(object sender, EventArgs e)
+        protected override string ItemText { get { return "组"; } }
+
+        protected override void InitList()
         {
-            tscDept.ComboBox.DisplayMember = "Name";
-            tscDept.ComboBox.ValueMember = "ID";
-            tscDept.ComboBox.DataSource = Department.GetDepartmentList();
             cmbDept.DisplayMember = "Name";
             cmbDept.ValueMember = "ID";
             cmbDept.DataSource = Department.GetDepartmentList();
+            tscDept.ComboBox.DisplayMember = "Name";
+            tscDept.ComboBox.ValueMember = "ID";
+            tscDept.ComboBox.DataSource = Department.GetDepartmentList();
         }
 
         private void tscDept_SelectedIndexChanged(object sender, EventArgs e)
@@ -34,85 +34,44 @@ namespace Platform.App.PublicSettings
             LoadData(null);
         }
 
-        private void LoadData(string selectID)
+        protected override void FillTable()
         {
             if (tscDept.ComboBox.SelectedValue == null) return;
             TORVODEXTeam.FillTeamTable(_table, tscDept.ComboBox.SelectedValue.ToString());
             dgvList.DataSource = _table;
-            FrmCompList.SelectRow(dgvList, "colID", selectID);
         }
 
-        private void dgvList_SelectionChanged(object sender, EventArgs e)
+        protected override UserCollection GetItem(string id) { return TORVODEXTeam.GetTeam(id); }
+
+        protected override bool CheckIDOnly(string id) { return TORVODEXTeam.CheckIDOnly(id); }
+
+        protected override UserCollection NewItem(string id) { return new TORVODEXTeam { ID = id }; }
+
+        protected override bool DeleteItem(string id) { return TORVODEXTeam.Delete(id); }
+
+        protected override void ShowItem(UserCollection item)
         {
-            if (dgvList.CurrentRow == null) return;
-            TORVODEXTeam t = TORVODEXTeam.GetTeam(Convert.ToString(dgvList.CurrentRow.Cells["colID"].Value));
-            if (t == null) return;
-            _isNew = false;
-            txtID.Text = t.ID;
-            txtID.ReadOnly = true;
-            txtName.Text = t.Name;
-            numOrder.Value = t.Order;
-            cmbDept.SelectedValue = t.DepartmentID;
-            txtLocation.Text = t.Location;
-            // 机构编号只在新建时写入（DataUpdate 不改它），这里显示表中的值
-            txtCompID.Text = Convert.ToString(dgvList.CurrentRow.Cells["colCompID"].Value);
-            txtCompID.ReadOnly = true;
-            CMembers.Bind(ucMembers, t, true);
+            TORVODEXTeam t = item as TORVODEXTeam;
+            cmbDept.SelectedValue = t != null ? t.DepartmentID : tscDept.ComboBox.SelectedValue;
+            txtLocation.Text = t != null ? t.Location : "";
+            // 机构编号只在新建时写入（DataUpdate 不改它），已有的组显示表中的值
+            txtCompID.Text = t != null ? Convert.ToString(dgvList.CurrentRow.Cells["colCompID"].Value) : "";
+            txtCompID.ReadOnly = t != null;
         }
 
-        private void tsbNew_Click(object sender, EventArgs e)
+        protected override bool ReadItem(UserCollection item, bool isNew)
         {
-            _isNew = true;
-            txtID.Text = "";
-            txtID.ReadOnly = false;
-            txtName.Text = "";
-            numOrder.Value = 0;
-            cmbDept.SelectedValue = tscDept.ComboBox.SelectedValue;
-            txtLocation.Text = "";
-            txtCompID.Text = "";
-            txtCompID.ReadOnly = false;
-            CMembers.Bind(ucMembers, null, false);
-            txtID.Focus();
-        }
-
-        private void tsbSave_Click(object sender, EventArgs e)
-        {
-            string id = txtID.Text.Trim();
-            if (id == "" || txtName.Text.Trim() == "" || cmbDept.SelectedValue == null)
+            if (cmbDept.SelectedValue == null)
             {
-                MsgBox.Info("请输入编号、名称和部门。", Text);
-                return;
+                MsgBox.Info("请选择部门。", Text);
+                return false;
             }
-            if (_isNew && !TORVODEXTeam.CheckIDOnly(id))
-            {
-                MsgBox.Info("编号已存在。", Text);
-                return;
-            }
-            TORVODEXTeam t = _isNew ? new TORVODEXTeam { ID = id, DepartmentCompID = txtCompID.Text.Trim() } : TORVODEXTeam.GetTeam(id);
-            t.Name = txtName.Text.Trim();
-            t.Order = (int)numOrder.Value;
+            TORVODEXTeam t = (TORVODEXTeam)item;
             t.DepartmentID = cmbDept.SelectedValue.ToString();
             t.Location = txtLocation.Text.Trim();
-            if (!(_isNew ? t.DataInsert() : t.DataUpdate()))
-            {
-                MsgBox.Error("保存失败。", Text);
-                return;
-            }
-            LoadData(id);
-        }
-
-        private void tsbDelete_Click(object sender, EventArgs e)
-        {
-            if (_isNew || txtID.Text == "" || !MsgBox.Question("是否删除组 " + txtName.Text + "？", Text))
-                return;
-            if (!TORVODEXTeam.Delete(txtID.Text))
-                MsgBox.Error("删除失败。", Text);
-            LoadData(null);
-        }
-
-        private void tsbRefresh_Click(object sender, EventArgs e)
-        {
-            LoadData(txtID.Text);
+            if (isNew)
+                t.DepartmentCompID = txtCompID.Text.Trim();
+            return true;
         }
     }
 }

@@ -46,7 +46,7 @@ namespace Platform.App.PublicSettings
             else
                 User.FillUserTable(_table, UserTableFillMode.Department, deptID);
             dgvList.DataSource = _table;
-            FrmCompList.SelectRow(dgvList, "colID", selectID);
+            FrmUserCollectionList.SelectRow(dgvList, "colID", selectID);
         }
 
         private void dgvList_SelectionChanged(object sender, EventArgs e)
