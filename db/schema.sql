@@ -2776,3 +2776,9 @@ BEGIN
         AND (ISNULL(@consigntype, '') = '' OR f.[Type] = @consigntype) AND (ISNULL(@worktype, '') = '' OR a.[TestType] = @worktype)
 END
 GO
+-- public settings and administration (008, 029): holidays of the work-day window (DSHoliday)
+CREATE TABLE [dbo].[Holiday] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Holiday] datetime NOT NULL
+)
+GO
