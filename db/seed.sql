@@ -446,3 +446,6 @@ INSERT INTO [dbo].[TDataGridViewSetting] ([FQueryName], [FSettingName], [FDataTy
     (N'发件样品', '', 'String', 'ShelfNo', N'货架号', 6, 1, 80),
     (N'发件样品', '', 'String', 'AppaLocation', N'位置', 7, 1, 80)
 GO
+-- The main program: the OA back end of the unit (FrmLogin asks the OA sign-in stand-in for "http://" + Domain)
+INSERT INTO Databases (CompanyName, Domain) VALUES (N'华南计量测试中心', '127.0.0.1:18081/oa');
+GO

@@ -225,7 +225,6 @@ namespace Platform.Program.Main
             // 
             // FrmLogin
             // 
-            this.AcceptButton = this.btnLogin;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.White;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;

@@ -62,6 +62,7 @@ namespace Platform.Program.Main
             this.lbloa = new System.Windows.Forms.Label();
             this.poa = new System.Windows.Forms.Panel();
             this.menuOA = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuFY = new System.Windows.Forms.ToolStripMenuItem();
             this.ptop.SuspendLayout();
             this.pbottom.SuspendLayout();
             this.contextMenuStrip.SuspendLayout();
@@ -427,6 +428,7 @@ namespace Platform.Program.Main
             this.contextMenuStrip.Font = new System.Drawing.Font("微软雅黑", 12F);
             this.contextMenuStrip.ImageScalingSize = new System.Drawing.Size(32, 32);
             this.contextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuFY,
             this.menuSZ,
             this.menuPT,
             this.menuTX,
@@ -553,6 +555,14 @@ namespace Platform.Program.Main
             this.menuOA.Name = "menuOA";
             this.menuOA.Size = new System.Drawing.Size(160, 26);
             this.menuOA.Text = "OA";
+            this.menuOA.Click += new System.EventHandler(this.poa_Click);
+            // 
+            // menuFY
+            // 
+            this.menuFY.Name = "menuFY";
+            this.menuFY.Size = new System.Drawing.Size(160, 26);
+            this.menuFY.Text = "费用";
+            this.menuFY.Click += new System.EventHandler(this.panCharge_Click);
             // 
             // FrmMain
             // 
@@ -646,5 +656,6 @@ namespace Platform.Program.Main
         private System.Windows.Forms.Label lbloa;
         private System.Windows.Forms.Panel poa;
         private System.Windows.Forms.ToolStripMenuItem menuOA;
+        private System.Windows.Forms.ToolStripMenuItem menuFY;
     }
 }

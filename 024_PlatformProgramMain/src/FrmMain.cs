@@ -1,6 +1,7 @@
 using Platform.App.Apparatus;
 using Platform.App.Business;
 using Platform.App.Cert;
+using Platform.App.Charge;
 using Platform.App.MySettings;
 using Platform.App.PublicSettings;
 using Platform.App.Quality;
@@ -10,6 +11,7 @@ using Platform.Common;
 using Platform.Components;
 using Platform.Global;
 using Platform.LinQData.PublicData;
+using PublicData = Platform.LinQData.PublicData;
 using Platform.Users;
 using System;
 using System.Data.Linq;
@@ -133,7 +135,7 @@ namespace Platform.Program.Main
         #region 功能面板动作
         private void panCharge_Click(object sender, EventArgs e)
         {
-
+            CheckForm<FCharge>().Show();
         }
         private void panBG_Click(object sender, EventArgs e)
         {

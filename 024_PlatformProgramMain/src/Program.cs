@@ -11,7 +11,8 @@ namespace Platform.Program.Main
     {
         Debug = 0,   //开发调试模式（系统开发人员专用）
         Demo,        //演示模式（用于系统开发完成后交给甲方使用之前，向客户进行演示）
-        Release      //运行模式（系统由用户正式使用）
+        Release,     //运行模式（系统由用户正式使用）
+        Test
     }
 
     static class Program

@@ -244,7 +244,7 @@ namespace Platform.Users
 			Users u = null;
 			try
 			{
-				u = dc.Users.SingleOrDefault(p => p.UserID == uid || p.Mobile.Substring(7, 4) == uid);
+				u = (dc.Users.Any(p => p.UserID == uid) ? dc.Users.Where(p => p.UserID == uid) : dc.Users.Where(p => p.Mobile.Substring(7, 4) == uid)).SingleOrDefault();
 			}
 			catch
 			{
@@ -454,7 +454,7 @@ namespace Platform.Users
 
 			try
 			{
-				u = dc.Users.SingleOrDefault(p => (p.UserID == uid || p.Mobile.Substring(7, 4) == uid) && p.PWD == pwd);
+				u = (dc.Users.Any(p => p.UserID == uid) ? dc.Users.Where(p => p.UserID == uid) : dc.Users.Where(p => p.Mobile.Substring(7, 4) == uid)).SingleOrDefault(p => p.PWD == pwd);
 			}
 			catch
 			{

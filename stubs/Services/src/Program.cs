@@ -1,6 +1,6 @@
 // Stands in for the host of the certificate services: serves CertService at the one address that all three of
 // 020's proxies use (Settings.MergeCertServiceURL, http://127.0.0.1:18081/MergeCertService), one BasicHttpBinding
-// endpoint per contract, until the process is stopped. Command line: [url | port].
+// endpoint per contract, and the OA sign-in service beside it (AuthService), until the process is stopped. Command line: [url | port].
 using System;
 using System.ServiceModel;
 using System.Text;
@@ -26,6 +26,9 @@ namespace Platform.Services.StandIn
             host.AddServiceEndpoint(typeof(ICertMergePrintService), binding, address);
             host.AddServiceEndpoint(typeof(ICertRecordApprove), binding, address);
             host.Open();
+            ServiceHost auth = new ServiceHost(new AuthService());
+            auth.AddServiceEndpoint(typeof(IAuthService), binding, new Uri(address, "AuthService"));
+            auth.Open();
             Console.WriteLine("Certificate services stand-in listening on " + address);
             Thread.Sleep(Timeout.Infinite);
         }
