@@ -509,4 +509,6 @@ INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [Ca
 SELECT 'sys', [MenuID], 1, 1, 1, 1, 1, 1 FROM [dbo].[MenuList] WHERE [MenuGrade] = 'tsbnPrintCertOne'
 INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [CanAdd], [CanEdit], [CanDelete], [CanPrint])
 SELECT 'user', [MenuID], 1, 1, 1, 0, 0, 0 FROM [dbo].[MenuList] WHERE [MenuGrade] = 'tsbnPrintCertOne'
+-- The main program: the OA back end of the unit (FrmLogin asks the OA sign-in stand-in for "http://" + Domain)
+INSERT INTO Databases (CompanyName, Domain) VALUES (N'华南计量测试中心', '127.0.0.1:18081/oa');
 GO
