@@ -452,3 +452,11 @@ GO
 INSERT INTO [dbo].[TMOutBox] ([TORVODEXUserName], [OutBoxName], [Email], [EmailUserName], [EmailUserPassword], [SMTP], [POP3], [ListOrder], [Memo])
 VALUES ('admin', N'检测所', 'lab@example.com', 'lab', 'lab', '127.0.0.1', '127.0.0.1', 1, N'本机邮件服务器')
 GO
+-- the eCQS catalogue the classification offers (ClassName "目录-分类")
+INSERT INTO [dbo].[T_ECQS_Catalog] ([Code], [CatalogName], [ClassName]) VALUES
+    ('101001', N'长度', N'长度-卡尺'),
+    ('101002', N'长度', N'长度-千分尺'),
+    ('201001', N'热学', N'热学-温度计'),
+    ('301001', N'力学', N'力学-压力表'),
+    ('302001', N'力学', N'力学-电子天平')
+GO

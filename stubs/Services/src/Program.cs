@@ -26,6 +26,10 @@ namespace Platform.Services.StandIn
             host.AddServiceEndpoint(typeof(ICertMergePrintService), binding, address);
             host.AddServiceEndpoint(typeof(ICertRecordApprove), binding, address);
             host.Open();
+            ServiceHost ecqs = new ServiceHost(new EcqsService());
+            ecqs.AddServiceEndpoint(typeof(IEcqsDataUpload), binding, new Uri(address, "/eCQS/DataUpload"));
+            ecqs.AddServiceEndpoint(typeof(IEcqsBusiness), binding, new Uri(address, "/eCQS/Business"));
+            ecqs.Open();
             Console.WriteLine("Certificate services stand-in listening on " + address);
             Thread.Sleep(Timeout.Infinite);
         }
