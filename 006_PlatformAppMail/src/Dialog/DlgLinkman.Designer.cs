@@ -83,9 +83,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblTORVODEXUserLinkmanName
             // 
-            this.lblTORVODEXUserLinkmanName.Location = new System.Drawing.Point(10, 18);
+            this.lblTORVODEXUserLinkmanName.Location = new System.Drawing.Point(10, 14);
             this.lblTORVODEXUserLinkmanName.Name = "lblTORVODEXUserLinkmanName";
-            this.lblTORVODEXUserLinkmanName.Size = new System.Drawing.Size(110, 21);
+            this.lblTORVODEXUserLinkmanName.Size = new System.Drawing.Size(110, 29);
             this.lblTORVODEXUserLinkmanName.Text = "联系人*：";
             this.lblTORVODEXUserLinkmanName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -98,9 +98,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblEmail
             // 
-            this.lblEmail.Location = new System.Drawing.Point(400, 18);
+            this.lblEmail.Location = new System.Drawing.Point(400, 14);
             this.lblEmail.Name = "lblEmail";
-            this.lblEmail.Size = new System.Drawing.Size(110, 21);
+            this.lblEmail.Size = new System.Drawing.Size(110, 29);
             this.lblEmail.Text = "电子邮箱：";
             this.lblEmail.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -113,9 +113,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblMobile
             // 
-            this.lblMobile.Location = new System.Drawing.Point(10, 56);
+            this.lblMobile.Location = new System.Drawing.Point(10, 52);
             this.lblMobile.Name = "lblMobile";
-            this.lblMobile.Size = new System.Drawing.Size(110, 21);
+            this.lblMobile.Size = new System.Drawing.Size(110, 29);
             this.lblMobile.Text = "手机：";
             this.lblMobile.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -128,9 +128,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblTelephone
             // 
-            this.lblTelephone.Location = new System.Drawing.Point(400, 56);
+            this.lblTelephone.Location = new System.Drawing.Point(400, 52);
             this.lblTelephone.Name = "lblTelephone";
-            this.lblTelephone.Size = new System.Drawing.Size(110, 21);
+            this.lblTelephone.Size = new System.Drawing.Size(110, 29);
             this.lblTelephone.Text = "电话：";
             this.lblTelephone.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -143,9 +143,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblFax
             // 
-            this.lblFax.Location = new System.Drawing.Point(10, 94);
+            this.lblFax.Location = new System.Drawing.Point(10, 90);
             this.lblFax.Name = "lblFax";
-            this.lblFax.Size = new System.Drawing.Size(110, 21);
+            this.lblFax.Size = new System.Drawing.Size(110, 29);
             this.lblFax.Text = "传真：";
             this.lblFax.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -158,9 +158,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblCompanyName
             // 
-            this.lblCompanyName.Location = new System.Drawing.Point(400, 94);
+            this.lblCompanyName.Location = new System.Drawing.Point(400, 90);
             this.lblCompanyName.Name = "lblCompanyName";
-            this.lblCompanyName.Size = new System.Drawing.Size(110, 21);
+            this.lblCompanyName.Size = new System.Drawing.Size(110, 29);
             this.lblCompanyName.Text = "客户：";
             this.lblCompanyName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -173,9 +173,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblAddress
             // 
-            this.lblAddress.Location = new System.Drawing.Point(10, 132);
+            this.lblAddress.Location = new System.Drawing.Point(10, 128);
             this.lblAddress.Name = "lblAddress";
-            this.lblAddress.Size = new System.Drawing.Size(110, 21);
+            this.lblAddress.Size = new System.Drawing.Size(110, 29);
             this.lblAddress.Text = "地址：";
             this.lblAddress.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -188,9 +188,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblZipCode
             // 
-            this.lblZipCode.Location = new System.Drawing.Point(400, 132);
+            this.lblZipCode.Location = new System.Drawing.Point(400, 128);
             this.lblZipCode.Name = "lblZipCode";
-            this.lblZipCode.Size = new System.Drawing.Size(110, 21);
+            this.lblZipCode.Size = new System.Drawing.Size(110, 29);
             this.lblZipCode.Text = "邮编：";
             this.lblZipCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -203,9 +203,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblListOrder
             // 
-            this.lblListOrder.Location = new System.Drawing.Point(10, 170);
+            this.lblListOrder.Location = new System.Drawing.Point(10, 166);
             this.lblListOrder.Name = "lblListOrder";
-            this.lblListOrder.Size = new System.Drawing.Size(110, 21);
+            this.lblListOrder.Size = new System.Drawing.Size(110, 29);
             this.lblListOrder.Text = "顺序：";
             this.lblListOrder.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -218,9 +218,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblMemo
             // 
-            this.lblMemo.Location = new System.Drawing.Point(400, 170);
+            this.lblMemo.Location = new System.Drawing.Point(400, 166);
             this.lblMemo.Name = "lblMemo";
-            this.lblMemo.Size = new System.Drawing.Size(110, 21);
+            this.lblMemo.Size = new System.Drawing.Size(110, 29);
             this.lblMemo.Text = "备注：";
             this.lblMemo.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 

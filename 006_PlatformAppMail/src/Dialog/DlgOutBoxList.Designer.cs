@@ -201,9 +201,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblOutBoxName
             // 
-            this.lblOutBoxName.Location = new System.Drawing.Point(10, 14);
+            this.lblOutBoxName.Location = new System.Drawing.Point(10, 10);
             this.lblOutBoxName.Name = "lblOutBoxName";
-            this.lblOutBoxName.Size = new System.Drawing.Size(110, 21);
+            this.lblOutBoxName.Size = new System.Drawing.Size(110, 29);
             this.lblOutBoxName.Text = "名称：";
             this.lblOutBoxName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -216,9 +216,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblEmail
             // 
-            this.lblEmail.Location = new System.Drawing.Point(400, 14);
+            this.lblEmail.Location = new System.Drawing.Point(400, 10);
             this.lblEmail.Name = "lblEmail";
-            this.lblEmail.Size = new System.Drawing.Size(110, 21);
+            this.lblEmail.Size = new System.Drawing.Size(110, 29);
             this.lblEmail.Text = "电子邮箱：";
             this.lblEmail.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -231,9 +231,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblEmailUserName
             // 
-            this.lblEmailUserName.Location = new System.Drawing.Point(10, 52);
+            this.lblEmailUserName.Location = new System.Drawing.Point(10, 48);
             this.lblEmailUserName.Name = "lblEmailUserName";
-            this.lblEmailUserName.Size = new System.Drawing.Size(110, 21);
+            this.lblEmailUserName.Size = new System.Drawing.Size(110, 29);
             this.lblEmailUserName.Text = "用户名：";
             this.lblEmailUserName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -246,9 +246,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblEmailUserPassword
             // 
-            this.lblEmailUserPassword.Location = new System.Drawing.Point(400, 52);
+            this.lblEmailUserPassword.Location = new System.Drawing.Point(400, 48);
             this.lblEmailUserPassword.Name = "lblEmailUserPassword";
-            this.lblEmailUserPassword.Size = new System.Drawing.Size(110, 21);
+            this.lblEmailUserPassword.Size = new System.Drawing.Size(110, 29);
             this.lblEmailUserPassword.Text = "密码：";
             this.lblEmailUserPassword.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -262,9 +262,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblSMTP
             // 
-            this.lblSMTP.Location = new System.Drawing.Point(10, 90);
+            this.lblSMTP.Location = new System.Drawing.Point(10, 86);
             this.lblSMTP.Name = "lblSMTP";
-            this.lblSMTP.Size = new System.Drawing.Size(110, 21);
+            this.lblSMTP.Size = new System.Drawing.Size(110, 29);
             this.lblSMTP.Text = "SMTP：";
             this.lblSMTP.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -277,9 +277,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblPOP3
             // 
-            this.lblPOP3.Location = new System.Drawing.Point(400, 90);
+            this.lblPOP3.Location = new System.Drawing.Point(400, 86);
             this.lblPOP3.Name = "lblPOP3";
-            this.lblPOP3.Size = new System.Drawing.Size(110, 21);
+            this.lblPOP3.Size = new System.Drawing.Size(110, 29);
             this.lblPOP3.Text = "POP3：";
             this.lblPOP3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -292,9 +292,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblListOrder
             // 
-            this.lblListOrder.Location = new System.Drawing.Point(10, 128);
+            this.lblListOrder.Location = new System.Drawing.Point(10, 124);
             this.lblListOrder.Name = "lblListOrder";
-            this.lblListOrder.Size = new System.Drawing.Size(110, 21);
+            this.lblListOrder.Size = new System.Drawing.Size(110, 29);
             this.lblListOrder.Text = "顺序：";
             this.lblListOrder.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -307,9 +307,9 @@ namespace Platform.App.Mail.Dialog
             // 
             // lblMemo
             // 
-            this.lblMemo.Location = new System.Drawing.Point(400, 128);
+            this.lblMemo.Location = new System.Drawing.Point(400, 124);
             this.lblMemo.Name = "lblMemo";
-            this.lblMemo.Size = new System.Drawing.Size(110, 21);
+            this.lblMemo.Size = new System.Drawing.Size(110, 29);
             this.lblMemo.Text = "备注：";
             this.lblMemo.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
