@@ -512,3 +512,11 @@ SELECT 'user', [MenuID], 1, 1, 1, 0, 0, 0 FROM [dbo].[MenuList] WHERE [MenuGrade
 -- The main program: the OA back end of the unit (FrmLogin asks the OA sign-in stand-in for "http://" + Domain)
 INSERT INTO Databases (CompanyName, Domain) VALUES (N'华南计量测试中心', '127.0.0.1:18081/oa');
 GO
+-- the eCQS catalogue the classification offers (ClassName "目录-分类")
+INSERT INTO [dbo].[T_ECQS_Catalog] ([Code], [CatalogName], [ClassName]) VALUES
+    ('101001', N'长度', N'长度-卡尺'),
+    ('101002', N'长度', N'长度-千分尺'),
+    ('201001', N'热学', N'热学-温度计'),
+    ('301001', N'力学', N'力学-压力表'),
+    ('302001', N'力学', N'力学-电子天平')
+GO

@@ -1,6 +1,8 @@
 // Stands in for the host of the certificate services: serves CertService at the one address that all three of
 // 020's proxies use (Settings.MergeCertServiceURL, http://127.0.0.1:18081/MergeCertService), one BasicHttpBinding
-// endpoint per contract, and the OA sign-in service beside it (AuthService), until the process is stopped. Command line: [url | port].
+// endpoint per contract, the eCQS web services (EcqsService) at /eCQS/DataUpload and /eCQS/Business and the OA
+// sign-in service (AuthService) at /AuthService on the same host and port, until the process is stopped.
+// Command line: [url | port].
 using System;
 using System.ServiceModel;
 using System.Text;
@@ -30,6 +32,10 @@ namespace Platform.Services.StandIn
             ServiceHost auth = new ServiceHost(new AuthService());
             auth.AddServiceEndpoint(typeof(IAuthService), binding, new Uri(address, "AuthService"));
             auth.Open();
+            ServiceHost ecqs = new ServiceHost(new EcqsService());
+            ecqs.AddServiceEndpoint(typeof(IEcqsDataUpload), binding, new Uri(address, "/eCQS/DataUpload"));
+            ecqs.AddServiceEndpoint(typeof(IEcqsBusiness), binding, new Uri(address, "/eCQS/Business"));
+            ecqs.Open();
             Console.WriteLine("Certificate services stand-in listening on " + address);
             Thread.Sleep(Timeout.Infinite);
         }
