@@ -42,6 +42,8 @@ namespace Platform.App.Sta
         {
             base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             CalendarEditingControl ctl = DataGridView.EditingControl as CalendarEditingControl;
+            // Mono的DataGridViewTextBoxCell在此换上自己的文本框，此时按文本编辑日期
+            if (ctl == null) return;
             if (this.Value == null || this.Value == DBNull.Value)
             {
                 ctl.Value = (DateTime)this.DefaultNewRowValue;
