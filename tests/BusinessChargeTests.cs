@@ -36,6 +36,7 @@ namespace Enterprise.Tests
         }
 
         private readonly string tag = new Random().Next(100000, 999999).ToString();
+        private string fileNum = "-";
 
         public BusinessChargeTests()
         {
@@ -53,6 +54,7 @@ namespace Enterprise.Tests
             foreach (string table in new[] { "TForm", "TApparatus", "TTrack", "TChargeForm", "TChargeAppa" })
                 Sql("DELETE FROM " + table + " WHERE FormNo = @f", new SqlParameter("@f", "T" + tag));
             Sql("DELETE FROM TInvoice WHERE BuyName LIKE @t", new SqlParameter("@t", "%" + tag));
+            Sql("DELETE FROM SMSDetail WHERE SMSParam LIKE @t", new SqlParameter("@t", "%" + fileNum + "%"));
         }
 
         #region helpers
@@ -202,7 +204,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void QuotationIsMadeFromTheCatalogueSavedEditedSearchedPrintedAndMailed()
+        public void QuotationIsMadeFromTheCatalogueSavedEditedSearchedPrintedMailedAndTexted()
         {
             Assert.True(new ApparatusStandar { AppaName = "数字压力计" + tag, Model = "DPI-104", Calibration = 300, Unit = "台", Department = "压力室", WorkMode = "送检", SN = "", Prec = "" }.Insert());
             string company = "示例电厂" + tag;
@@ -262,7 +264,12 @@ namespace Enterprise.Tests
                 Platform.Mail.CMAttachment pdf = mail.ListAttachment.Single();
                 Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(pdf.Data, 0, 4));
                 File.Delete(Path.Combine(Application.StartupPath, saved.FileNum + ".PDF"));
-                Assert.Equal(new[] { "您确定要保存当前报价单吗？", "您确定要保存当前报价单吗？" }, answer.Messages);
+
+                // the SMS notice names the quotation (016 reads FormNo)
+                fileNum = saved.FileNum;
+                Call(form, "Bu_Q_Message_Click");
+                Assert.Equal(new[] { "您确定要保存当前报价单吗？", "您确定要保存当前报价单吗？", "短信发送成功！" }, answer.Messages);
+                Assert.Equal("13900000000", Scalar("SELECT SMSNum FROM SMSDetail WHERE SMSParam LIKE @t", new SqlParameter("@t", "%\"price_formno\":\"" + fileNum + "\"%")));
             }
         }
 
