@@ -119,6 +119,7 @@ namespace Platform.App.Business
             this.lbltxbAppaName.AutoSize = true;
             this.lbltxbAppaName.Location = new System.Drawing.Point(2, 459);
             this.lbltxbAppaName.Name = "lbltxbAppaName";
+            this.lbltxbAppaName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) ));
             this.lbltxbAppaName.Text = "样品名称";
             // 
             // txbAppaName
@@ -134,6 +135,7 @@ namespace Platform.App.Business
             this.lbltxbModel.AutoSize = true;
             this.lbltxbModel.Location = new System.Drawing.Point(292, 459);
             this.lbltxbModel.Name = "lbltxbModel";
+            this.lbltxbModel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lbltxbModel.Text = "型号规格";
             // 
             // txbModel
@@ -149,6 +151,7 @@ namespace Platform.App.Business
             this.lbltxbPrec.AutoSize = true;
             this.lbltxbPrec.Location = new System.Drawing.Point(582, 459);
             this.lbltxbPrec.Name = "lbltxbPrec";
+            this.lbltxbPrec.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lbltxbPrec.Text = "准确度";
             // 
             // txbPrec
@@ -164,6 +167,7 @@ namespace Platform.App.Business
             this.lblnudCalibration.AutoSize = true;
             this.lblnudCalibration.Location = new System.Drawing.Point(2, 489);
             this.lblnudCalibration.Name = "lblnudCalibration";
+            this.lblnudCalibration.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lblnudCalibration.Text = "收费(元)";
             // 
             // nudCalibration
@@ -180,6 +184,7 @@ namespace Platform.App.Business
             this.lbltxbUnit.AutoSize = true;
             this.lbltxbUnit.Location = new System.Drawing.Point(292, 489);
             this.lbltxbUnit.Name = "lbltxbUnit";
+            this.lbltxbUnit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lbltxbUnit.Text = "单位";
             // 
             // txbUnit
@@ -195,6 +200,7 @@ namespace Platform.App.Business
             this.lbltxbDepartment.AutoSize = true;
             this.lbltxbDepartment.Location = new System.Drawing.Point(582, 489);
             this.lbltxbDepartment.Name = "lbltxbDepartment";
+            this.lbltxbDepartment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lbltxbDepartment.Text = "专业科室";
             // 
             // txbDepartment
@@ -210,6 +216,7 @@ namespace Platform.App.Business
             this.lbltxbTeam.AutoSize = true;
             this.lbltxbTeam.Location = new System.Drawing.Point(2, 519);
             this.lbltxbTeam.Name = "lbltxbTeam";
+            this.lbltxbTeam.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lbltxbTeam.Text = "组别";
             // 
             // txbTeam
@@ -225,6 +232,7 @@ namespace Platform.App.Business
             this.lblcmbWorkMode.AutoSize = true;
             this.lblcmbWorkMode.Location = new System.Drawing.Point(292, 519);
             this.lblcmbWorkMode.Name = "lblcmbWorkMode";
+            this.lblcmbWorkMode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lblcmbWorkMode.Text = "工作方式";
             // 
             // cmbWorkMode
@@ -241,6 +249,7 @@ namespace Platform.App.Business
             this.lbltxbAccording.AutoSize = true;
             this.lbltxbAccording.Location = new System.Drawing.Point(582, 519);
             this.lbltxbAccording.Name = "lbltxbAccording";
+            this.lbltxbAccording.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lbltxbAccording.Text = "依据";
             // 
             // txbAccording
@@ -256,6 +265,7 @@ namespace Platform.App.Business
             this.lbltxbRemark.AutoSize = true;
             this.lbltxbRemark.Location = new System.Drawing.Point(2, 549);
             this.lbltxbRemark.Name = "lbltxbRemark";
+            this.lbltxbRemark.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lbltxbRemark.Text = "备注";
             // 
             // txbRemark

@@ -459,7 +459,7 @@ namespace Platform.App.Business
             // 
             this.tbxQFN.Location = new System.Drawing.Point(80, 12);
             this.tbxQFN.Name = "tbxQFN";
-            this.tbxQFN.Size = new System.Drawing.Size(160, 21);
+            this.tbxQFN.Size = new System.Drawing.Size(150, 21);
             this.tbxQFN.TabIndex = 0;
             // 
             // lblQCode
@@ -473,7 +473,7 @@ namespace Platform.App.Business
             // 
             this.tbxQCode.Location = new System.Drawing.Point(80, 42);
             this.tbxQCode.Name = "tbxQCode";
-            this.tbxQCode.Size = new System.Drawing.Size(160, 21);
+            this.tbxQCode.Size = new System.Drawing.Size(150, 21);
             this.tbxQCode.TabIndex = 1;
             // 
             // lblQComp
@@ -487,7 +487,7 @@ namespace Platform.App.Business
             // 
             this.tbxQComp.Location = new System.Drawing.Point(80, 72);
             this.tbxQComp.Name = "tbxQComp";
-            this.tbxQComp.Size = new System.Drawing.Size(160, 21);
+            this.tbxQComp.Size = new System.Drawing.Size(150, 21);
             this.tbxQComp.TabIndex = 2;
             // 
             // lblQLinkman
@@ -501,7 +501,7 @@ namespace Platform.App.Business
             // 
             this.tbxQLinkman.Location = new System.Drawing.Point(80, 102);
             this.tbxQLinkman.Name = "tbxQLinkman";
-            this.tbxQLinkman.Size = new System.Drawing.Size(160, 21);
+            this.tbxQLinkman.Size = new System.Drawing.Size(150, 21);
             this.tbxQLinkman.TabIndex = 3;
             // 
             // lblQTel
@@ -515,7 +515,7 @@ namespace Platform.App.Business
             // 
             this.tbxQTel.Location = new System.Drawing.Point(80, 132);
             this.tbxQTel.Name = "tbxQTel";
-            this.tbxQTel.Size = new System.Drawing.Size(160, 21);
+            this.tbxQTel.Size = new System.Drawing.Size(150, 21);
             this.tbxQTel.TabIndex = 4;
             // 
             // lblQMobile
@@ -529,7 +529,7 @@ namespace Platform.App.Business
             // 
             this.tbxQMobile.Location = new System.Drawing.Point(80, 162);
             this.tbxQMobile.Name = "tbxQMobile";
-            this.tbxQMobile.Size = new System.Drawing.Size(160, 21);
+            this.tbxQMobile.Size = new System.Drawing.Size(150, 21);
             this.tbxQMobile.TabIndex = 5;
             // 
             // lblQFax
@@ -543,7 +543,7 @@ namespace Platform.App.Business
             // 
             this.tbxQFax.Location = new System.Drawing.Point(80, 192);
             this.tbxQFax.Name = "tbxQFax";
-            this.tbxQFax.Size = new System.Drawing.Size(160, 21);
+            this.tbxQFax.Size = new System.Drawing.Size(150, 21);
             this.tbxQFax.TabIndex = 6;
             // 
             // lblQEmail
@@ -557,7 +557,7 @@ namespace Platform.App.Business
             // 
             this.tbxQEmail.Location = new System.Drawing.Point(80, 222);
             this.tbxQEmail.Name = "tbxQEmail";
-            this.tbxQEmail.Size = new System.Drawing.Size(160, 21);
+            this.tbxQEmail.Size = new System.Drawing.Size(150, 21);
             this.tbxQEmail.TabIndex = 7;
             // 
             // lblQFrom
@@ -571,7 +571,7 @@ namespace Platform.App.Business
             // 
             this.dtpQQFrom.Location = new System.Drawing.Point(80, 252);
             this.dtpQQFrom.Name = "dtpQQFrom";
-            this.dtpQQFrom.Size = new System.Drawing.Size(160, 21);
+            this.dtpQQFrom.Size = new System.Drawing.Size(150, 21);
             this.dtpQQFrom.TabIndex = 8;
             // 
             // lblQTo
@@ -585,7 +585,7 @@ namespace Platform.App.Business
             // 
             this.dtpQQTo.Location = new System.Drawing.Point(80, 282);
             this.dtpQQTo.Name = "dtpQQTo";
-            this.dtpQQTo.Size = new System.Drawing.Size(160, 21);
+            this.dtpQQTo.Size = new System.Drawing.Size(150, 21);
             this.dtpQQTo.TabIndex = 9;
             // 
             // btnQQuotation
@@ -600,7 +600,7 @@ namespace Platform.App.Business
             // 
             // btnQClear
             // 
-            this.btnQClear.Location = new System.Drawing.Point(165, 318);
+            this.btnQClear.Location = new System.Drawing.Point(155, 318);
             this.btnQClear.Name = "btnQClear";
             this.btnQClear.Size = new System.Drawing.Size(75, 28);
             this.btnQClear.TabIndex = 11;
@@ -724,6 +724,7 @@ namespace Platform.App.Business
             // 
             this.colTotCost.DataPropertyName = "TotCost";
             this.colTotCost.HeaderText = "应收";
+            this.colTotCost.DefaultCellStyle.Format = "0.00";
             this.colTotCost.Name = "colTotCost";
             this.colTotCost.ReadOnly = true;
             this.colTotCost.Width = 70;
@@ -732,6 +733,7 @@ namespace Platform.App.Business
             // 
             this.colDisCost.DataPropertyName = "DisCost";
             this.colDisCost.HeaderText = "实收";
+            this.colDisCost.DefaultCellStyle.Format = "0.00";
             this.colDisCost.Name = "colDisCost";
             this.colDisCost.ReadOnly = true;
             this.colDisCost.Width = 70;
@@ -1017,6 +1019,7 @@ namespace Platform.App.Business
             // 
             this.colQTotCost.DataPropertyName = "TotCost";
             this.colQTotCost.HeaderText = "总费用";
+            this.colQTotCost.DefaultCellStyle.Format = "0.00";
             this.colQTotCost.Name = "colQTotCost";
             this.colQTotCost.Width = 80;
             // 
@@ -1024,6 +1027,7 @@ namespace Platform.App.Business
             // 
             this.colQDisCost.DataPropertyName = "DisCost";
             this.colQDisCost.HeaderText = "折后费用";
+            this.colQDisCost.DefaultCellStyle.Format = "0.00";
             this.colQDisCost.Name = "colQDisCost";
             this.colQDisCost.Width = 80;
             // 

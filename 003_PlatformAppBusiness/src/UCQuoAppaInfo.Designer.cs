@@ -93,7 +93,7 @@ namespace Platform.App.Business
             this.lbltxbProductNo.AutoSize = true;
             this.lbltxbProductNo.Location = new System.Drawing.Point(442, 12);
             this.lbltxbProductNo.Name = "lbltxbProductNo";
-            this.lbltxbProductNo.Text = "出厂编号";
+            this.lbltxbProductNo.Text = "产品编号";
             // 
             // txbProductNo
             // 

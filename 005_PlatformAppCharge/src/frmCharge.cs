@@ -31,8 +31,35 @@ namespace Platform.App.Charge
             cmbChargeType.SelectedIndex = 0;
             dgvChargeForm.DataSource = _charge.pdGetTChargeForm;
             dgvChargeAppa.DataSource = _charge.pdGetTChargeAppa;
-            SetColumns(dgvChargeForm);
-            SetColumns(dgvChargeAppa);
+            dgvChargeForm.DataBindingComplete += delegate { SetColumns(dgvChargeForm); };
+            dgvChargeAppa.DataBindingComplete += delegate { SetColumns(dgvChargeAppa); };
+            dgvListForm.DataBindingComplete += delegate { SetColumns(dgvListForm); };
+            dgvListAppa.DataBindingComplete += delegate { SetColumns(dgvListAppa); };
+            dgvChargeList.DataBindingComplete += delegate { SetListColumns(); };
+        }
+
+        /// <summary>
+        /// 收费单列表的列标题
+        /// </summary>
+        private void SetListColumns()
+        {
+            string[][] heads =
+            {
+                new[] { "ChargeNo", "收费单号" }, new[] { "CompanyName", "缴费单位" }, new[] { "ChargeTotal", "收费金额" },
+                new[] { "GetMoney", "实收金额" }, new[] { "ChargeType", "收费方式" }, new[] { "BillNo", "票据号" },
+                new[] { "DateOfCharge", "收费日期" }, new[] { "NameOfCharger", "收费人" }, new[] { "FeeListNo", "费用清单号" },
+                new[] { "TFormNos", "订单号" }, new[] { "Memo", "备注" },
+            };
+            foreach (DataGridViewColumn col in dgvChargeList.Columns)
+            {
+                string[] head = heads.FirstOrDefault(h => h[0] == col.DataPropertyName);
+                col.Visible = head != null;
+                if (head != null)
+                {
+                    col.HeaderText = head[1];
+                    col.DisplayIndex = Array.IndexOf(heads, head);
+                }
+            }
         }
 
         private static void SetColumns(DataGridView dgv)
@@ -238,8 +265,6 @@ namespace Platform.App.Charge
             }
             dgvListForm.DataSource = ds.pdGetTChargeForm;
             dgvListAppa.DataSource = ds.pdGetTChargeAppa;
-            SetColumns(dgvListForm);
-            SetColumns(dgvListAppa);
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
