@@ -274,6 +274,48 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void ATakenQuotationNumberIsReplacedAndALineGoesIntoTheCatalogueOnceAndIsUpdatedOnlyOnYes()
+        {
+            using (Answer answer = new Answer())
+            using (FrmQuotation form = new FrmQuotation())
+            {
+                form.Show();
+                Call(form, "Bu_Q_New_Click");
+                Find<ComboBox>(form, "cmbCompany").Text = "示例热电厂" + tag;
+                Call(form, "Bu_Q_Save_Click");
+                string taken = F<Quotation>(form, "_item").FileNum;
+
+                // a second new quotation given the same number: the save stops with a fresh number
+                Call(form, "Bu_Q_New_Click");
+                Find<ComboBox>(form, "cmbCompany").Text = "示例二电厂" + tag;
+                Find<TextBox>(form, "txbFileNum").Text = taken;
+                Call(form, "Bu_Q_Save_Click");
+                Assert.Equal("报价单号已被使用，系统将更新本单的报价单号，稍后请重新提交数据！", answer.Messages.Last());
+                Assert.NotEqual(taken, F<Quotation>(form, "_item").FileNum);
+                Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Quotation WHERE Company = @c", new SqlParameter("@c", "示例二电厂" + tag))));
+                Call(form, "Bu_Q_Save_Click");
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Quotation WHERE Company = @c", new SqlParameter("@c", "示例二电厂" + tag))));
+
+                // a typed line goes into the catalogue; again with No changes nothing, with Yes takes the line's fee
+                Find<ComboBox>(form, "cmbName").Text = "热电偶" + tag;
+                Find<NumericUpDown>(form, "nudCalibration").Value = 100;
+                Call(form, "tsbn_A_Add_Click");
+                Call(form, "tsbnAddToStandar_Click");
+                Apparatus line = Apparatus.GetList(F<Quotation>(form, "_item").ID).Single();
+                line.Calibration = 150;
+                Assert.True(line.Update());
+                answer.Reply = DialogResult.No;
+                Call(form, "tsbnAddToStandar_Click");
+                Assert.Equal(100, ApparatusStandar.GetApparatusStandar(ApparatusStandar.CheckExist("热电偶" + tag, "")).Calibration);
+                answer.Reply = DialogResult.Yes;
+                Call(form, "tsbnAddToStandar_Click");
+                Assert.Equal(150, ApparatusStandar.GetApparatusStandar(ApparatusStandar.CheckExist("热电偶" + tag, "")).Calibration);
+                Assert.Equal(new[] { "保存成功！", "标准库中已存在相同名称的样品，需要修改样品信息吗？", "标准库中已存在相同名称的样品，需要修改样品信息吗？", "更新成功！" },
+                    answer.Messages.Skip(answer.Messages.Count - 4));
+            }
+        }
+
+        [Fact]
         public void PaymentIsRegisteredAgainstAnOrder()
         {
             using (FCharge main = new FCharge())
