@@ -460,3 +460,26 @@ SELECT 'sys', [MenuID], 1, 1, 1, 1, 1, 1 FROM [dbo].[MenuList] WHERE [MenuGrade]
 INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [CanAdd], [CanEdit], [CanDelete], [CanPrint])
 SELECT 'user', [MenuID], 1, 1, 1, 0, 0, 0 FROM [dbo].[MenuList] WHERE [MenuGrade] = 'proDIYApparatusInfo'
 GO
+
+-- 002 orders and samples: first-start column layout (setting name '') of the sample entry grid 样品录入 (frmForm, and the
+-- columns DlgMulModify offers); FormNo and ItemNo are given by the program
+INSERT INTO [dbo].[TDataGridViewSetting] ([FQueryName], [FSettingName], [FDataType], [FColName], [FHeardText], [FListOrder], [FIsVisual], [FWidth]) VALUES
+    (N'样品录入', '', 'String', 'FormNo', N'订单号', 1, 1, 110),
+    (N'样品录入', '', 'Int32', 'ItemNo', N'序号', 2, 1, 50),
+    (N'样品录入', '', 'String', 'Name', N'名称', 3, 1, 160),
+    (N'样品录入', '', 'String', 'Model', N'型号', 4, 1, 120),
+    (N'样品录入', '', 'String', 'ProductNo', N'出厂编号', 5, 1, 110),
+    (N'样品录入', '', 'String', 'Manufacturer', N'制造厂', 6, 1, 120),
+    (N'样品录入', '', 'Int32', 'Quantity', N'数量', 7, 1, 50),
+    (N'样品录入', '', 'String', 'Attachement', N'附件', 8, 1, 120),
+    (N'样品录入', '', 'String', 'TestType', N'检测类型', 9, 1, 70),
+    (N'样品录入', '', 'String', 'Group', N'组别', 10, 1, 80),
+    (N'样品录入', '', 'Decimal', 'Fee_Price', N'检定费', 11, 1, 70),
+    (N'样品录入', '', 'Decimal', 'Fee_Maintain', N'修理费', 12, 1, 70),
+    (N'样品录入', '', 'Decimal', 'Fee_Other', N'其他费', 13, 1, 70),
+    (N'样品录入', '', 'Decimal', 'Fee_Discount', N'折扣', 14, 1, 50),
+    (N'样品录入', '', 'String', 'PayType', N'收费类型', 15, 1, 70),
+    (N'样品录入', '', 'String', 'State', N'状态', 16, 1, 60),
+    (N'样品录入', '', 'DateTime', 'DateReceive', N'收件日期', 17, 1, 140),
+    (N'样品录入', '', 'String', 'Memo', N'备注', 18, 1, 150)
+GO

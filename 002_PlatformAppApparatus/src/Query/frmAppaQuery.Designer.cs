@@ -273,9 +273,9 @@ namespace Platform.App.Apparatus.Query
             // 
             // tcQuery
             // 
-            this.tcQuery.Controls.Add(this.tpByMul);
-            this.tcQuery.Controls.Add(this.tpByAppa);
             this.tcQuery.Controls.Add(this.tpByForm);
+            this.tcQuery.Controls.Add(this.tpByAppa);
+            this.tcQuery.Controls.Add(this.tpByMul);
             this.tcQuery.Dock = System.Windows.Forms.DockStyle.Top;
             this.tcQuery.Size = new System.Drawing.Size(1200, 120);
             this.tcQuery.Name = "tcQuery";
@@ -969,9 +969,9 @@ namespace Platform.App.Apparatus.Query
             // 
             // tcA
             // 
-            this.tcA.Controls.Add(this.tpChargeInfo);
-            this.tcA.Controls.Add(this.tpCert);
             this.tcA.Controls.Add(this.tpForm);
+            this.tcA.Controls.Add(this.tpCert);
+            this.tcA.Controls.Add(this.tpChargeInfo);
             this.tcA.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tcA.Name = "tcA";
             this.tcA.SelectedIndexChanged += new System.EventHandler(this.tcA_SelectedIndexChanged);
@@ -1037,9 +1037,9 @@ namespace Platform.App.Apparatus.Query
             // 
             // tabControl2
             // 
-            this.tabControl2.Controls.Add(this.tpFormHistory);
-            this.tabControl2.Controls.Add(this.tpAppaHistory);
             this.tabControl2.Controls.Add(this.tpTrack);
+            this.tabControl2.Controls.Add(this.tpAppaHistory);
+            this.tabControl2.Controls.Add(this.tpFormHistory);
             this.tabControl2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl2.Name = "tabControl2";
             this.tabControl2.SelectedIndexChanged += new System.EventHandler(this.tabControl2_SelectedIndexChanged);
@@ -1252,7 +1252,7 @@ namespace Platform.App.Apparatus.Query
             this.Controls.Add(this.toolStrip1);
             this.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Name = "frmAppaQuery";
-            this.Text = "查询样品信息";
+            this.Text = "样品查询";
             this.Load += new System.EventHandler(this.frmAppaQuery_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dsApparatus1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsTTrack)).EndInit();

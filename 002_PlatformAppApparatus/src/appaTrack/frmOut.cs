@@ -70,6 +70,8 @@ namespace Platform.App.Apparatus.appaTrack
             {
                 lblNotice.Text = "仓库通知服务连接失败：" + ex.Message;
             }
+            // Mono 的 WCF 打开通道时会在本线程留下一个环境事务，之后的数据库连接都会去登记它
+            System.Transactions.Transaction.Current = null;
         }
 
         private void NoticeTaker()

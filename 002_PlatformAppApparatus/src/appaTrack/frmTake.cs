@@ -117,6 +117,9 @@ namespace Platform.App.Apparatus.appaTrack
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message);
             }
+            // Mono's WCF leaves an ambient transaction on this thread when the channel factory opens (even when the
+            // open fails), and every later SqlConnection would try to enlist in it.
+            System.Transactions.Transaction.Current = null;
         }
 
         private void ReListen(string clientID)
