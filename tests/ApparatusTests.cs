@@ -1,0 +1,337 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Platform.App.Apparatus;
+using Platform.App.Apparatus.appaTrack;
+using Platform.App.Apparatus.PrintForm;
+using Platform.App.Apparatus.Query;
+using Platform.Controls.Apparatus;
+using Platform.Global;
+using Platform.LinQData;
+using Platform.LinQData.ApparatusData;
+using Platform.LinQData.BusinessData;
+using Platform.Users;
+using Xunit;
+using static Enterprise.Tests.TestDb;
+
+namespace Enterprise.Tests
+{
+    /// <summary>
+    /// The orders and samples module (002) through its own windows on the stand-in database: FApparatus and its menus,
+    /// order entry with DlgForm and DlgMulModify, sample moves, pick-up slips with the storage-notice stand-in
+    /// (stubs/Services, started by scripts/test), queries, fee lists and payment, label printing and report changes.
+    /// Message boxes and dialogs the windows open are answered by a timer.
+    /// </summary>
+    public class ApparatusTests : IDisposable
+    {
+        static ApparatusTests()
+        {
+            TestDb.UseProgramConfig();
+            CGlobalData.LoadGlobalData();
+            // A private run of the service stand-in (STORAGE_URL) instead of the address in TSysSetting
+            string url = Environment.GetEnvironmentVariable("STORAGE_URL");
+            if (!string.IsNullOrEmpty(url)) Software.StorageUrl = url;
+        }
+
+        private readonly string tag = new Random().Next(100000, 999999).ToString();
+        private readonly List<string> formNos = new List<string>();
+        private readonly List<string> messages = new List<string>();
+        private readonly List<Form> opened = new List<Form>();
+
+        public ApparatusTests()
+        {
+            User.GetUser("admin").SetToCurrentUser();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in opened) f.Dispose();
+            User.GetUser("admin").SetToCurrentUser();
+            foreach (string no in formNos)
+            {
+                SqlParameter f = new SqlParameter("@f", no);
+                Sql("DELETE FROM TOut WHERE OutNo IN (SELECT OutNo FROM TOutAppa WHERE FormNo = @f)", f);
+                Sql("DELETE FROM TChargeList WHERE ChargeNo IN (SELECT ChargeNo FROM TChargeForm WHERE FormNo = @f)", new SqlParameter("@f", no));
+                Sql("DELETE FROM TFeeList WHERE FeeListNo IN (SELECT FeeListNo FROM TFeeListForm WHERE FormNo = @f)", new SqlParameter("@f", no));
+                foreach (string table in new[] { "TForm", "TApparatus", "TTrack", "TFormHistory", "TApparatusHistory", "TSimpleTrack", "TOutAppa", "TFeeListForm", "TFeeListAppa", "TChargeForm", "TChargeAppa", "TCertModifyInfo" })
+                    Sql("DELETE FROM " + table + " WHERE FormNo = @f", new SqlParameter("@f", no));
+            }
+            Sql("DELETE FROM TLinkman WHERE CompanyID IN (SELECT ID FROM TCompany WHERE Name LIKE @t)", new SqlParameter("@t", "%" + tag));
+            Sql("DELETE FROM TCompany WHERE Name LIKE @t", new SqlParameter("@t", "%" + tag));
+            Sql("DELETE FROM TCertDetail WHERE CertNo LIKE @t", new SqlParameter("@t", "%" + tag));
+            Sql("DELETE FROM Users WHERE UserID = @u", new SqlParameter("@u", "u" + tag));
+            Sql("DELETE FROM GroupRight WHERE GroupID = @g", new SqlParameter("@g", "g" + tag));
+            Sql("DELETE FROM UserGroup WHERE GroupID = @g", new SqlParameter("@g", "g" + tag));
+        }
+
+        #region 窗体操作
+        private static object Member(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (f != null) return f.GetValue(o);
+            }
+            throw new ArgumentException(name);
+        }
+
+        private static T F<T>(object form, string name)
+        {
+            return (T)Member(form, name);
+        }
+
+        private static void Click(object form, string name)
+        {
+            object item = Member(form, name);
+            if (item is ToolStripItem) ((ToolStripItem)item).PerformClick();
+            else ((Button)item).PerformClick();
+        }
+
+        private T Open<T>(T form) where T : Form
+        {
+            opened.Add(form);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>
+        /// Runs act; each message box it shows is noted in messages and answered with answer, each other modal window
+        /// goes to onDialog (which closes it).
+        /// </summary>
+        private void Run(Action act, DialogResult answer = DialogResult.Yes, Action<Form> onDialog = null)
+        {
+            HashSet<Form> seen = new HashSet<Form>();
+            Exception error = null;
+            using (Timer t = new Timer { Interval = 50 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!f.Modal || !f.Visible || seen.Contains(f)) continue;
+                        seen.Add(f);
+                        if (f.GetType().Name == "MessageBoxForm")
+                        {
+                            messages.Add((string)Member(f, "msgbox_text"));
+                            f.DialogResult = answer;
+                        }
+                        else if (onDialog != null)
+                        {
+                            // Later, so that message boxes the dialog shows are answered by this timer too.
+                            // A dialog still open afterwards is closed; a failure is thrown after act.
+                            Form dialog = f;
+                            f.BeginInvoke((Action)(() =>
+                            {
+                                try { onDialog(dialog); }
+                                catch (Exception ex) { error = error ?? ex; }
+                                if (dialog.Visible && dialog.DialogResult == DialogResult.None) dialog.Close();
+                            }));
+                        }
+                        else
+                        {
+                            f.Close();
+                        }
+                    }
+                };
+                t.Start();
+                act();
+            }
+            if (error != null) throw new Exception("in a dialog", error);
+        }
+
+        private static void Pump(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        private static void Tick(DataGridView grid, string column, params int[] rows)
+        {
+            foreach (int r in rows) grid.Rows[r].Cells[column].Value = true;
+        }
+        #endregion
+
+        #region 数据
+        private string NewFormNo(string suffix)
+        {
+            string no = "T" + tag + suffix;
+            formNos.Add(no);
+            return no;
+        }
+
+        /// <summary>An order as the order entry saves it, with samples standing at a location.</summary>
+        private TForm NewOrder(string suffix, int samples, string location)
+        {
+            TForm form = new TForm();
+            form.New();
+            form.FormNo = NewFormNo(suffix);
+            form.Type = "内检";
+            form.TestType = "校准";
+            form.CompanyName = "华南仪表" + tag;
+            form.CertCompanyName = "华南仪表" + tag;
+            form.LinkName = "李工";
+            Assert.True(form.Insert());
+            for (int i = 1; i <= samples; i++)
+            {
+                TApparatus appa = new TApparatus();
+                appa.New();
+                appa.FormNo = form.FormNo;
+                appa.ItemNo = i;
+                appa.Name = "压力表" + i;
+                appa.Model = "Y-" + i;
+                appa.ProductNo = "P" + tag + i;
+                appa.Group = "A1";
+                appa.State = location == "收件处" ? "未检" : "在检";
+                appa.AppaLocation = location;
+                appa.ShelfNo = "S" + i;
+                Assert.True(appa.Insert());
+            }
+            return form;
+        }
+
+        private static int Count(string sql, params SqlParameter[] paras)
+        {
+            return Convert.ToInt32(Scalar(sql, paras));
+        }
+        #endregion
+
+        [Fact]
+        public void ModuleMenusFollowTheUsersRightsAndWindowsAreReused()
+        {
+            // A user whose group may not register self-test orders
+            User u = new User { ID = "u" + tag, Name = "录单员" + tag, Order = 9, DepartmentID = "A", AllowUse = true, CompCode = "7" };
+            Assert.True(u.DataInsert());
+            Sql("INSERT INTO UserGroup (GroupID, GroupName, ListOrder) VALUES (@g, @g, 9)", new SqlParameter("@g", "g" + tag));
+            Sql("INSERT INTO UserInGroup (UserID, GroupID) VALUES (@u, @g)", new SqlParameter("@u", u.ID), new SqlParameter("@g", "g" + tag));
+            Sql("INSERT INTO GroupRight (GroupID, MenuID, CanShow, CanSearch, CanAdd, CanEdit, CanDelete, CanPrint) " +
+                "SELECT @g, MenuID, 1, CASE WHEN MenuGrade = 'a_t_reg_z' THEN 0 ELSE 1 END, 1, 1, 1, 1 FROM MenuList WHERE SoftID = 'Apparatus'",
+                new SqlParameter("@g", "g" + tag));
+            User.GetUser(u.ID).SetToCurrentUser();
+            FApparatus main = Open(new FApparatus());
+            Assert.False(F<ToolStripItem>(main, "a_m_reg_z").Enabled);
+            Assert.True(F<ToolStripItem>(main, "a_m_reg_n").Enabled);
+            Assert.True(F<ToolStripItem>(main, "a_m_takeaway").Enabled);
+
+            // 内检 twice is one window; 外检 is another window of the same kind; 发件 twice is one window.
+            Click(main, "a_m_reg_n");
+            Click(main, "a_m_reg_n");
+            Click(main, "a_m_reg_w");
+            Click(main, "a_m_circulation_send");
+            Click(main, "a_m_circulation_in");
+            Click(main, "a_m_takeaway");
+            Click(main, "a_m_takeaway");
+            Assert.Equal(new[] { "frmForm 内检", "frmForm 外检", "frmSend 派送", "frmSend 入库", "frmTake 发件" },
+                main.MdiChildren.Select(f => f.GetType().Name + " " + f.Text).ToArray());
+            Click(main, "a_m_window_closeall");
+            Assert.Empty(main.MdiChildren);
+        }
+
+        [Fact]
+        public void OrderIsRegisteredWithANewThenAKnownCompanyAndItsSamplesEditedInBatch()
+        {
+            frmForm.FormType = "外检";
+            frmForm.TestType = "校准";
+            frmForm.frmTitle = "外检";
+            frmForm win = Open(new frmForm());
+            string company = "华南电子" + tag;
+            TForm saved = null;
+            Action<Form, string, string> fill = (f, name, no) =>
+            {
+                UCForm uc = F<UCForm>(f, "ucForm1");
+                TForm item = (TForm)uc.bsTForm.DataSource;
+                item.CompanyName = name;
+                item.CompanyNo = no;
+                item.LinkName = "王工";
+                item.CertCompanyName = name;
+                uc.bsTForm.ResetBindings(false);
+                saved = item;
+            };
+
+            // No company: the dialog stays open and nothing is saved; cancelled.
+            DialogResult refused = DialogResult.OK;
+            Run(() => Click(win, "tsbNewForm"), onDialog: f =>
+            {
+                fill(f, "", "");
+                Click(f, "btnOK");
+                refused = f.DialogResult;
+            });
+            Assert.Equal(DialogResult.None, refused);
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM TForm WHERE FormNo = @f", new SqlParameter("@f", saved.FormNo)));
+
+            // A new company is numbered and added to the registry with its contact.
+            Run(() => Click(win, "tsbNewForm"), onDialog: f => { fill(f, company, ""); Click(f, "btnOK"); });
+            formNos.Add(saved.FormNo);
+            Assert.Contains("[" + company + "]的企业信息不存在，是否添加并自动编号？", messages);
+            TCompany registered = TCompany.GetItemByName(company);
+            Assert.Equal(registered.No, TForm.GetItem(saved.FormNo).CompanyNo);
+            Assert.Equal("外检", TForm.GetItem(saved.FormNo).Type);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM TLinkman WHERE CompanyID = @c AND LinkmanName = N'王工'", new SqlParameter("@c", registered.ID)));
+
+            // A second order of the same company: the registry entry is offered, taken, and the order saved with it.
+            messages.Clear();
+            Run(() => Click(win, "tsbNewForm"), onDialog: f => { fill(f, company, ""); Click(f, "btnOK"); Click(f, "btnOK"); });
+            formNos.Add(saved.FormNo);
+            Assert.Equal(new[] { "企业信息库存在：[" + registered.No + "：" + company + "]的企业信息，是否调用企业信息库？" }, messages.ToArray());
+            string second = saved.FormNo;
+            Assert.Equal(registered.No, TForm.GetItem(second).CompanyNo);
+
+            // Samples of the selected order, then a batch edit of the ticked ones.
+            F<TextBox>(win, "txbFormNo").Text = second;
+            Click(win, "btnQuery");
+            Assert.Equal(1, F<DataGridView>(win, "dgvForm").Rows.Count);
+            Click(win, "tsbAddAppa");
+            Click(win, "tsbCopyAppa");
+            DataGridView appas = F<DataGridView>(win, "dgvAppa");
+            Assert.Equal(2, appas.Rows.Count);
+            Click(win, "tsbSelectAll");
+            Run(() => Click(win, "tsbMulModify"), onDialog: f =>
+            {
+                ComboBox col = F<ComboBox>(f, "cmbStringColName");
+                col.SelectedItem = col.Items.Cast<string>().Single(p => p.StartsWith("Name."));
+                F<ComboBox>(f, "cmbKeyWord").Text = "游标卡尺";
+                Click(f, "btnOK");
+            });
+            List<TApparatus> list = new TApparatus().GetList(second);
+            Assert.Equal(new[] { "游标卡尺", "游标卡尺" }, list.Select(p => p.Name).ToArray());
+            Assert.Equal(new[] { "收件处", "收件处" }, list.Select(p => p.AppaLocation).ToArray());
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM TTrack WHERE FormNo = @f AND Operation = N'录入'", new SqlParameter("@f", second)));
+
+            // The header edited through the same dialog leaves a history row.
+            win.Close();
+            frmForm.frmTitle = "数据编辑";
+            frmForm edit = Open(new frmForm());
+            F<TextBox>(edit, "txbFormNo").Text = second;
+            F<DateTimePicker>(edit, "DateFrom").Value = DateTime.Today.AddYears(-1);
+            Click(edit, "btnQuery");
+            Run(() => Click(edit, "tsbEditForm"), onDialog: f =>
+            {
+                UCForm uc = F<UCForm>(f, "ucForm1");
+                ((TForm)uc.bsTForm.DataSource).Remark = "加急";
+                uc.bsTForm.ResetBindings(false);
+                Click(f, "btnOK");
+            });
+            Assert.Equal("加急", TForm.GetItem(second).Remark);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM TFormHistory WHERE FormNo = @f", new SqlParameter("@f", second)));
+            // In 数据编辑 a batch edit keeps the samples as they were in the sample history.
+            Click(edit, "tsbSelectAll");
+            Run(() => Click(edit, "tsbMulModify"), onDialog: f =>
+            {
+                ComboBox col = F<ComboBox>(f, "cmbStringColName");
+                col.SelectedItem = col.Items.Cast<string>().Single(p => p.StartsWith("Model."));
+                F<ComboBox>(f, "cmbKeyWord").Text = "0-150mm";
+                Click(f, "btnOK");
+            });
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM TApparatusHistory WHERE FormNo = @f", new SqlParameter("@f", second)));
+            Assert.All(new TApparatus().GetList(second), p => Assert.Equal("0-150mm", p.Model));
+        }
+    }
+}
