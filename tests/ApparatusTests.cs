@@ -333,5 +333,166 @@ namespace Enterprise.Tests
             Assert.Equal(2, Count("SELECT COUNT(*) FROM TApparatusHistory WHERE FormNo = @f", new SqlParameter("@f", second)));
             Assert.All(new TApparatus().GetList(second), p => Assert.Equal("0-150mm", p.Model));
         }
+
+        private int Tracks(string formNo, string operation)
+        {
+            return Count("SELECT COUNT(*) FROM TTrack WHERE FormNo = @f AND Operation = @o", new SqlParameter("@f", formNo), new SqlParameter("@o", operation));
+        }
+
+        private static void QueryOrder(Form win, string formNo)
+        {
+            F<TextBox>(win, "txbFormNo").Text = formNo;
+            F<CheckBox>(win, "chkFormNoEquals").Checked = true;
+        }
+
+        [Fact]
+        public void SamplesAreSentFinishedStockedBookedOutAndTagged()
+        {
+            string no = NewOrder("S", 2, "收件处").FormNo;
+
+            // 派送: both samples go to the lab, which gets a dispatch list.
+            frmSend.TrackType = "派送";
+            frmSend.LocationFrom = "收件处";
+            frmSend.LocationTo = "实验室";
+            frmSend send = Open(new frmSend());
+            QueryOrder(send, no);
+            Click(send, "btnQuery");
+            DataGridView grid = F<DataGridView>(send, "dgvAppa");
+            Assert.Equal(2, grid.Rows.Count);
+            Tick(grid, "ColIsSelect", 0, 1);
+            Run(() => Click(send, "tsbConfirm"), onDialog: f => Click(f, "btnSend"));
+            Assert.Contains("\r\n派件成功！", messages);
+            Assert.Equal(2, Tracks(no, "派送"));
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM TSimpleTrack WHERE FormNo = @f AND FType = N'计量 派件' AND IsAccept = 0", new SqlParameter("@f", no)));
+            Assert.All(new TApparatus().GetList(no), p => Assert.Equal("实验室 在检", p.AppaLocation + " " + p.State));
+            Assert.Equal(0, grid.Rows.Count);
+
+            // 完检 of the first sample, with a finish notice to reception.
+            frmFinish finish = Open(new frmFinish());
+            QueryOrder(finish, no);
+            Click(finish, "btnQuery");
+            grid = F<DataGridView>(finish, "dgvAppa");
+            Assert.Equal(2, grid.Rows.Count);
+            Tick(grid, "ColIsSelect", 0);
+            Run(() => Click(finish, "tsbFinish"), onDialog: f => Click(f, "btnSend"));
+            Assert.Equal("完检", TApparatus.GetItem(no, 1).State);
+            Assert.True(TApparatus.GetItem(no, 1).IsFinished);
+            Assert.Equal(1, Tracks(no, "完检"));
+            Assert.Single(TSimpleTrack.GetListFinish(false).Where(p => p.FormNo == no));
+
+            // 入库 of the finished sample onto a shelf.
+            frmSend.TrackType = "入库";
+            frmSend.LocationFrom = "实验室";
+            frmSend.LocationTo = "已入库";
+            frmSend stock = Open(new frmSend());
+            Assert.Equal("入库", stock.Text);
+            QueryOrder(stock, no);
+            Click(stock, "btnQuery");
+            grid = F<DataGridView>(stock, "dgvAppa");
+            DataGridViewRow first = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["ColItemNo"].Value) == 1);
+            first.Cells["ColShelfNo"].Value = "B07";
+            first.Cells["ColIsSelect"].Value = true;
+            Run(() => Click(stock, "tsbConfirm"));
+            Assert.Contains("入库样品 1 件。", messages);
+            Assert.Equal("已入库 B07", TApparatus.GetItem(no, 1).AppaLocation + " " + TApparatus.GetItem(no, 1).ShelfNo);
+            Assert.Equal(1, Tracks(no, "入库"));
+
+            // One-key out from the pick-up window: slip made, printed, sample out, slip closed.
+            frmTake take = Open(new frmTake());
+            QueryOrder(take, no);
+            Click(take, "btnQueryByForm");
+            DataGridView appas = F<DataGridView>(take, "dgv_Apparatus");
+            Pump(() => appas.Rows.Count == 2);
+            appas.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(((DataRowView)r.DataBoundItem)["ItemNo"]) == 1)
+                .Cells["dgv_Apparatus_ColIsSelect"].Value = true;
+            Run(() => Click(take, "tsbOneKey"));
+            Assert.StartsWith("操  作:一键出仓[", messages.Last());
+            Assert.Equal("已出仓", TApparatus.GetItem(no, 1).AppaLocation);
+            Assert.Equal(1, Tracks(no, "出仓"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM TOut o JOIN TOutAppa a ON a.OutNo = o.OutNo WHERE a.FormNo = @f AND o.DateOfOut > '2000-01-01'", new SqlParameter("@f", no)));
+
+            // A memo on the second sample.
+            FrmAddMemo memo = Open(new FrmAddMemo());
+            F<ComboBox>(memo, "cmbType").Text = "按订单";
+            F<TextBox>(memo, "txbQuery").Text = no;
+            Click(memo, "btnQuery");
+            grid = F<DataGridView>(memo, "dgvAppa4Memo");
+            grid.Rows[1].Cells["c3_Selected"].Value = true;
+            grid.Rows[0].Cells["c3_Selected"].Value = false;
+            F<ToolStripComboBox>(memo, "ts_txb_memo_action").Text = "待客户确认";
+            F<ToolStripTextBox>(memo, "ts_txb_memo").Text = "缺说明书";
+            Run(() => Click(memo, "ts_btn_addmemo"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM TTrack WHERE FormNo = @f AND ItemNo = 2 AND Operation = N'增加备注' AND Object = N'待客户确认' AND ShelfNo = N'缺说明书'", new SqlParameter("@f", no)));
+        }
+
+        private static string OutNo(string message)
+        {
+            int start = message.IndexOf('[') + 1;
+            return message.Substring(start, message.IndexOf(']') - start);
+        }
+
+        private static List<string> Column(DataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(((DataRowView)r.DataBoundItem)[column])).ToList();
+        }
+
+        [Fact]
+        public void PickupSlipsComeFromTickedSamplesTheBasketAndAFeeListAndNotifyTheStorage()
+        {
+            string no = NewOrder("P", 3, "已入库").FormNo;
+            frmOut storage = Open(new frmOut());
+            frmTake take = Open(new frmTake());
+            QueryOrder(take, no);
+            Click(take, "btnQueryByForm");
+            DataGridView appas = F<DataGridView>(take, "dgv_Apparatus");
+            Pump(() => appas.Rows.Count == 3);
+
+            // 直接提货 of the first sample: the taker is the order's company; the storage window hears of the slip.
+            Tick(appas, "dgv_Apparatus_ColIsSelect", 0);
+            Run(() => Click(take, "tsbConfirm"));
+            string first = OutNo(messages.Last());
+            DataGridView slips = F<DataGridView>(storage, "dgvOut");
+            Pump(() => Column(slips, "OutNo").Contains(first));
+            Assert.Contains(first, Column(slips, "OutNo"));
+            Assert.Equal("华南仪表" + tag + " 李工", Scalar("SELECT TakeCompany + ' ' + TakeMan FROM TOut WHERE OutNo = @o", new SqlParameter("@o", first)));
+
+            // The basket: the second sample is added (and leaves the order's list), then taken by the taker typed in.
+            Click(take, "tsb_SelectNo1");
+            Tick(appas, "dgv_Apparatus_ColIsSelect", 1);
+            Click(take, "tsbAddTo");
+            DataGridView basket = F<DataGridView>(take, "dgvAppaOut");
+            Assert.Equal(1, basket.Rows.Count);
+            Assert.Equal(2, appas.Rows.Count);
+            F<TextBox>(take, "txbTakeMan").Text = "赵师傅";
+            Run(() => Click(take, "tsbConfirmMul"));
+            string second = OutNo(messages.Last());
+            Assert.Equal(0, basket.Rows.Count);
+            Assert.Equal("赵师傅", Scalar("SELECT TakeMan FROM TOut WHERE OutNo = @o", new SqlParameter("@o", second)));
+            Assert.Equal(2, Tracks(no, "发件申请"));
+
+            // A fee list number typed or scanned (11 characters) loads all of its samples into the basket.
+            frmMakeBill bill = Open(new frmMakeBill());
+            Click(bill, "tsbNew");
+            F<ToolStripTextBox>(bill, "txbAddFormNo").Text = no;
+            Click(bill, "tsbAddForm");
+            string feeListNo = F<TextBox>(bill, "txbFeeListNo").Text;
+            Assert.Equal(11, feeListNo.Length);
+            F<TextBox>(take, "txbFeeListNo").Text = feeListNo;
+            Assert.Equal(new[] { "1", "2", "3" }, Column(basket, "ItemNo").OrderBy(p => p).ToArray());
+            Assert.Equal("", F<TextBox>(take, "txbFeeListNo").Text);
+            Click(take, "tsbReSet");
+            Assert.Equal(0, basket.Rows.Count);
+
+            // The storage books the first slip out and tells the takers, whose window queries again.
+            Pump(() => Column(slips, "OutNo").Contains(first));
+            slips.CurrentCell = slips.Rows[Column(slips, "OutNo").IndexOf(first)].Cells[0];
+            F<DataSet>(take, "dsApparatus1").Tables["pdGetFormListForQuery"].Clear();
+            Run(() => Click(storage, "tsbOut"));
+            Assert.Contains("出仓单[" + first + "]出仓 1 件。", messages);
+            Assert.Equal("已出仓", TApparatus.GetItem(no, 1).AppaLocation);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM TOut WHERE OutNo = @o AND DateOfOut > '2000-01-01'", new SqlParameter("@o", first)));
+            Pump(() => F<DataGridView>(take, "dgv_Form").Rows.Count == 1);
+            Assert.Equal(1, F<DataGridView>(take, "dgv_Form").Rows.Count);
+        }
     }
 }
