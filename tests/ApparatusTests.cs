@@ -494,5 +494,83 @@ namespace Enterprise.Tests
             Pump(() => F<DataGridView>(take, "dgv_Form").Rows.Count == 1);
             Assert.Equal(1, F<DataGridView>(take, "dgv_Form").Rows.Count);
         }
+
+        private static void Invoke(object form, string handler, params object[] args)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        /// <summary>A report of the order's first sample, approved (step 3) but not signed.</summary>
+        private string NewCert(string formNo)
+        {
+            string certNo = "C" + tag;
+            Sql("INSERT INTO TCertDetail (CertNo, FormNo, FormItemNo, Name, Model, CertCompanyName, [Group], Step, FinishDate, Fee_Price, Fee_Maintain, Fee_Other, Fee_Memo) " +
+                "VALUES (@c, @f, 1, N'压力表1', 'Y-1', @n, 'A1', 3, @d, 120, 0, 5, '')",
+                new SqlParameter("@c", certNo), new SqlParameter("@f", formNo), new SqlParameter("@n", "华南仪表" + tag), new SqlParameter("@d", DateTime.Now));
+            return certNo;
+        }
+
+        [Fact]
+        public void OrdersAndSamplesAreFoundByOrderSampleAndBothWithTracksHistoryAndReports()
+        {
+            string no = NewOrder("Q", 2, "收件处").FormNo;
+            string certNo = NewCert(no);
+            TForm.ExcuteprcDataModifyTFormHistory(no, "admin", "修改", "");
+            TApparatus.ExcuteprcDataModifyTApparatusHistory(no, 2, "admin", "修改");
+            new TApparatus { FormNo = no, ItemNo = 2, AppaLocation = "实验室", ShelfNo = "" }.updateLocation("收件处", "派送", "样品");
+
+            frmAppaQuery query = Open(new frmAppaQuery());
+            DataGridView forms = F<DataGridView>(query, "dgv_Form");
+            QueryOrder(query, no);
+            Click(query, "btnQueryByForm");
+            Assert.Equal(new[] { no }, Column(forms, "FormNo").ToArray());
+            Assert.Equal("2", F<TextBox>(query, "txbAll_Sta_Quantity").Text);
+            F<TextBox>(query, "txbAppa_ProductNo").Text = "P" + tag + "2";
+            Click(query, "btnQueryByApparatus");
+            Assert.Equal(new[] { no }, Column(forms, "FormNo").ToArray());
+            F<TextBox>(query, "txbAgencyFA").Text = "华南仪表" + tag;
+            F<TextBox>(query, "txbAppaNameFA").Text = "压力表";
+            Click(query, "btnQueryByFA");
+            Assert.Equal(new[] { no }, Column(forms, "FormNo").ToArray());
+
+            // The order's samples and reports; a sample's tracks and history, the order's history.
+            forms.Rows[0].Selected = true;
+            Invoke(query, "dgv_Form_SelectionChanged", forms, EventArgs.Empty);
+            DataGridView appas = F<DataGridView>(query, "dgv_Apparatus");
+            Assert.Equal(2, appas.Rows.Count);
+            F<CheckBox>(query, "chkFQuery_ShowApparatusCycle").Checked = true;
+            F<TabControl>(query, "tabControl2").SelectedIndex = 1;
+            Invoke(query, "dgv_Apparatus_CellClick", appas, new DataGridViewCellEventArgs(1, 1));
+            Assert.Equal(new[] { "录入", "派送" }, F<DataGridView>(query, "dgvApparatusTrack").Rows.Cast<DataGridViewRow>()
+                .Select(r => ((TTrack)r.DataBoundItem).Operation).ToArray());
+            Assert.Equal(1, F<DataGridView>(query, "dgvApparatusHistory").Rows.Count);
+            F<TabControl>(query, "tabControl2").SelectedIndex = 2;
+            Assert.Equal(1, F<DataGridView>(query, "dgvFormHistory").Rows.Count);
+
+            // The report link of an unsigned report says so.
+            DataGridView certs = F<DataGridView>(query, "dgv_AppaCertInfo");
+            Assert.Equal(1, certs.Rows.Count);
+            Run(() => Invoke(query, "dgv_AppaCertInfo_CellContentClick", certs, new DataGridViewCellEventArgs(certs.Columns["ac_CertNo"].Index, 0)));
+            Assert.Equal(certNo + "尚未完成签名", messages.Last());
+
+            // The other query windows: tracks of one kind, reports by order number, orders to print.
+            frmQueryDetail.frmTitle = "派送情况";
+            frmQueryDetail detail = Open(new frmQueryDetail());
+            F<TextBox>(detail, "txbFormNo").Text = no;
+            Click(detail, "btnQuery");
+            Assert.Equal(1, F<DataGridView>(detail, "dgvDetail").Rows.Count);
+            frmCertQuery certQuery = Open(new frmCertQuery());
+            F<ComboBox>(certQuery, "cmbColumn").Text = "订单号";
+            F<TextBox>(certQuery, "txbKeyword").Text = no;
+            Click(certQuery, "btnQuery");
+            Assert.Equal(1, F<DataGridView>(certQuery, "dgvCert").Rows.Count);
+            frmPrintFormQuery print = Open(new frmPrintFormQuery());
+            F<TextBox>(print, "txbFormNo").Text = no;
+            Click(print, "btnQuery");
+            Assert.Equal(2, F<DataGridView>(print, "dgvAppa").Rows.Count);
+            string shown = null;
+            Run(() => Click(print, "tsbPrint"), onDialog: f => shown = f.GetType().Name);
+            Assert.Equal("FrmPrint", shown);
+        }
     }
 }
