@@ -572,5 +572,47 @@ namespace Enterprise.Tests
             Run(() => Click(print, "tsbPrint"), onDialog: f => shown = f.GetType().Name);
             Assert.Equal("FrmPrint", shown);
         }
+
+        [Fact]
+        public void AFeeListIsMadePrintedAndPaidFromTheOrderWindowAndShownWithTheOrder()
+        {
+            string no = NewOrder("F", 2, "已入库").FormNo;
+            Sql("UPDATE TApparatus SET Fee_Price = 100, Fee_DisAmount = 100 WHERE FormNo = @f", new SqlParameter("@f", no));
+            Sql("UPDATE TForm SET FeeTraffic = 30 WHERE FormNo = @f", new SqlParameter("@f", no));
+
+            frmMakeBill bill = Open(new frmMakeBill());
+            Click(bill, "tsbNew");
+            F<ToolStripTextBox>(bill, "txbAddFormNo").Text = no;
+            Click(bill, "tsbAddForm");
+            string feeListNo = F<TextBox>(bill, "txbFeeListNo").Text;
+            Assert.Equal(2, F<DataGridView>(bill, "dgvAppa").Rows.Count);
+            Assert.EndsWith("应缴合计 230.00 元", F<Label>(bill, "lblItem").Text);
+            // The same order twice is refused.
+            F<ToolStripTextBox>(bill, "txbAddFormNo").Text = no;
+            Run(() => Click(bill, "tsbAddForm"));
+            Assert.Equal("订单[" + no + "]已在清单中。", messages.Last());
+            Run(() => Click(bill, "tsbPrint"), onDialog: f => f.Close());
+            Assert.NotEqual(new DateTime(1900, 1, 1), TFeeList.GetItem(feeListNo).DateOfPrint);
+
+            // 缴费 from the order window reads the fee list and saves the payment.
+            FApparatus main = Open(new FApparatus());
+            Click(main, "c_t_charge_reg");
+            Form charge = main.MdiChildren.Single();
+            Assert.Equal("frmCharge", charge.GetType().Name);
+            F<TextBox>(charge, "txbFeeListNo").Text = feeListNo;
+            Click(charge, "btnReadFeeList");
+            Run(() => Click(charge, "btnSave"));
+            Assert.StartsWith("保存成功！", messages.Last());
+            Assert.Equal(230m, Convert.ToDecimal(Scalar("SELECT SUM(FeeCharge) FROM TChargeForm WHERE FormNo = @f", new SqlParameter("@f", no)))
+                + Convert.ToDecimal(Scalar("SELECT SUM(FeeCharge) FROM TChargeAppa WHERE FormNo = @f", new SqlParameter("@f", no))));
+
+            // The payment tab of the sample query lists it for the order.
+            frmAppaQuery query = Open(new frmAppaQuery());
+            QueryOrder(query, no);
+            Click(query, "btnQueryByForm");
+            F<TabControl>(query, "tcA").SelectedIndex = 2;
+            Assert.Equal(1, F<DataGridView>(query, "dgvCharge").Rows.Count);
+            Assert.Equal("共有 1 条缴费记录,共缴款 230.00 元。", F<Label>(query, "lblChargeInfo_Total").Text);
+        }
     }
 }
