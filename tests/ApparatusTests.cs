@@ -613,6 +613,11 @@ namespace Enterprise.Tests
             F<TabControl>(query, "tcA").SelectedIndex = 2;
             Assert.Equal(1, F<DataGridView>(query, "dgvCharge").Rows.Count);
             Assert.Equal("共有 1 条缴费记录,共缴款 230.00 元。", F<Label>(query, "lblChargeInfo_Total").Text);
+            // A payment of the order's own fees without sample lines still counts them.
+            Sql("DELETE FROM TChargeAppa WHERE FormNo = @f", new SqlParameter("@f", no));
+            F<TabControl>(query, "tcA").SelectedIndex = 0;
+            F<TabControl>(query, "tcA").SelectedIndex = 2;
+            Assert.Equal("共有 1 条缴费记录,共缴款 30.00 元。", F<Label>(query, "lblChargeInfo_Total").Text);
         }
     }
 }

@@ -352,8 +352,8 @@ namespace Platform.LinQData.ApparatusData
         {
             List<SqlParameter> paras = new List<SqlParameter>();
             string sqlstr = @"select f.FormNo,c.ChargeNo,c.ChargeType,c.CompanyName,
-                    c.NameOfCharger,c.DateOfCharge,c.NameOfCharger,c.Memo,IsNull(((select sum(a.FeeCharge) from
-                    TChargeAppa a where a.ChargeNo = f.ChargeNo and a.FormNo = f.FormNo) + f.FeeCharge),0) as FeeCharge
+                    c.NameOfCharger,c.DateOfCharge,c.NameOfCharger,c.Memo,IsNull((select sum(a.FeeCharge) from
+                    TChargeAppa a where a.ChargeNo = f.ChargeNo and a.FormNo = f.FormNo),0) + f.FeeCharge as FeeCharge
                     from TChargeForm f left
                     join TChargeList c on f.ChargeNo = c.ChargeNo where f.FormNo=";
             for (int i = 0; i < lfn.Count; i++)
