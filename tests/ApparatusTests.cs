@@ -619,5 +619,73 @@ namespace Enterprise.Tests
             F<TabControl>(query, "tcA").SelectedIndex = 2;
             Assert.Equal("共有 1 条缴费记录,共缴款 30.00 元。", F<Label>(query, "lblChargeInfo_Total").Text);
         }
+
+        /// <summary>Prints what the print preview that click opens shows; the pages that reach the label printer's file.</summary>
+        private int PrintedLabels(object form, string click)
+        {
+            string server = Environment.GetEnvironmentVariable("CUPS_SERVER");
+            Assert.False(string.IsNullOrEmpty(server), "no label printer: run scripts/printer-start and set CUPS_SERVER");
+            string device = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(server), "label.prn");
+            System.IO.File.Delete(device);
+            Run(() => Click(form, click), onDialog: f =>
+            {
+                Assert.Equal("FrmPrint", f.GetType().Name);
+                ((ToolStrip)f.Controls.Find("toolStrip", true).Single()).Items["tsbPrint"].PerformClick();
+                f.Close();
+            });
+            string ps = null;
+            for (int i = 0; i < 100 && ps == null; i++)
+            {
+                System.Threading.Thread.Sleep(200);
+                if (System.IO.File.Exists(device) && new System.IO.FileInfo(device).Length > 0) ps = System.IO.File.ReadAllText(device, System.Text.Encoding.GetEncoding(28591));
+            }
+            Assert.NotNull(ps);
+            Assert.Contains("%%DocumentMedia: 50x30mm", ps);
+            return ps.Split(new[] { "%%Page:" }, StringSplitOptions.None).Length - 1;
+        }
+
+        [Fact]
+        public void SampleUserAndOrderLabelsGoToTheLabelPrinterAndTheOrderSheetsToTheReport()
+        {
+            TForm form = NewOrder("L", 3, "收件处");
+
+            // Sample labels: the order's samples, all ticked at first; one unticked.
+            frmPrintAppaLabel samples = Open(new frmPrintAppaLabel());
+            F<TextBox>(samples, "txbFormNo").Text = form.FormNo;
+            Click(samples, "btnQuery");
+            DataGridView grid = F<DataGridView>(samples, "dgvAppa");
+            Assert.Equal(3, grid.Rows.Count);
+            grid.Rows[2].Cells["ColIsSelect"].Value = false;
+            Assert.Equal(2, PrintedLabels(samples, "tsbPrint"));
+
+            // User labels: taken from the order, two copies.
+            DlgPrintUserLabel user = Open(new DlgPrintUserLabel());
+            F<TextBox>(user, "txbFormNo").Text = form.FormNo;
+            Click(user, "btnLoad");
+            Assert.Equal("华南仪表" + tag, F<TextBox>(user, "txbLine1").Text);
+            F<NumericUpDown>(user, "nudCopies").Value = 2;
+            Assert.Equal(2, PrintedLabels(user, "btnPrint"));
+
+            // Order labels: one per ticked order.
+            frmPrintForm orders = Open(new frmPrintForm());
+            F<TextBox>(orders, "txbFormNo").Text = form.FormNo;
+            Click(orders, "btnQuery");
+            Tick(F<DataGridView>(orders, "dgvForm"), "ColIsSelect", 0);
+            Assert.Equal(1, PrintedLabels(orders, "tsbPrint"));
+
+            // The work sheet: one report for each team of the order.
+            Sql("UPDATE TApparatus SET [Group] = 'B2' WHERE FormNo = @f AND ItemNo = 3", new SqlParameter("@f", form.FormNo));
+            frmPrintWorkFormQuery work = Open(new frmPrintWorkFormQuery());
+            F<TextBox>(work, "txbFormNo").Text = form.FormNo;
+            Click(work, "btnQuery");
+            List<string> previews = new List<string>();
+            Run(() => Click(work, "tsbPrint"), onDialog: f =>
+            {
+                previews.Add(string.Join(" ", f.Controls.Find("crvMain", true).Single().Controls.OfType<Label>().Select(l => l.Text)));
+                f.Close();
+            });
+            Assert.Equal(2, previews.Count);
+            Assert.All(previews, p => Assert.Contains("共 1 页", p));
+        }
     }
 }
