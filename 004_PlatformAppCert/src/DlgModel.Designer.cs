@@ -44,7 +44,7 @@ namespace Platform.App.Cert
             this.p_bottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.p_bottom.Location = new System.Drawing.Point(0, 0);
             this.p_bottom.Name = "p_bottom";
-            this.p_bottom.Size = new System.Drawing.Size(900, 32);
+            this.p_bottom.Size = new System.Drawing.Size(974, 32);
             // 
             // btnResult
             // 
