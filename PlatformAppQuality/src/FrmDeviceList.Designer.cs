@@ -132,6 +132,7 @@ namespace Platform.App.Quality
             // 
             this.splitMain.Panel1.Controls.Add(this.splitTop);
             this.splitMain.Panel2.Controls.Add(this.tabDetail);
+            this.splitMain.Size = new System.Drawing.Size(1000, 660);
             this.splitMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitMain.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitMain.SplitterDistance = 330;
@@ -142,6 +143,7 @@ namespace Platform.App.Quality
             // 
             this.splitTop.Panel1.Controls.Add(this.dgvDevice);
             this.splitTop.Panel2.Controls.Add(this.pgDevice);
+            this.splitTop.Size = new System.Drawing.Size(1000, 660);
             this.splitTop.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitTop.SplitterDistance = 640;
             this.splitTop.Name = "splitTop";

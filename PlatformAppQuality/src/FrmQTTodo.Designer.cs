@@ -106,6 +106,7 @@ namespace Platform.App.Quality
             // 
             this.splitExcute.Panel1.Controls.Add(this.gbExcuteSample);
             this.splitExcute.Panel2.Controls.Add(this.gbExcuteSpot);
+            this.splitExcute.Size = new System.Drawing.Size(1000, 660);
             this.splitExcute.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitExcute.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitExcute.SplitterDistance = 300;
@@ -162,6 +163,7 @@ namespace Platform.App.Quality
             // 
             this.splitCheck.Panel1.Controls.Add(this.gbCheckSample);
             this.splitCheck.Panel2.Controls.Add(this.gbCheckSpot);
+            this.splitCheck.Size = new System.Drawing.Size(1000, 660);
             this.splitCheck.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitCheck.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitCheck.SplitterDistance = 300;
@@ -218,6 +220,7 @@ namespace Platform.App.Quality
             // 
             this.splitApprove.Panel1.Controls.Add(this.gbApproveSample);
             this.splitApprove.Panel2.Controls.Add(this.gbApproveSpot);
+            this.splitApprove.Size = new System.Drawing.Size(1000, 660);
             this.splitApprove.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitApprove.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitApprove.SplitterDistance = 300;
@@ -283,6 +286,7 @@ namespace Platform.App.Quality
             // tbNo
             // 
             this.tbNo.Size = new System.Drawing.Size(100, 25);
+            this.tbNo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tbNo.Name = "tbNo";
             // 
             // btnQuery

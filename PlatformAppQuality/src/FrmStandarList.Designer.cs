@@ -126,6 +126,7 @@ namespace Platform.App.Quality
             // 
             this.splitMain.Panel1.Controls.Add(this.tvStandar);
             this.splitMain.Panel2.Controls.Add(this.splitDetail);
+            this.splitMain.Size = new System.Drawing.Size(1000, 660);
             this.splitMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitMain.SplitterDistance = 240;
             this.splitMain.Name = "splitMain";
@@ -143,6 +144,7 @@ namespace Platform.App.Quality
             // 
             this.splitDetail.Panel1.Controls.Add(this.pgStandar);
             this.splitDetail.Panel2.Controls.Add(this.tabDetail);
+            this.splitDetail.Size = new System.Drawing.Size(1000, 660);
             this.splitDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitDetail.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitDetail.SplitterDistance = 260;
@@ -270,6 +272,7 @@ namespace Platform.App.Quality
             // tbDeviceNo
             // 
             this.tbDeviceNo.Size = new System.Drawing.Size(100, 25);
+            this.tbDeviceNo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tbDeviceNo.Name = "tbDeviceNo";
             // 
             // btnAddDevice

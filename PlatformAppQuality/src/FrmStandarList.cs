@@ -190,7 +190,7 @@ namespace Platform.App.Quality
         private void btnNewRecheck_Click(object sender, EventArgs e)
         {
             if (!HasStandar()) return;
-            TStandarRecheck recheck = new TStandarRecheck { StandarID = _standar.ID, CheckTime = DateTime.Today, CheckMan = User.CurrentUser == null ? "" : User.CurrentUser.Name };
+            TStandarRecheck recheck = new TStandarRecheck { StandarID = _standar.ID, CheckTime = DateTime.Today, CheckUnit = "", CheckMan = User.CurrentUser == null ? "" : User.CurrentUser.Name };
             if (!recheck.Insert())
             {
                 MsgBox.Show("新建核查记录失败！", "提示");

@@ -97,6 +97,7 @@ namespace Platform.App.Quality
             // 
             this.splitMain.Panel1.Controls.Add(this.splitTop);
             this.splitMain.Panel2.Controls.Add(this.tabDetail);
+            this.splitMain.Size = new System.Drawing.Size(1000, 660);
             this.splitMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitMain.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitMain.SplitterDistance = 380;
@@ -107,6 +108,7 @@ namespace Platform.App.Quality
             // 
             this.splitTop.Panel1.Controls.Add(this.dgvFile);
             this.splitTop.Panel2.Controls.Add(this.pgFile);
+            this.splitTop.Size = new System.Drawing.Size(1000, 660);
             this.splitTop.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitTop.SplitterDistance = 640;
             this.splitTop.Name = "splitTop";
@@ -307,6 +309,7 @@ namespace Platform.App.Quality
             // tbNameOfReg
             // 
             this.tbNameOfReg.Size = new System.Drawing.Size(100, 25);
+            this.tbNameOfReg.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tbNameOfReg.Name = "tbNameOfReg";
             // 
             // tslQuantity
@@ -317,6 +320,7 @@ namespace Platform.App.Quality
             // tbQuantity
             // 
             this.tbQuantity.Size = new System.Drawing.Size(40, 25);
+            this.tbQuantity.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tbQuantity.Name = "tbQuantity";
             // 
             // tslControlNo
@@ -327,6 +331,7 @@ namespace Platform.App.Quality
             // tbControlNo
             // 
             this.tbControlNo.Size = new System.Drawing.Size(80, 25);
+            this.tbControlNo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tbControlNo.Name = "tbControlNo";
             // 
             // btnIssue

@@ -306,6 +306,7 @@ namespace Platform.App.Quality
             this.splitCert.Panel1.Controls.Add(this.tsCert);
             this.splitCert.Panel2.Controls.Add(this.dgvProject);
             this.splitCert.Panel2.Controls.Add(this.tsProject);
+            this.splitCert.Size = new System.Drawing.Size(1000, 660);
             this.splitCert.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitCert.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitCert.SplitterDistance = 250;

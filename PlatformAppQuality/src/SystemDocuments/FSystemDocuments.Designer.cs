@@ -45,6 +45,7 @@ namespace Platform.App.Quality.SystemDocuments
             // 
             this.splitMain.Panel1.Controls.Add(this.tvDocuments);
             this.splitMain.Panel2.Controls.Add(this.axPDF);
+            this.splitMain.Size = new System.Drawing.Size(1000, 660);
             this.splitMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitMain.SplitterDistance = 260;
             this.splitMain.Name = "splitMain";
