@@ -99,8 +99,10 @@ namespace Platform.App.Quality
                 MsgBox.Show("保存失败！", "提示");
                 return;
             }
+            // The new query selects its first row, which replaces _device; the saved one is shown again.
+            int id = _device.ID;
             btnQuery_Click(sender, e);
-            ShowDevice(DeviceList.GetDevice(_device.ID));
+            ShowDevice(DeviceList.GetDevice(id));
         }
 
         private void btnDelete_Click(object sender, EventArgs e)

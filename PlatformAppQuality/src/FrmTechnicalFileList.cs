@@ -71,8 +71,10 @@ namespace Platform.App.Quality
                 MsgBox.Show("保存失败！", "提示");
                 return;
             }
+            // The new query selects its first row, which replaces _file; the saved one is shown again.
+            int id = _file.ID;
             btnQuery_Click(sender, e);
-            ShowFile(TechnicalFileList.GetItem(_file.ID));
+            ShowFile(TechnicalFileList.GetItem(id));
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
