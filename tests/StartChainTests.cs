@@ -156,7 +156,7 @@ namespace Enterprise.Tests
             return done();
         }
 
-        private static int FreePort()
+        internal static int FreePort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
