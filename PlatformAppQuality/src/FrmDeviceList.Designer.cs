@@ -43,6 +43,13 @@ namespace Platform.App.Quality
             this.devLocation = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.devDateOfEnter = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pgDevice = new System.Windows.Forms.PropertyGrid();
+            this.panDevice = new System.Windows.Forms.Panel();
+            this.lblLocation2 = new System.Windows.Forms.Label();
+            this.cbLocation = new System.Windows.Forms.ComboBox();
+            this.lblCustodian = new System.Windows.Forms.Label();
+            this.cbCustodian = new System.Windows.Forms.ComboBox();
+            this.lblUnit = new System.Windows.Forms.Label();
+            this.cbUnit = new System.Windows.Forms.ComboBox();
             this.tabDetail = new System.Windows.Forms.TabControl();
             this.tpTest = new System.Windows.Forms.TabPage();
             this.dgvTest = new System.Windows.Forms.DataGridView();
@@ -118,6 +125,7 @@ namespace Platform.App.Quality
             this.splitTop.Panel1.SuspendLayout();
             this.splitTop.Panel2.SuspendLayout();
             this.splitTop.SuspendLayout();
+            this.panDevice.SuspendLayout();
             this.tabDetail.SuspendLayout();
             this.tpTest.SuspendLayout();
             this.tsTest.SuspendLayout();
@@ -143,6 +151,7 @@ namespace Platform.App.Quality
             // 
             this.splitTop.Panel1.Controls.Add(this.dgvDevice);
             this.splitTop.Panel2.Controls.Add(this.pgDevice);
+            this.splitTop.Panel2.Controls.Add(this.panDevice);
             this.splitTop.Size = new System.Drawing.Size(1000, 660);
             this.splitTop.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitTop.SplitterDistance = 640;
@@ -248,6 +257,67 @@ namespace Platform.App.Quality
             this.pgDevice.Name = "pgDevice";
             this.pgDevice.TabIndex = 3;
             // 
+            // panDevice
+            // 
+            this.panDevice.Controls.Add(this.lblLocation2);
+            this.panDevice.Controls.Add(this.cbLocation);
+            this.panDevice.Controls.Add(this.lblCustodian);
+            this.panDevice.Controls.Add(this.cbCustodian);
+            this.panDevice.Controls.Add(this.lblUnit);
+            this.panDevice.Controls.Add(this.cbUnit);
+            this.panDevice.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panDevice.Size = new System.Drawing.Size(350, 60);
+            this.panDevice.Name = "panDevice";
+            this.panDevice.TabIndex = 4;
+            // 
+            // lblLocation2
+            // 
+            this.lblLocation2.Text = "存放地点";
+            this.lblLocation2.Location = new System.Drawing.Point(4, 8);
+            this.lblLocation2.AutoSize = true;
+            this.lblLocation2.Name = "lblLocation2";
+            this.lblLocation2.TabIndex = 5;
+            // 
+            // cbLocation
+            // 
+            this.cbLocation.Location = new System.Drawing.Point(64, 4);
+            this.cbLocation.Size = new System.Drawing.Size(100, 20);
+            this.cbLocation.Name = "cbLocation";
+            this.cbLocation.TabIndex = 6;
+            this.cbLocation.TextChanged += new System.EventHandler(this.cbLocation_TextChanged);
+            // 
+            // lblCustodian
+            // 
+            this.lblCustodian.Text = "保管人";
+            this.lblCustodian.Location = new System.Drawing.Point(176, 8);
+            this.lblCustodian.AutoSize = true;
+            this.lblCustodian.Name = "lblCustodian";
+            this.lblCustodian.TabIndex = 7;
+            // 
+            // cbCustodian
+            // 
+            this.cbCustodian.Location = new System.Drawing.Point(224, 4);
+            this.cbCustodian.Size = new System.Drawing.Size(100, 20);
+            this.cbCustodian.Name = "cbCustodian";
+            this.cbCustodian.TabIndex = 8;
+            this.cbCustodian.TextChanged += new System.EventHandler(this.cbCustodian_TextChanged);
+            // 
+            // lblUnit
+            // 
+            this.lblUnit.Text = "单位";
+            this.lblUnit.Location = new System.Drawing.Point(4, 36);
+            this.lblUnit.AutoSize = true;
+            this.lblUnit.Name = "lblUnit";
+            this.lblUnit.TabIndex = 9;
+            // 
+            // cbUnit
+            // 
+            this.cbUnit.Location = new System.Drawing.Point(64, 32);
+            this.cbUnit.Size = new System.Drawing.Size(100, 20);
+            this.cbUnit.Name = "cbUnit";
+            this.cbUnit.TabIndex = 10;
+            this.cbUnit.TextChanged += new System.EventHandler(this.cbUnit_TextChanged);
+            // 
             // tabDetail
             // 
             this.tabDetail.Controls.Add(this.tpTest);
@@ -255,7 +325,7 @@ namespace Platform.App.Quality
             this.tabDetail.Controls.Add(this.tpWeek);
             this.tabDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabDetail.Name = "tabDetail";
-            this.tabDetail.TabIndex = 4;
+            this.tabDetail.TabIndex = 11;
             // 
             // tpTest
             // 
@@ -264,7 +334,7 @@ namespace Platform.App.Quality
             this.tpTest.Text = "试验记录";
             this.tpTest.UseVisualStyleBackColor = true;
             this.tpTest.Name = "tpTest";
-            this.tpTest.TabIndex = 5;
+            this.tpTest.TabIndex = 12;
             // 
             // dgvTest
             // 
@@ -286,7 +356,7 @@ namespace Platform.App.Quality
             this.dgvTest.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTest.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTest.Name = "dgvTest";
-            this.dgvTest.TabIndex = 6;
+            this.dgvTest.TabIndex = 13;
             // 
             // tstTestType
             // 
@@ -366,7 +436,7 @@ namespace Platform.App.Quality
             this.btnDelTest});
             this.tsTest.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.tsTest.Name = "tsTest";
-            this.tsTest.TabIndex = 7;
+            this.tsTest.TabIndex = 14;
             // 
             // btnNewTest
             // 
@@ -402,7 +472,7 @@ namespace Platform.App.Quality
             this.tpStandar.Text = "所属标准";
             this.tpStandar.UseVisualStyleBackColor = true;
             this.tpStandar.Name = "tpStandar";
-            this.tpStandar.TabIndex = 8;
+            this.tpStandar.TabIndex = 15;
             // 
             // dgvStandar
             // 
@@ -419,7 +489,7 @@ namespace Platform.App.Quality
             this.dgvStandar.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvStandar.ReadOnly = true;
             this.dgvStandar.Name = "dgvStandar";
-            this.dgvStandar.TabIndex = 9;
+            this.dgvStandar.TabIndex = 16;
             // 
             // stdSN
             // 
@@ -458,7 +528,7 @@ namespace Platform.App.Quality
             this.tpWeek.Text = "周检";
             this.tpWeek.UseVisualStyleBackColor = true;
             this.tpWeek.Name = "tpWeek";
-            this.tpWeek.TabIndex = 10;
+            this.tpWeek.TabIndex = 17;
             // 
             // dgvWeek
             // 
@@ -479,7 +549,7 @@ namespace Platform.App.Quality
             this.dgvWeek.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvWeek.ReadOnly = true;
             this.dgvWeek.Name = "dgvWeek";
-            this.dgvWeek.TabIndex = 11;
+            this.dgvWeek.TabIndex = 18;
             // 
             // wkEquipmentNo
             // 
@@ -548,7 +618,7 @@ namespace Platform.App.Quality
             this.panWeek.Dock = System.Windows.Forms.DockStyle.Top;
             this.panWeek.Size = new System.Drawing.Size(1000, 34);
             this.panWeek.Name = "panWeek";
-            this.panWeek.TabIndex = 12;
+            this.panWeek.TabIndex = 19;
             // 
             // cbDateType
             // 
@@ -559,7 +629,7 @@ namespace Platform.App.Quality
             "有效日期",
             "确认日期"});
             this.cbDateType.Name = "cbDateType";
-            this.cbDateType.TabIndex = 13;
+            this.cbDateType.TabIndex = 20;
             // 
             // dtpWeekFrom
             // 
@@ -567,7 +637,7 @@ namespace Platform.App.Quality
             this.dtpWeekFrom.Size = new System.Drawing.Size(110, 21);
             this.dtpWeekFrom.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWeekFrom.Name = "dtpWeekFrom";
-            this.dtpWeekFrom.TabIndex = 14;
+            this.dtpWeekFrom.TabIndex = 21;
             // 
             // dtpWeekTo
             // 
@@ -575,7 +645,7 @@ namespace Platform.App.Quality
             this.dtpWeekTo.Size = new System.Drawing.Size(110, 21);
             this.dtpWeekTo.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpWeekTo.Name = "dtpWeekTo";
-            this.dtpWeekTo.TabIndex = 15;
+            this.dtpWeekTo.TabIndex = 22;
             // 
             // lblLocation
             // 
@@ -583,14 +653,14 @@ namespace Platform.App.Quality
             this.lblLocation.Location = new System.Drawing.Point(336, 10);
             this.lblLocation.AutoSize = true;
             this.lblLocation.Name = "lblLocation";
-            this.lblLocation.TabIndex = 16;
+            this.lblLocation.TabIndex = 23;
             // 
             // tbLocation
             // 
             this.tbLocation.Location = new System.Drawing.Point(396, 6);
             this.tbLocation.Size = new System.Drawing.Size(100, 21);
             this.tbLocation.Name = "tbLocation";
-            this.tbLocation.TabIndex = 17;
+            this.tbLocation.TabIndex = 24;
             // 
             // btnWeek
             // 
@@ -599,7 +669,7 @@ namespace Platform.App.Quality
             this.btnWeek.Size = new System.Drawing.Size(75, 23);
             this.btnWeek.UseVisualStyleBackColor = true;
             this.btnWeek.Name = "btnWeek";
-            this.btnWeek.TabIndex = 18;
+            this.btnWeek.TabIndex = 25;
             this.btnWeek.Click += new System.EventHandler(this.btnWeek_Click);
             // 
             // tsDevice
@@ -610,7 +680,7 @@ namespace Platform.App.Quality
             this.btnDelete});
             this.tsDevice.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.tsDevice.Name = "tsDevice";
-            this.tsDevice.TabIndex = 19;
+            this.tsDevice.TabIndex = 26;
             // 
             // btnNew
             // 
@@ -652,7 +722,7 @@ namespace Platform.App.Quality
             this.panQuery.Dock = System.Windows.Forms.DockStyle.Top;
             this.panQuery.Size = new System.Drawing.Size(1000, 64);
             this.panQuery.Name = "panQuery";
-            this.panQuery.TabIndex = 20;
+            this.panQuery.TabIndex = 27;
             // 
             // lblString
             // 
@@ -660,7 +730,7 @@ namespace Platform.App.Quality
             this.lblString.Location = new System.Drawing.Point(8, 12);
             this.lblString.AutoSize = true;
             this.lblString.Name = "lblString";
-            this.lblString.TabIndex = 21;
+            this.lblString.TabIndex = 28;
             // 
             // cbStringCol
             // 
@@ -675,14 +745,14 @@ namespace Platform.App.Quality
             "保管人",
             "存放地点"});
             this.cbStringCol.Name = "cbStringCol";
-            this.cbStringCol.TabIndex = 22;
+            this.cbStringCol.TabIndex = 29;
             // 
             // tbKeyWord
             // 
             this.tbKeyWord.Location = new System.Drawing.Point(140, 8);
             this.tbKeyWord.Size = new System.Drawing.Size(120, 21);
             this.tbKeyWord.Name = "tbKeyWord";
-            this.tbKeyWord.TabIndex = 23;
+            this.tbKeyWord.TabIndex = 30;
             // 
             // lblDate
             // 
@@ -690,7 +760,7 @@ namespace Platform.App.Quality
             this.lblDate.Location = new System.Drawing.Point(276, 12);
             this.lblDate.AutoSize = true;
             this.lblDate.Name = "lblDate";
-            this.lblDate.TabIndex = 24;
+            this.lblDate.TabIndex = 31;
             // 
             // cbDateCol
             // 
@@ -703,7 +773,7 @@ namespace Platform.App.Quality
             "购置日期",
             "状态日期"});
             this.cbDateCol.Name = "cbDateCol";
-            this.cbDateCol.TabIndex = 25;
+            this.cbDateCol.TabIndex = 32;
             // 
             // dtpFrom
             // 
@@ -711,7 +781,7 @@ namespace Platform.App.Quality
             this.dtpFrom.Size = new System.Drawing.Size(110, 21);
             this.dtpFrom.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpFrom.Name = "dtpFrom";
-            this.dtpFrom.TabIndex = 26;
+            this.dtpFrom.TabIndex = 33;
             // 
             // dtpTo
             // 
@@ -719,7 +789,7 @@ namespace Platform.App.Quality
             this.dtpTo.Size = new System.Drawing.Size(110, 21);
             this.dtpTo.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpTo.Name = "dtpTo";
-            this.dtpTo.TabIndex = 27;
+            this.dtpTo.TabIndex = 34;
             // 
             // lblNum
             // 
@@ -727,7 +797,7 @@ namespace Platform.App.Quality
             this.lblNum.Location = new System.Drawing.Point(8, 40);
             this.lblNum.AutoSize = true;
             this.lblNum.Name = "lblNum";
-            this.lblNum.TabIndex = 28;
+            this.lblNum.TabIndex = 35;
             // 
             // cbNumCol
             // 
@@ -739,21 +809,21 @@ namespace Platform.App.Quality
             "价格",
             "数量"});
             this.cbNumCol.Name = "cbNumCol";
-            this.cbNumCol.TabIndex = 29;
+            this.cbNumCol.TabIndex = 36;
             // 
             // tbNumMin
             // 
             this.tbNumMin.Location = new System.Drawing.Point(140, 36);
             this.tbNumMin.Size = new System.Drawing.Size(56, 21);
             this.tbNumMin.Name = "tbNumMin";
-            this.tbNumMin.TabIndex = 30;
+            this.tbNumMin.TabIndex = 37;
             // 
             // tbNumMax
             // 
             this.tbNumMax.Location = new System.Drawing.Point(204, 36);
             this.tbNumMax.Size = new System.Drawing.Size(56, 21);
             this.tbNumMax.Name = "tbNumMax";
-            this.tbNumMax.TabIndex = 31;
+            this.tbNumMax.TabIndex = 38;
             // 
             // lblState
             // 
@@ -761,7 +831,7 @@ namespace Platform.App.Quality
             this.lblState.Location = new System.Drawing.Point(276, 40);
             this.lblState.AutoSize = true;
             this.lblState.Name = "lblState";
-            this.lblState.TabIndex = 32;
+            this.lblState.TabIndex = 39;
             // 
             // cbState
             // 
@@ -773,7 +843,7 @@ namespace Platform.App.Quality
             "停用",
             "报废"});
             this.cbState.Name = "cbState";
-            this.cbState.TabIndex = 33;
+            this.cbState.TabIndex = 40;
             // 
             // btnQuery
             // 
@@ -782,7 +852,7 @@ namespace Platform.App.Quality
             this.btnQuery.Size = new System.Drawing.Size(75, 23);
             this.btnQuery.UseVisualStyleBackColor = true;
             this.btnQuery.Name = "btnQuery";
-            this.btnQuery.TabIndex = 34;
+            this.btnQuery.TabIndex = 41;
             this.btnQuery.Click += new System.EventHandler(this.btnQuery_Click);
             // 
             // FrmDeviceList
@@ -820,6 +890,8 @@ namespace Platform.App.Quality
             this.tpTest.ResumeLayout(false);
             this.tpTest.PerformLayout();
             this.tabDetail.ResumeLayout(false);
+            this.panDevice.ResumeLayout(false);
+            this.panDevice.PerformLayout();
             this.splitTop.ResumeLayout(false);
             this.splitMain.ResumeLayout(false);
             this.ResumeLayout(false);
@@ -844,6 +916,13 @@ namespace Platform.App.Quality
         private System.Windows.Forms.DataGridViewTextBoxColumn devLocation;
         private System.Windows.Forms.DataGridViewTextBoxColumn devDateOfEnter;
         private System.Windows.Forms.PropertyGrid pgDevice;
+        private System.Windows.Forms.Panel panDevice;
+        private System.Windows.Forms.Label lblLocation2;
+        private System.Windows.Forms.ComboBox cbLocation;
+        private System.Windows.Forms.Label lblCustodian;
+        private System.Windows.Forms.ComboBox cbCustodian;
+        private System.Windows.Forms.Label lblUnit;
+        private System.Windows.Forms.ComboBox cbUnit;
         private System.Windows.Forms.TabControl tabDetail;
         private System.Windows.Forms.TabPage tpTest;
         private System.Windows.Forms.DataGridView dgvTest;

@@ -67,12 +67,47 @@ namespace Platform.App.Quality
 
         private void ShowDevice(DeviceList device)
         {
+            // The combo boxes offer the places and custodians of the device's department and the units in use.
+            _device = null;
+            cbLocation.Items.Clear();
+            cbCustodian.Items.Clear();
+            cbUnit.Items.Clear();
+            if (device != null)
+            {
+                cbLocation.Items.AddRange(DeviceList.QueryListLocation(device.NoOfDepartment).ToArray());
+                cbCustodian.Items.AddRange(DeviceList.QueryListNoOfCustodian(device.NoOfDepartment).ToArray());
+                cbUnit.Items.AddRange(DeviceList.QueryListUnit().ToArray());
+            }
+            cbLocation.Text = device == null ? "" : device.Location;
+            cbCustodian.Text = device == null ? "" : device.NoOfCustodian;
+            cbUnit.Text = device == null ? "" : device.Unit;
             _device = device;
             pgDevice.SelectedObject = device;
             LoadTests();
             _standars.Clear();
             if (device != null && device.ID > 0)
                 CProcForQ.GetTStandarByIDOfDevice(_standars, device.ID);
+        }
+
+        private void cbLocation_TextChanged(object sender, EventArgs e)
+        {
+            if (_device == null) return;
+            _device.Location = cbLocation.Text;
+            pgDevice.Refresh();
+        }
+
+        private void cbCustodian_TextChanged(object sender, EventArgs e)
+        {
+            if (_device == null) return;
+            _device.NoOfCustodian = cbCustodian.Text;
+            pgDevice.Refresh();
+        }
+
+        private void cbUnit_TextChanged(object sender, EventArgs e)
+        {
+            if (_device == null) return;
+            _device.Unit = cbUnit.Text;
+            pgDevice.Refresh();
         }
 
         private void btnNew_Click(object sender, EventArgs e)

@@ -29,6 +29,9 @@ namespace Platform.App.Quality
             InitializeComponent();
             this.Icon = Platform.LinQData.PublicData.SoftIcon.GetIcon(Platform.LinQData.PublicData.SoftIcon.GetSoftIcon("logo").Icon.ToArray());
             this.btnSign.Image = Platform.LinQData.PublicData.SoftIcon.GetImage(Platform.LinQData.PublicData.SoftIcon.GetSoftIcon("qianming").Icon.ToArray());
+            // Mono lays out a tool-strip text box with no width; a minimum width keeps it visible.
+            foreach (ToolStripTextBox tb in new[] { tbNo })
+                tb.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             LoadLists();
         }
         #endregion

@@ -75,6 +75,7 @@ namespace Platform.App.Quality
             this.cbAttachType = new System.Windows.Forms.ToolStripComboBox();
             this.btnAddAttach = new System.Windows.Forms.ToolStripButton();
             this.tpProject = new System.Windows.Forms.TabPage();
+            this.splitProject = new System.Windows.Forms.SplitContainer();
             this.dgvProject = new System.Windows.Forms.DataGridView();
             this.proName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.proModel = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -88,6 +89,24 @@ namespace Platform.App.Quality
             this.btnNewProject = new System.Windows.Forms.ToolStripButton();
             this.btnSaveProject = new System.Windows.Forms.ToolStripButton();
             this.btnDelProject = new System.Windows.Forms.ToolStripButton();
+            this.splitProjectLinks = new System.Windows.Forms.SplitContainer();
+            this.dgvAccording = new System.Windows.Forms.DataGridView();
+            this.accNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.accPublishYear = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.accName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tsAccording = new System.Windows.Forms.ToolStrip();
+            this.tslAccording = new System.Windows.Forms.ToolStripLabel();
+            this.tbAccording = new System.Windows.Forms.ToolStripTextBox();
+            this.btnAddAccording = new System.Windows.Forms.ToolStripButton();
+            this.btnDelAccording = new System.Windows.Forms.ToolStripButton();
+            this.dgvWorker = new System.Windows.Forms.DataGridView();
+            this.wkrUserName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.wkrNameOfProject = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tsWorker = new System.Windows.Forms.ToolStrip();
+            this.tslTester = new System.Windows.Forms.ToolStripLabel();
+            this.tbTester = new System.Windows.Forms.ToolStripTextBox();
+            this.btnAddTester = new System.Windows.Forms.ToolStripButton();
+            this.btnDelTester = new System.Windows.Forms.ToolStripButton();
             this.tsMain = new System.Windows.Forms.ToolStrip();
             this.tslDept = new System.Windows.Forms.ToolStripLabel();
             this.cbDept = new System.Windows.Forms.ToolStripComboBox();
@@ -102,7 +121,11 @@ namespace Platform.App.Quality
             ((System.ComponentModel.ISupportInitialize)(this.dgvRecheck)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvTester)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvAttach)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.splitProject)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvProject)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.splitProjectLinks)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvAccording)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvWorker)).BeginInit();
             this.splitMain.Panel1.SuspendLayout();
             this.splitMain.Panel2.SuspendLayout();
             this.splitMain.SuspendLayout();
@@ -118,7 +141,15 @@ namespace Platform.App.Quality
             this.tpAttach.SuspendLayout();
             this.tsAttach.SuspendLayout();
             this.tpProject.SuspendLayout();
+            this.splitProject.Panel1.SuspendLayout();
+            this.splitProject.Panel2.SuspendLayout();
+            this.splitProject.SuspendLayout();
             this.tsProject.SuspendLayout();
+            this.splitProjectLinks.Panel1.SuspendLayout();
+            this.splitProjectLinks.Panel2.SuspendLayout();
+            this.splitProjectLinks.SuspendLayout();
+            this.tsAccording.SuspendLayout();
+            this.tsWorker.SuspendLayout();
             this.tsMain.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -500,12 +531,22 @@ namespace Platform.App.Quality
             // 
             // tpProject
             // 
-            this.tpProject.Controls.Add(this.dgvProject);
-            this.tpProject.Controls.Add(this.tsProject);
+            this.tpProject.Controls.Add(this.splitProject);
             this.tpProject.Text = "项目";
             this.tpProject.UseVisualStyleBackColor = true;
             this.tpProject.Name = "tpProject";
             this.tpProject.TabIndex = 16;
+            // 
+            // splitProject
+            // 
+            this.splitProject.Panel1.Controls.Add(this.dgvProject);
+            this.splitProject.Panel1.Controls.Add(this.tsProject);
+            this.splitProject.Panel2.Controls.Add(this.splitProjectLinks);
+            this.splitProject.Size = new System.Drawing.Size(1000, 660);
+            this.splitProject.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitProject.SplitterDistance = 560;
+            this.splitProject.Name = "splitProject";
+            this.splitProject.TabIndex = 17;
             // 
             // dgvProject
             // 
@@ -524,7 +565,8 @@ namespace Platform.App.Quality
             this.dgvProject.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvProject.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvProject.Name = "dgvProject";
-            this.dgvProject.TabIndex = 17;
+            this.dgvProject.TabIndex = 18;
+            this.dgvProject.SelectionChanged += new System.EventHandler(this.dgvProject_SelectionChanged);
             // 
             // proName
             // 
@@ -583,7 +625,7 @@ namespace Platform.App.Quality
             this.btnDelProject});
             this.tsProject.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.tsProject.Name = "tsProject";
-            this.tsProject.TabIndex = 18;
+            this.tsProject.TabIndex = 19;
             // 
             // btnNewProject
             // 
@@ -606,6 +648,150 @@ namespace Platform.App.Quality
             this.btnDelProject.Name = "btnDelProject";
             this.btnDelProject.Click += new System.EventHandler(this.btnDelProject_Click);
             // 
+            // splitProjectLinks
+            // 
+            this.splitProjectLinks.Panel1.Controls.Add(this.dgvAccording);
+            this.splitProjectLinks.Panel1.Controls.Add(this.tsAccording);
+            this.splitProjectLinks.Panel2.Controls.Add(this.dgvWorker);
+            this.splitProjectLinks.Panel2.Controls.Add(this.tsWorker);
+            this.splitProjectLinks.Size = new System.Drawing.Size(1000, 660);
+            this.splitProjectLinks.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitProjectLinks.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.splitProjectLinks.SplitterDistance = 180;
+            this.splitProjectLinks.Name = "splitProjectLinks";
+            this.splitProjectLinks.TabIndex = 20;
+            // 
+            // dgvAccording
+            // 
+            this.dgvAccording.AllowUserToAddRows = false;
+            this.dgvAccording.AutoGenerateColumns = false;
+            this.dgvAccording.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvAccording.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.accNo,
+            this.accPublishYear,
+            this.accName});
+            this.dgvAccording.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvAccording.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvAccording.ReadOnly = true;
+            this.dgvAccording.Name = "dgvAccording";
+            this.dgvAccording.TabIndex = 21;
+            // 
+            // accNo
+            // 
+            this.accNo.DataPropertyName = "No";
+            this.accNo.HeaderText = "依据编号";
+            this.accNo.Name = "accNo";
+            // 
+            // accPublishYear
+            // 
+            this.accPublishYear.DataPropertyName = "PublishYear";
+            this.accPublishYear.HeaderText = "年份";
+            this.accPublishYear.Name = "accPublishYear";
+            // 
+            // accName
+            // 
+            this.accName.DataPropertyName = "Name";
+            this.accName.HeaderText = "依据名称";
+            this.accName.Name = "accName";
+            // 
+            // tsAccording
+            // 
+            this.tsAccording.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tslAccording,
+            this.tbAccording,
+            this.btnAddAccording,
+            this.btnDelAccording});
+            this.tsAccording.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.tsAccording.Name = "tsAccording";
+            this.tsAccording.TabIndex = 22;
+            // 
+            // tslAccording
+            // 
+            this.tslAccording.Text = "依据编号";
+            this.tslAccording.Name = "tslAccording";
+            // 
+            // tbAccording
+            // 
+            this.tbAccording.Size = new System.Drawing.Size(100, 25);
+            this.tbAccording.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tbAccording.Name = "tbAccording";
+            // 
+            // btnAddAccording
+            // 
+            this.btnAddAccording.Text = "添加";
+            this.btnAddAccording.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.btnAddAccording.Name = "btnAddAccording";
+            this.btnAddAccording.Click += new System.EventHandler(this.btnAddAccording_Click);
+            // 
+            // btnDelAccording
+            // 
+            this.btnDelAccording.Text = "删除";
+            this.btnDelAccording.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.btnDelAccording.Name = "btnDelAccording";
+            this.btnDelAccording.Click += new System.EventHandler(this.btnDelAccording_Click);
+            // 
+            // dgvWorker
+            // 
+            this.dgvWorker.AllowUserToAddRows = false;
+            this.dgvWorker.AutoGenerateColumns = false;
+            this.dgvWorker.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvWorker.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.wkrUserName,
+            this.wkrNameOfProject});
+            this.dgvWorker.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvWorker.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvWorker.ReadOnly = true;
+            this.dgvWorker.Name = "dgvWorker";
+            this.dgvWorker.TabIndex = 23;
+            // 
+            // wkrUserName
+            // 
+            this.wkrUserName.DataPropertyName = "UserName";
+            this.wkrUserName.HeaderText = "姓名";
+            this.wkrUserName.Name = "wkrUserName";
+            // 
+            // wkrNameOfProject
+            // 
+            this.wkrNameOfProject.DataPropertyName = "NameOfProject";
+            this.wkrNameOfProject.HeaderText = "持证项目";
+            this.wkrNameOfProject.Name = "wkrNameOfProject";
+            // 
+            // tsWorker
+            // 
+            this.tsWorker.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tslTester,
+            this.tbTester,
+            this.btnAddTester,
+            this.btnDelTester});
+            this.tsWorker.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.tsWorker.Name = "tsWorker";
+            this.tsWorker.TabIndex = 24;
+            // 
+            // tslTester
+            // 
+            this.tslTester.Text = "姓名";
+            this.tslTester.Name = "tslTester";
+            // 
+            // tbTester
+            // 
+            this.tbTester.Size = new System.Drawing.Size(100, 25);
+            this.tbTester.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tbTester.Name = "tbTester";
+            // 
+            // btnAddTester
+            // 
+            this.btnAddTester.Text = "添加";
+            this.btnAddTester.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.btnAddTester.Name = "btnAddTester";
+            this.btnAddTester.Click += new System.EventHandler(this.btnAddTester_Click);
+            // 
+            // btnDelTester
+            // 
+            this.btnDelTester.Text = "删除";
+            this.btnDelTester.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.btnDelTester.Name = "btnDelTester";
+            this.btnDelTester.Click += new System.EventHandler(this.btnDelTester_Click);
+            // 
             // tsMain
             // 
             this.tsMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -618,7 +804,7 @@ namespace Platform.App.Quality
             this.btnStop});
             this.tsMain.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.tsMain.Name = "tsMain";
-            this.tsMain.TabIndex = 19;
+            this.tsMain.TabIndex = 25;
             // 
             // tslDept
             // 
@@ -672,6 +858,10 @@ namespace Platform.App.Quality
             this.Controls.Add(this.tsMain);
             this.Name = "FrmStandarList";
             this.Text = "计量标准";
+            this.splitProjectLinks.Panel1.ResumeLayout(false);
+            this.splitProjectLinks.Panel2.ResumeLayout(false);
+            this.splitProject.Panel1.ResumeLayout(false);
+            this.splitProject.Panel2.ResumeLayout(false);
             this.splitDetail.Panel1.ResumeLayout(false);
             this.splitDetail.Panel2.ResumeLayout(false);
             this.splitMain.Panel1.ResumeLayout(false);
@@ -682,11 +872,21 @@ namespace Platform.App.Quality
             ((System.ComponentModel.ISupportInitialize)(this.dgvRecheck)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvTester)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvAttach)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.splitProject)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvProject)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.splitProjectLinks)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvAccording)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvWorker)).EndInit();
             this.tsMain.ResumeLayout(false);
             this.tsMain.PerformLayout();
+            this.tsWorker.ResumeLayout(false);
+            this.tsWorker.PerformLayout();
+            this.tsAccording.ResumeLayout(false);
+            this.tsAccording.PerformLayout();
+            this.splitProjectLinks.ResumeLayout(false);
             this.tsProject.ResumeLayout(false);
             this.tsProject.PerformLayout();
+            this.splitProject.ResumeLayout(false);
             this.tpProject.ResumeLayout(false);
             this.tpProject.PerformLayout();
             this.tsAttach.ResumeLayout(false);
@@ -760,6 +960,7 @@ namespace Platform.App.Quality
         private System.Windows.Forms.ToolStripComboBox cbAttachType;
         private System.Windows.Forms.ToolStripButton btnAddAttach;
         private System.Windows.Forms.TabPage tpProject;
+        private System.Windows.Forms.SplitContainer splitProject;
         private System.Windows.Forms.DataGridView dgvProject;
         private System.Windows.Forms.DataGridViewTextBoxColumn proName;
         private System.Windows.Forms.DataGridViewTextBoxColumn proModel;
@@ -773,6 +974,24 @@ namespace Platform.App.Quality
         private System.Windows.Forms.ToolStripButton btnNewProject;
         private System.Windows.Forms.ToolStripButton btnSaveProject;
         private System.Windows.Forms.ToolStripButton btnDelProject;
+        private System.Windows.Forms.SplitContainer splitProjectLinks;
+        private System.Windows.Forms.DataGridView dgvAccording;
+        private System.Windows.Forms.DataGridViewTextBoxColumn accNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn accPublishYear;
+        private System.Windows.Forms.DataGridViewTextBoxColumn accName;
+        private System.Windows.Forms.ToolStrip tsAccording;
+        private System.Windows.Forms.ToolStripLabel tslAccording;
+        private System.Windows.Forms.ToolStripTextBox tbAccording;
+        private System.Windows.Forms.ToolStripButton btnAddAccording;
+        private System.Windows.Forms.ToolStripButton btnDelAccording;
+        private System.Windows.Forms.DataGridView dgvWorker;
+        private System.Windows.Forms.DataGridViewTextBoxColumn wkrUserName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn wkrNameOfProject;
+        private System.Windows.Forms.ToolStrip tsWorker;
+        private System.Windows.Forms.ToolStripLabel tslTester;
+        private System.Windows.Forms.ToolStripTextBox tbTester;
+        private System.Windows.Forms.ToolStripButton btnAddTester;
+        private System.Windows.Forms.ToolStripButton btnDelTester;
         private System.Windows.Forms.ToolStrip tsMain;
         private System.Windows.Forms.ToolStripLabel tslDept;
         private System.Windows.Forms.ToolStripComboBox cbDept;

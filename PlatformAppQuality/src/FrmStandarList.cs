@@ -32,6 +32,9 @@ namespace Platform.App.Quality
         private void InitUI()
         {
             this.Icon = Platform.LinQData.PublicData.SoftIcon.GetIcon(Platform.LinQData.PublicData.SoftIcon.GetSoftIcon("logo").Icon.ToArray());
+            // Mono lays out a tool-strip text box with no width; a minimum width keeps it visible.
+            foreach (ToolStripTextBox tb in new[] { tbDeviceNo, tbAccording, tbTester })
+                tb.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             // TStandar.NoOfDepartment holds the department code; the list opens on the user's own department.
             this.cbDept.ComboBox.DisplayMember = "Name";
             this.cbDept.ComboBox.ValueMember = "ID";
@@ -275,6 +278,56 @@ namespace Platform.App.Quality
             if (item == null || !item.Delete()) return;
             _standar.Projects.Remove(item);
             Bind(dgvProject, _standar.Projects);
+        }
+
+        /// <summary>
+        /// The according files and testers of the chosen project, read again so that each tester carries its link row's ID.
+        /// </summary>
+        private void dgvProject_SelectionChanged(object sender, EventArgs e)
+        {
+            TStandarDevelop item = Current<TStandarDevelop>(dgvProject);
+            if (item != null) item.GetAccsAndTesters();
+            Bind(dgvAccording, item == null ? null : item.AccordingList);
+            Bind(dgvWorker, item == null ? null : item.Testers);
+        }
+
+        private void btnAddAccording_Click(object sender, EventArgs e)
+        {
+            TStandarDevelop item = Current<TStandarDevelop>(dgvProject);
+            if (item == null) return;
+            foreach (V_Standar_According acc in item.QueryByNo(tbAccording.Text.Trim()).ToList())
+                item.AddAccording(acc);
+            // update() writes the according files into the project's Accordings text.
+            item.update();
+            Bind(dgvProject, _standar.Projects);
+        }
+
+        private void btnDelAccording_Click(object sender, EventArgs e)
+        {
+            TStandarDevelop item = Current<TStandarDevelop>(dgvProject);
+            V_Standar_According acc = Current<V_Standar_According>(dgvAccording);
+            if (item == null || acc == null) return;
+            item.DelAccording(acc);
+            item.update();
+            Bind(dgvProject, _standar.Projects);
+        }
+
+        private void btnAddTester_Click(object sender, EventArgs e)
+        {
+            TStandarDevelop item = Current<TStandarDevelop>(dgvProject);
+            if (item == null) return;
+            foreach (V_Standar_Tester t in TStandarDevelop.QueryTesterByName(tbTester.Text.Trim()).ToList())
+                item.AddTester(t);
+            dgvProject_SelectionChanged(sender, e);
+        }
+
+        private void btnDelTester_Click(object sender, EventArgs e)
+        {
+            TStandarDevelop item = Current<TStandarDevelop>(dgvProject);
+            V_Standar_Tester t = Current<V_Standar_Tester>(dgvWorker);
+            if (item == null || t == null) return;
+            item.DelTester(t);
+            dgvProject_SelectionChanged(sender, e);
         }
         #endregion
     }

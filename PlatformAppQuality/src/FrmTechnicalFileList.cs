@@ -25,6 +25,9 @@ namespace Platform.App.Quality
             InitializeComponent();
             this.Icon = Platform.LinQData.PublicData.SoftIcon.GetIcon(Platform.LinQData.PublicData.SoftIcon.GetSoftIcon("logo").Icon.ToArray());
             dgvFile.DataSource = _files;
+            // Mono lays out a tool-strip text box with no width; a minimum width keeps it visible.
+            foreach (ToolStripTextBox tb in new[] { tbNameOfReg, tbQuantity, tbControlNo })
+                tb.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             tbQuantity.Text = "1";
         }
         #endregion
