@@ -25,6 +25,9 @@ namespace Platform.App.Quality
             InitializeComponent();
             this.Icon = Platform.LinQData.PublicData.SoftIcon.GetIcon(Platform.LinQData.PublicData.SoftIcon.GetSoftIcon("logo").Icon.ToArray());
             dgvFile.DataSource = _files;
+            // Mono lays out a tool-strip text box with no width; a minimum width keeps it visible.
+            foreach (ToolStripTextBox tb in new[] { tbNameOfReg, tbQuantity, tbControlNo })
+                tb.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             tbQuantity.Text = "1";
         }
         #endregion
@@ -71,8 +74,10 @@ namespace Platform.App.Quality
                 MsgBox.Show("保存失败！", "提示");
                 return;
             }
+            // The new query selects its first row, which replaces _file; the saved one is shown again.
+            int id = _file.ID;
             btnQuery_Click(sender, e);
-            ShowFile(TechnicalFileList.GetItem(_file.ID));
+            ShowFile(TechnicalFileList.GetItem(id));
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
