@@ -51,6 +51,17 @@ namespace Enterprise.Tests
             }
         }
 
+        [Fact]
+        public void AnErrorInAModuleIsWrittenToEvents()
+        {
+            UseProgramConfig();
+            string message = "模块出错 " + Guid.NewGuid().ToString("N");
+            typeof(FrmLogin).Assembly.GetType("Platform.Program.Main.Program").GetMethod("Application_ThreadException", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { null, new System.Threading.ThreadExceptionEventArgs(new InvalidOperationException(message)) });
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Events WHERE Event = 'Platform.Program.Main.Application_ThreadException' AND Sentence LIKE @m",
+                new SqlParameter("@m", "%" + message))));
+        }
+
         private static void SignIns()
         {
             UseProgramConfig();
