@@ -62,6 +62,26 @@ namespace Enterprise.Tests
                 new SqlParameter("@m", "%" + message))));
         }
 
+        [Fact]
+        public void EveryTrayItemOpensItsModule()
+        {
+            UseProgramConfig();
+            CGlobalData.LoadGlobalData();
+            Platform.Users.User.GetUser("admin").SetToCurrentUser();
+            string opened = "";
+            using (FrmMain main = new FrmMain())
+                foreach (string item in new[] { "menuBG", "menuDD", "menuKH", "menuZL", "menuTJ", "menuTX", "menuPT", "menuSZ", "menuFY" })
+                {
+                    Field<ToolStripMenuItem>(main, item).PerformClick();
+                    Form module = Application.OpenForms.Cast<Form>().Last();
+                    opened += module.GetType().FullName + ",";
+                    module.Close();
+                }
+            Assert.Equal("Platform.App.Cert.FCert,Platform.App.Apparatus.FApparatus,Platform.App.Business.FBusiness,Platform.App.Quality.FQuality,"
+                + "Platform.App.Sta.FSta,Platform.App.Quality.SystemDocuments.FSystemDocuments,Platform.App.PublicSettings.FrmMain,"
+                + "Platform.App.MySettings.FOptions,Platform.App.Charge.FCharge,", opened);
+        }
+
         private static void SignIns()
         {
             UseProgramConfig();
