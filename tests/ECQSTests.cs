@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Configuration;
 using System.Data.SqlClient;
 using System.IO;
@@ -99,12 +98,6 @@ namespace Enterprise.Tests
                 new SqlParameter("@f", FormNo), new SqlParameter("@i", itemNo));
         }
 
-        private static object[] Row(string sql, params SqlParameter[] paras)
-        {
-            DataTable t = Platform.Data.DBControler.Default.GetDataTableBySQL(Platform.Common.PlatformConfigs.Default.DbMain, sql, paras);
-            return t.Rows.Cast<DataRow>().Single().ItemArray.Select(v => v is bool ? (object)((bool)v ? 1 : 0) : v).ToArray();
-        }
-
         [Fact]
         public void OrderIsClassifiedAndUploadedToTheService()
         {
@@ -117,14 +110,14 @@ namespace Enterprise.Tests
             T_ECQS_Catalog catalog = DomECQS.GetCatalogs().Single(c => c.Code == "301001");
             dom.ManualDeal(rows[0], catalog);
             Assert.Equal(100, rows[0].UploadCheck);
-            Assert.Equal(new object[] { "301", "301001", "力学", "压力表", (byte)100, 0, DBNull.Value }, Log(1));
+            Assert.Equal(new object[] { "301", "301001", "力学", "压力表", (byte)100, false, DBNull.Value }, Log(1));
 
             string msg;
             int total;
             Assert.True(dom.Upload(rows[0], "", User_, Pwd, out msg, out total), msg);
             Assert.Equal("插入信息成功！", msg);
             Assert.Equal(1, total);
-            Assert.Equal(new object[] { (byte)100, 1, "管理员" }, Log(1).Skip(4));
+            Assert.Equal(new object[] { (byte)100, true, "管理员" }, Log(1).Skip(4));
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM T_eCQS_Cert_Upload_Log WHERE CertNo = @c", new SqlParameter("@c", "EC" + tag + "1"))));
             Assert.Equal(new[] { 2 }, List().Select(r => r.ItemNo));
             Assert.Equal(new[] { 1 }, List(true).Select(r => r.ItemNo));
@@ -148,7 +141,7 @@ namespace Enterprise.Tests
 
             dom.SetNotToUpload(rows[1]);
             Assert.Equal(44, rows[1].UploadCheck);
-            Assert.Equal(new object[] { (byte)44, 0, "管理员" }, Log(2).Skip(4));
+            Assert.Equal(new object[] { (byte)44, false, "管理员" }, Log(2).Skip(4));
             dom.ModifyPurposeName(rows[1], "安全防护");
             Assert.Equal("安全防护", List().Single(r => r.ItemNo == 2).PurposeName);
         }

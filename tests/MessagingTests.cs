@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
@@ -8,8 +7,6 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Platform.App.Mail;
-using Platform.Common;
-using Platform.Data;
 using Platform.DYMessage;
 using Platform.Mail;
 using Platform.Users;
@@ -89,12 +86,6 @@ namespace Enterprise.Tests
             Find<ToolStrip>(form, strip).Items[item].PerformClick();
         }
 
-        private static object[] Row(string sql, string tag)
-        {
-            DataTable t = DBControler.Default.GetDataTableBySQL(PlatformConfigs.Default.DbMain, sql, new SqlParameter("@t", "%" + tag + "%"));
-            return t.Rows.Cast<DataRow>().Single().ItemArray;
-        }
-
         private static string[] MailsTo(string address)
         {
             return Directory.GetFiles(Path.Combine(MessageDir, "mail", "new")).Select(File.ReadAllText).Where(m => m.Contains("To: " + address)).ToArray();
@@ -106,7 +97,7 @@ namespace Enterprise.Tests
             MMessageInfo msg = new MMessageInfo { SMSModel = MTemplateCollection.SMSTemplate1, SMSNum = "13800138000", FormNo = "BJ" + tag, Email = "buyer@example.com" };
             Assert.True(MMessageInfo.SendMessage(msg, "示例省示例市计量检测中心"));
 
-            object[] row = Row("SELECT SMSState, SMSFeeSign, SMSTemplate, SMSNum, SMSErrorCode, SMSDemo FROM SMSDetail WHERE SMSParam LIKE @t", tag);
+            object[] row = Row("SELECT SMSState, SMSFeeSign, SMSTemplate, SMSNum, SMSErrorCode, SMSDemo FROM SMSDetail WHERE SMSParam LIKE @t", new SqlParameter("@t", "%" + tag + "%"));
             Assert.Equal(new object[] { "成功", "报价通知", "SMS_12935439", "13800138000", "" }, row.Take(5));
             Assert.Contains("<success>true</success>", (string)row[5]);
             string sent = File.ReadAllLines(Path.Combine(MessageDir, "sms.log")).Last(l => l.Contains("BJ" + tag));
@@ -119,7 +110,7 @@ namespace Enterprise.Tests
             MMessageInfo msg = new MMessageInfo { SMSModel = MTemplateCollection.完检通知, SMSNum = "12345", FormNo = "WJ" + tag, Fee = 12.5m };
             Assert.True(MMessageInfo.SendMessage(msg, "广东省惠州市质量计量监督检测所"));
 
-            object[] row = Row("SELECT SMSState, SMSErrorCode, SMSTemplate, SMSParam FROM SMSDetail WHERE SMSParam LIKE @t", tag);
+            object[] row = Row("SELECT SMSState, SMSErrorCode, SMSTemplate, SMSParam FROM SMSDetail WHERE SMSParam LIKE @t", new SqlParameter("@t", "%" + tag + "%"));
             Assert.Equal(new object[] { "失败", "手机号码格式错误", "SMS_176928957", "{\"formno\":\"WJ" + tag + "\",\"fee\":\"12.50\"}" }, row);
         }
 

@@ -1,6 +1,7 @@
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using Platform.Common;
 using Platform.Data;
 using Platform.Global;
@@ -27,6 +28,12 @@ namespace Enterprise.Tests
         public static void Sql(string sql, params SqlParameter[] paras)
         {
             Assert.True(DBControler.Default.ExecuteCommand(PlatformConfigs.Default.DbMain, sql, paras), sql);
+        }
+
+        /// <summary>The values of the one row the query returns.</summary>
+        public static object[] Row(string sql, params SqlParameter[] paras)
+        {
+            return DBControler.Default.GetDataTableBySQL(PlatformConfigs.Default.DbMain, sql, paras).Rows.Cast<DataRow>().Single().ItemArray;
         }
     }
 }

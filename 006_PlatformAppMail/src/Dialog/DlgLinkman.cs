@@ -66,7 +66,8 @@ namespace Platform.App.Mail.Dialog
                 MessageBox.Show("请输入联系人。", "提示");
                 return;
             }
-            CMLinkman m = Action == "Edit" && MLinkman != null ? MLinkman : new CMLinkman() { TORVODEXUserName = User.CurrentUser.ID };
+            bool edit = Action == "Edit" && MLinkman != null;
+            CMLinkman m = edit ? MLinkman : new CMLinkman() { TORVODEXUserName = User.CurrentUser.ID };
             m.TORVODEXUserLinkmanName = txbTORVODEXUserLinkmanName.Text.Trim();
             m.Email = txbEmail.Text.Trim();
             m.Mobile = txbMobile.Text.Trim();
@@ -79,7 +80,7 @@ namespace Platform.App.Mail.Dialog
             m.ListOrder = int.TryParse(txbListOrder.Text.Trim(), out order) ? order : 0;
             m.Memo = txbMemo.Text.Trim();
 
-            bool ok = Action == "Edit" && MLinkman != null ? m.DataUpdate() : m.DataInsert();
+            bool ok = edit ? m.DataUpdate() : m.DataInsert();
             if (!ok)
             {
                 MessageBox.Show("保存失败！", "提示");

@@ -77,14 +77,15 @@ namespace Platform.App.Mail.Dialog
         private void ShowItem(CMOutBox m)
         {
             _current = m;
-            txbOutBoxName.Text = m == null ? "" : m.OutBoxName;
-            txbEmail.Text = m == null ? "" : m.Email;
-            txbEmailUserName.Text = m == null ? "" : m.EmailUserName;
-            txbEmailUserPassword.Text = m == null ? "" : m.EmailUserPassword;
-            txbSMTP.Text = m == null ? "" : m.SMTP;
-            txbPOP3.Text = m == null ? "" : m.POP3;
-            txbListOrder.Text = m == null ? "" : m.ListOrder.ToString();
-            txbMemo.Text = m == null ? "" : m.Memo;
+            CMOutBox v = m ?? new CMOutBox();
+            txbOutBoxName.Text = v.OutBoxName;
+            txbEmail.Text = v.Email;
+            txbEmailUserName.Text = v.EmailUserName;
+            txbEmailUserPassword.Text = v.EmailUserPassword;
+            txbSMTP.Text = v.SMTP;
+            txbPOP3.Text = v.POP3;
+            txbListOrder.Text = v.ListOrder.ToString();
+            txbMemo.Text = v.Memo;
         }
 
         private void dgv_SelectionChanged(object sender, EventArgs e)
