@@ -72,13 +72,13 @@ namespace Platform.App.Business
             // lbltxbFileNum
             // 
             this.lbltxbFileNum.AutoSize = true;
-            this.lbltxbFileNum.Location = new System.Drawing.Point(-8, 10);
+            this.lbltxbFileNum.Location = new System.Drawing.Point(2, 10);
             this.lbltxbFileNum.Name = "lbltxbFileNum";
             this.lbltxbFileNum.Text = "报价单号";
             // 
             // txbFileNum
             // 
-            this.txbFileNum.Location = new System.Drawing.Point(70, 6);
+            this.txbFileNum.Location = new System.Drawing.Point(80, 6);
             this.txbFileNum.Name = "txbFileNum";
             this.txbFileNum.Size = new System.Drawing.Size(130, 21);
             this.txbFileNum.TabIndex = 0;
@@ -86,13 +86,13 @@ namespace Platform.App.Business
             // lblcmbCompany
             // 
             this.lblcmbCompany.AutoSize = true;
-            this.lblcmbCompany.Location = new System.Drawing.Point(202, 10);
+            this.lblcmbCompany.Location = new System.Drawing.Point(212, 10);
             this.lblcmbCompany.Name = "lblcmbCompany";
             this.lblcmbCompany.Text = "客户单位";
             // 
             // cmbCompany
             // 
-            this.cmbCompany.Location = new System.Drawing.Point(280, 6);
+            this.cmbCompany.Location = new System.Drawing.Point(290, 6);
             this.cmbCompany.Name = "cmbCompany";
             this.cmbCompany.Size = new System.Drawing.Size(340, 21);
             this.cmbCompany.TabIndex = 1;
@@ -101,13 +101,13 @@ namespace Platform.App.Business
             // lbltxbCardNum
             // 
             this.lbltxbCardNum.AutoSize = true;
-            this.lbltxbCardNum.Location = new System.Drawing.Point(622, 10);
+            this.lbltxbCardNum.Location = new System.Drawing.Point(632, 10);
             this.lbltxbCardNum.Name = "lbltxbCardNum";
             this.lbltxbCardNum.Text = "代码";
             // 
             // txbCardNum
             // 
-            this.txbCardNum.Location = new System.Drawing.Point(700, 6);
+            this.txbCardNum.Location = new System.Drawing.Point(710, 6);
             this.txbCardNum.Name = "txbCardNum";
             this.txbCardNum.Size = new System.Drawing.Size(120, 21);
             this.txbCardNum.TabIndex = 2;
@@ -115,13 +115,13 @@ namespace Platform.App.Business
             // lbltxbDepartment
             // 
             this.lbltxbDepartment.AutoSize = true;
-            this.lbltxbDepartment.Location = new System.Drawing.Point(-8, 36);
+            this.lbltxbDepartment.Location = new System.Drawing.Point(2, 36);
             this.lbltxbDepartment.Name = "lbltxbDepartment";
             this.lbltxbDepartment.Text = "部门";
             // 
             // txbDepartment
             // 
-            this.txbDepartment.Location = new System.Drawing.Point(70, 32);
+            this.txbDepartment.Location = new System.Drawing.Point(80, 32);
             this.txbDepartment.Name = "txbDepartment";
             this.txbDepartment.Size = new System.Drawing.Size(130, 21);
             this.txbDepartment.TabIndex = 3;
@@ -129,13 +129,13 @@ namespace Platform.App.Business
             // lbltxbLinkMan
             // 
             this.lbltxbLinkMan.AutoSize = true;
-            this.lbltxbLinkMan.Location = new System.Drawing.Point(202, 36);
+            this.lbltxbLinkMan.Location = new System.Drawing.Point(212, 36);
             this.lbltxbLinkMan.Name = "lbltxbLinkMan";
             this.lbltxbLinkMan.Text = "联系人";
             // 
             // txbLinkMan
             // 
-            this.txbLinkMan.Location = new System.Drawing.Point(280, 32);
+            this.txbLinkMan.Location = new System.Drawing.Point(290, 32);
             this.txbLinkMan.Name = "txbLinkMan";
             this.txbLinkMan.Size = new System.Drawing.Size(130, 21);
             this.txbLinkMan.TabIndex = 4;
@@ -143,13 +143,13 @@ namespace Platform.App.Business
             // lbltxbTel
             // 
             this.lbltxbTel.AutoSize = true;
-            this.lbltxbTel.Location = new System.Drawing.Point(412, 36);
+            this.lbltxbTel.Location = new System.Drawing.Point(422, 36);
             this.lbltxbTel.Name = "lbltxbTel";
             this.lbltxbTel.Text = "联系电话";
             // 
             // txbTel
             // 
-            this.txbTel.Location = new System.Drawing.Point(490, 32);
+            this.txbTel.Location = new System.Drawing.Point(500, 32);
             this.txbTel.Name = "txbTel";
             this.txbTel.Size = new System.Drawing.Size(130, 21);
             this.txbTel.TabIndex = 5;
@@ -157,13 +157,13 @@ namespace Platform.App.Business
             // lbltxbMobile
             // 
             this.lbltxbMobile.AutoSize = true;
-            this.lbltxbMobile.Location = new System.Drawing.Point(622, 36);
+            this.lbltxbMobile.Location = new System.Drawing.Point(632, 36);
             this.lbltxbMobile.Name = "lbltxbMobile";
             this.lbltxbMobile.Text = "手机号码";
             // 
             // txbMobile
             // 
-            this.txbMobile.Location = new System.Drawing.Point(700, 32);
+            this.txbMobile.Location = new System.Drawing.Point(710, 32);
             this.txbMobile.Name = "txbMobile";
             this.txbMobile.Size = new System.Drawing.Size(120, 21);
             this.txbMobile.TabIndex = 6;
@@ -171,13 +171,13 @@ namespace Platform.App.Business
             // lbltxbFax
             // 
             this.lbltxbFax.AutoSize = true;
-            this.lbltxbFax.Location = new System.Drawing.Point(-8, 62);
+            this.lbltxbFax.Location = new System.Drawing.Point(2, 62);
             this.lbltxbFax.Name = "lbltxbFax";
             this.lbltxbFax.Text = "传真号码";
             // 
             // txbFax
             // 
-            this.txbFax.Location = new System.Drawing.Point(70, 58);
+            this.txbFax.Location = new System.Drawing.Point(80, 58);
             this.txbFax.Name = "txbFax";
             this.txbFax.Size = new System.Drawing.Size(130, 21);
             this.txbFax.TabIndex = 7;
@@ -185,13 +185,13 @@ namespace Platform.App.Business
             // lbltxbEmail
             // 
             this.lbltxbEmail.AutoSize = true;
-            this.lbltxbEmail.Location = new System.Drawing.Point(202, 62);
+            this.lbltxbEmail.Location = new System.Drawing.Point(212, 62);
             this.lbltxbEmail.Name = "lbltxbEmail";
             this.lbltxbEmail.Text = "E-mail";
             // 
             // txbEmail
             // 
-            this.txbEmail.Location = new System.Drawing.Point(280, 58);
+            this.txbEmail.Location = new System.Drawing.Point(290, 58);
             this.txbEmail.Name = "txbEmail";
             this.txbEmail.Size = new System.Drawing.Size(130, 21);
             this.txbEmail.TabIndex = 8;
@@ -199,13 +199,13 @@ namespace Platform.App.Business
             // lbltxbZip
             // 
             this.lbltxbZip.AutoSize = true;
-            this.lbltxbZip.Location = new System.Drawing.Point(412, 62);
+            this.lbltxbZip.Location = new System.Drawing.Point(422, 62);
             this.lbltxbZip.Name = "lbltxbZip";
             this.lbltxbZip.Text = "邮政编码";
             // 
             // txbZip
             // 
-            this.txbZip.Location = new System.Drawing.Point(490, 58);
+            this.txbZip.Location = new System.Drawing.Point(500, 58);
             this.txbZip.Name = "txbZip";
             this.txbZip.Size = new System.Drawing.Size(130, 21);
             this.txbZip.TabIndex = 9;
@@ -213,13 +213,13 @@ namespace Platform.App.Business
             // lbltxbKey1
             // 
             this.lbltxbKey1.AutoSize = true;
-            this.lbltxbKey1.Location = new System.Drawing.Point(622, 62);
+            this.lbltxbKey1.Location = new System.Drawing.Point(632, 62);
             this.lbltxbKey1.Name = "lbltxbKey1";
             this.lbltxbKey1.Text = "关键字";
             // 
             // txbKey1
             // 
-            this.txbKey1.Location = new System.Drawing.Point(700, 58);
+            this.txbKey1.Location = new System.Drawing.Point(710, 58);
             this.txbKey1.Name = "txbKey1";
             this.txbKey1.Size = new System.Drawing.Size(120, 21);
             this.txbKey1.TabIndex = 10;
@@ -227,13 +227,13 @@ namespace Platform.App.Business
             // lbltxbAddress
             // 
             this.lbltxbAddress.AutoSize = true;
-            this.lbltxbAddress.Location = new System.Drawing.Point(-8, 88);
+            this.lbltxbAddress.Location = new System.Drawing.Point(2, 88);
             this.lbltxbAddress.Name = "lbltxbAddress";
             this.lbltxbAddress.Text = "联系地址";
             // 
             // txbAddress
             // 
-            this.txbAddress.Location = new System.Drawing.Point(70, 84);
+            this.txbAddress.Location = new System.Drawing.Point(80, 84);
             this.txbAddress.Name = "txbAddress";
             this.txbAddress.Size = new System.Drawing.Size(340, 21);
             this.txbAddress.TabIndex = 11;
@@ -241,13 +241,13 @@ namespace Platform.App.Business
             // lbldtpConTime
             // 
             this.lbldtpConTime.AutoSize = true;
-            this.lbldtpConTime.Location = new System.Drawing.Point(412, 88);
+            this.lbldtpConTime.Location = new System.Drawing.Point(422, 88);
             this.lbldtpConTime.Name = "lbldtpConTime";
             this.lbldtpConTime.Text = "报价日期";
             // 
             // dtpConTime
             // 
-            this.dtpConTime.Location = new System.Drawing.Point(490, 84);
+            this.dtpConTime.Location = new System.Drawing.Point(500, 84);
             this.dtpConTime.Name = "dtpConTime";
             this.dtpConTime.Size = new System.Drawing.Size(130, 21);
             this.dtpConTime.TabIndex = 12;
@@ -255,13 +255,13 @@ namespace Platform.App.Business
             // lbldtpLife
             // 
             this.lbldtpLife.AutoSize = true;
-            this.lbldtpLife.Location = new System.Drawing.Point(622, 88);
+            this.lbldtpLife.Location = new System.Drawing.Point(632, 88);
             this.lbldtpLife.Name = "lbldtpLife";
             this.lbldtpLife.Text = "有效期至";
             // 
             // dtpLife
             // 
-            this.dtpLife.Location = new System.Drawing.Point(700, 84);
+            this.dtpLife.Location = new System.Drawing.Point(710, 84);
             this.dtpLife.Name = "dtpLife";
             this.dtpLife.Size = new System.Drawing.Size(120, 21);
             this.dtpLife.TabIndex = 13;
@@ -269,13 +269,13 @@ namespace Platform.App.Business
             // lblnudDiscount
             // 
             this.lblnudDiscount.AutoSize = true;
-            this.lblnudDiscount.Location = new System.Drawing.Point(-8, 114);
+            this.lblnudDiscount.Location = new System.Drawing.Point(2, 114);
             this.lblnudDiscount.Name = "lblnudDiscount";
             this.lblnudDiscount.Text = "折扣(%)";
             // 
             // nudDiscount
             // 
-            this.nudDiscount.Location = new System.Drawing.Point(70, 110);
+            this.nudDiscount.Location = new System.Drawing.Point(80, 110);
             this.nudDiscount.Name = "nudDiscount";
             this.nudDiscount.Size = new System.Drawing.Size(130, 21);
             this.nudDiscount.TabIndex = 14;
@@ -284,13 +284,13 @@ namespace Platform.App.Business
             // lbltxbReporter
             // 
             this.lbltxbReporter.AutoSize = true;
-            this.lbltxbReporter.Location = new System.Drawing.Point(202, 114);
+            this.lbltxbReporter.Location = new System.Drawing.Point(212, 114);
             this.lbltxbReporter.Name = "lbltxbReporter";
             this.lbltxbReporter.Text = "报价人";
             // 
             // txbReporter
             // 
-            this.txbReporter.Location = new System.Drawing.Point(280, 110);
+            this.txbReporter.Location = new System.Drawing.Point(290, 110);
             this.txbReporter.Name = "txbReporter";
             this.txbReporter.Size = new System.Drawing.Size(130, 21);
             this.txbReporter.TabIndex = 15;
@@ -298,20 +298,20 @@ namespace Platform.App.Business
             // lbltxbBusinessUser
             // 
             this.lbltxbBusinessUser.AutoSize = true;
-            this.lbltxbBusinessUser.Location = new System.Drawing.Point(412, 114);
+            this.lbltxbBusinessUser.Location = new System.Drawing.Point(422, 114);
             this.lbltxbBusinessUser.Name = "lbltxbBusinessUser";
             this.lbltxbBusinessUser.Text = "业务员";
             // 
             // txbBusinessUser
             // 
-            this.txbBusinessUser.Location = new System.Drawing.Point(490, 110);
+            this.txbBusinessUser.Location = new System.Drawing.Point(500, 110);
             this.txbBusinessUser.Name = "txbBusinessUser";
             this.txbBusinessUser.Size = new System.Drawing.Size(130, 21);
             this.txbBusinessUser.TabIndex = 16;
             // 
             // chkIsAgree
             // 
-            this.chkIsAgree.Location = new System.Drawing.Point(700, 110);
+            this.chkIsAgree.Location = new System.Drawing.Point(710, 110);
             this.chkIsAgree.Name = "chkIsAgree";
             this.chkIsAgree.Size = new System.Drawing.Size(120, 21);
             this.chkIsAgree.Text = "客户同意";
@@ -320,13 +320,13 @@ namespace Platform.App.Business
             // lbltxbDescriptions
             // 
             this.lbltxbDescriptions.AutoSize = true;
-            this.lbltxbDescriptions.Location = new System.Drawing.Point(-8, 140);
+            this.lbltxbDescriptions.Location = new System.Drawing.Point(2, 140);
             this.lbltxbDescriptions.Name = "lbltxbDescriptions";
             this.lbltxbDescriptions.Text = "说明";
             // 
             // txbDescriptions
             // 
-            this.txbDescriptions.Location = new System.Drawing.Point(70, 136);
+            this.txbDescriptions.Location = new System.Drawing.Point(80, 136);
             this.txbDescriptions.Name = "txbDescriptions";
             this.txbDescriptions.Size = new System.Drawing.Size(340, 21);
             this.txbDescriptions.TabIndex = 18;
@@ -334,13 +334,13 @@ namespace Platform.App.Business
             // lbltxbRemarks
             // 
             this.lbltxbRemarks.AutoSize = true;
-            this.lbltxbRemarks.Location = new System.Drawing.Point(412, 140);
+            this.lbltxbRemarks.Location = new System.Drawing.Point(422, 140);
             this.lbltxbRemarks.Name = "lbltxbRemarks";
             this.lbltxbRemarks.Text = "备注";
             // 
             // txbRemarks
             // 
-            this.txbRemarks.Location = new System.Drawing.Point(490, 136);
+            this.txbRemarks.Location = new System.Drawing.Point(500, 136);
             this.txbRemarks.Name = "txbRemarks";
             this.txbRemarks.Size = new System.Drawing.Size(330, 44);
             this.txbRemarks.TabIndex = 19;
