@@ -504,8 +504,8 @@ namespace Enterprise.Tests
         private string NewCert(string formNo)
         {
             string certNo = "C" + tag;
-            Sql("INSERT INTO TCertDetail (CertNo, FormNo, FormItemNo, Name, Model, CertCompanyName, [Group], Step, FinishDate, Fee_Price, Fee_Maintain, Fee_Other, Fee_Memo) " +
-                "VALUES (@c, @f, 1, N'压力表1', 'Y-1', @n, 'A1', 3, @d, 120, 0, 5, '')",
+            Sql("INSERT INTO TCertDetail (CertNo, CertType, FormNo, FormItemNo, Name, Model, ProductNo, CertCompanyName, [Group], Step, FinishDate, Fee_Price, Fee_Maintain, Fee_Other, Fee_Memo) " +
+                "VALUES (@c, N'校准证书', @f, 1, N'压力表1', 'Y-1', 'P1', @n, 'A1', 3, @d, 120, 0, 5, '')",
                 new SqlParameter("@c", certNo), new SqlParameter("@f", formNo), new SqlParameter("@n", "华南仪表" + tag), new SqlParameter("@d", DateTime.Now));
             return certNo;
         }
@@ -686,6 +686,54 @@ namespace Enterprise.Tests
             });
             Assert.Equal(2, previews.Count);
             Assert.All(previews, p => Assert.Contains("共 1 页", p));
+        }
+
+        [Fact]
+        public void AReportChangeFindsTheReportByNumberIsSavedAsAnOrderLineAndOpensTheReport()
+        {
+            string no = NewOrder("M", 1, "已出仓").FormNo;
+            string certNo = NewCert(no);
+            FrmModifyCert win = Open(new FrmModifyCert());
+            Run(() => Click(win, "tsbNew"), onDialog: f =>
+            {
+                F<ToolStripTextBox>(f, "txtCertNo").Text = certNo;
+                Click(f, "tlsBtnSearch");
+                DataGridView found = F<DataGridView>(f, "dgvMain");
+                Invoke(f, "dgvMain_CellContentClick", found, new DataGridViewCellEventArgs(found.Columns["cSelect"].Index, 0));
+            });
+            CCertModifyInfo item = (CCertModifyInfo)F<PropertyGrid>(win, "pgItem").SelectedObject;
+            Assert.Equal(no, item.OldFormNo);
+            Assert.StartsWith("GS" + DateTime.Now.ToString("yyMM"), item.FormNo);
+            formNos.Add(item.FormNo);
+
+            // A change needs its reason.
+            Run(() => Click(win, "tsbSave"));
+            Assert.Equal("请填写修改原因。", messages.Last());
+            item.Reason = "委托单位名称有误";
+            item.IsClient = true;
+            Run(() => Click(win, "tsbSave"));
+            Assert.Equal("保存成功！", messages.Last());
+            Assert.Equal(certNo, CCertModifyInfo.GetCertModifyInfoByFormNo(item.FormNo, item.ItemNo).OldCertNo);
+            TApparatus line = TApparatus.GetItem(item.FormNo, item.ItemNo);
+            Assert.Equal("压力表1 在检", line.Name + " " + line.State);
+            F<TextBox>(win, "txbFormNo").Text = item.FormNo;
+            Click(win, "btnQuery");
+            Assert.Equal(1, F<DataGridView>(win, "dgvList").Rows.Count);
+
+            // The old report opens once it is signed.
+            Run(() => Click(win, "tsbOpenCert"));
+            Assert.Equal(certNo + "尚未完成签名", messages.Last());
+            Sql("UPDATE TCertDetail SET Step = 4 WHERE CertNo = @c", new SqlParameter("@c", certNo));
+            int id = Convert.ToInt32(Scalar("SELECT ID FROM TCertDetail WHERE CertNo = @c", new SqlParameter("@c", certNo)));
+            byte[] pdf = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4\n1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj 2 0 obj<</Type/Pages/Kids[3 0 R]/Count 1>>endobj 3 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 200 200]>>endobj\ntrailer<</Root 1 0 R>>\n%%EOF");
+            Sql("DELETE FROM TCertPDF WHERE BaseID = @id", new SqlParameter("@id", id));
+            Assert.True(new Platform.LinQData.DBCertData.TCertPDF { BaseID = id, FName = "admin", CertFile = new System.Data.Linq.Binary(pdf) }.DataInsert());
+            string opened = null;
+            messages.Clear();
+            Run(() => Click(win, "tsbOpenCert"), onDialog: f => opened = f.Text);
+            Sql("DELETE FROM TCertPDF WHERE BaseID = @id", new SqlParameter("@id", id));
+            Assert.Equal("报告：" + certNo, opened);
+            Assert.Empty(messages);
         }
     }
 }

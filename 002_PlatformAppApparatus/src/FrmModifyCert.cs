@@ -109,11 +109,11 @@ namespace Platform.App.Apparatus
             appa.New();
             appa.FormNo = item.FormNo;
             appa.ItemNo = item.ItemNo;
-            appa.Name = item.Name;
-            appa.Model = item.Type;
-            appa.ProductNo = item.SN;
+            appa.Name = item.Name ?? "";
+            appa.Model = item.Type ?? "";
+            appa.ProductNo = item.SN ?? "";
             appa.Quantity = item.Quantity;
-            appa.Group = item.TeamCode;
+            appa.Group = item.TeamCode ?? "";
             appa.State = "在检";
             appa.AppaLocation = "实验室";
             appa.Memo = "原报告 " + item.OldCertNo;
