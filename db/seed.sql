@@ -526,4 +526,11 @@ INSERT INTO [dbo].[TDataGridViewSetting] ([FQueryName], [FSettingName], [FDataTy
     (N'发票导入', '', 'Decimal', 'TotalTaxMoney', N'价税合计', 6, 1, 90),
     (N'发票导入', '', 'String', 'Memo', N'备注', 7, 1, 150),
     (N'发票导入', '', 'String', '_NameOfInput', N'导入人', 8, 1, 80)
+-- the eCQS catalogue the classification offers (ClassName "目录-分类")
+INSERT INTO [dbo].[T_ECQS_Catalog] ([Code], [CatalogName], [ClassName]) VALUES
+    ('101001', N'长度', N'长度-卡尺'),
+    ('101002', N'长度', N'长度-千分尺'),
+    ('201001', N'热学', N'热学-温度计'),
+    ('301001', N'力学', N'力学-压力表'),
+    ('302001', N'力学', N'力学-电子天平')
 GO
