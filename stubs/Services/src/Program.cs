@@ -1,7 +1,8 @@
 // Stands in for the host of the certificate services: serves CertService at the one address that all three of
 // 020's proxies use (Settings.MergeCertServiceURL, http://127.0.0.1:18081/MergeCertService), one BasicHttpBinding
 // endpoint per contract, and the eCQS web services (EcqsService) at /eCQS/DataUpload and /eCQS/Business on the same
-// host and port, until the process is stopped. Command line: [url | port].
+// host and port, and 002's storage-notice service (StorageService, net.tcp, $STORAGE_URL), until the process is stopped.
+// Command line: [url | port].
 using System;
 using System.ServiceModel;
 using System.Text;
