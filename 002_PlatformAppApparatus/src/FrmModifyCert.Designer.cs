@@ -83,6 +83,7 @@ namespace Platform.App.Apparatus
             // 
             // txbNewFormNo
             // 
+            this.txbNewFormNo.Size = new System.Drawing.Size(110, 25);
             this.txbNewFormNo.Name = "txbNewFormNo";
             // 
             // tsbSave

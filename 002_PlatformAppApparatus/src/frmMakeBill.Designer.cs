@@ -108,6 +108,7 @@ namespace Platform.App.Apparatus
             // 
             // txbAddFormNo
             // 
+            this.txbAddFormNo.Size = new System.Drawing.Size(120, 25);
             this.txbAddFormNo.Name = "txbAddFormNo";
             // 
             // tsbAddForm
