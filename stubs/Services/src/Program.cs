@@ -1,7 +1,8 @@
 // Stands in for the host of the certificate services: serves CertService at the one address that all three of
 // 020's proxies use (Settings.MergeCertServiceURL, http://127.0.0.1:18081/MergeCertService), one BasicHttpBinding
 // endpoint per contract, the eCQS web services (EcqsService) at /eCQS/DataUpload and /eCQS/Business and the OA
-// sign-in service (AuthService) at /AuthService on the same host and port, until the process is stopped.
+// sign-in service (AuthService) at /AuthService on the same host and port, and 002's storage-notice service
+// (StorageService, net.tcp, $STORAGE_URL), until the process is stopped.
 // Command line: [url | port].
 using System;
 using System.ServiceModel;
@@ -28,7 +29,6 @@ namespace Platform.Services.StandIn
             host.AddServiceEndpoint(typeof(ICertMergePrintService), binding, address);
             host.AddServiceEndpoint(typeof(ICertRecordApprove), binding, address);
             host.Open();
-            StorageService.Open(Environment.GetEnvironmentVariable("STORAGE_URL"));
             ServiceHost auth = new ServiceHost(new AuthService());
             auth.AddServiceEndpoint(typeof(IAuthService), binding, new Uri(address, "AuthService"));
             auth.Open();
@@ -36,6 +36,7 @@ namespace Platform.Services.StandIn
             ecqs.AddServiceEndpoint(typeof(IEcqsDataUpload), binding, new Uri(address, "/eCQS/DataUpload"));
             ecqs.AddServiceEndpoint(typeof(IEcqsBusiness), binding, new Uri(address, "/eCQS/Business"));
             ecqs.Open();
+            StorageService.Open(Environment.GetEnvironmentVariable("STORAGE_URL"));
             Console.WriteLine("Certificate services stand-in listening on " + address);
             Thread.Sleep(Timeout.Infinite);
         }
