@@ -51,7 +51,8 @@ namespace Platform.App.PublicSettings
             {
                 foreach (EDMUserSign s in Sign.GetSigns(UserID))
                 {
-                    Image img = null;
+                    // 表格的图片列不接受空值：没有或不是图片时为空白图
+                    Image img = new Bitmap(1, 1);
                     try
                     {
                         if (s.Sign != null)

@@ -56,7 +56,7 @@ namespace Platform.App.GlobalSettings
             using (dcPublicDataContext dc = dcPublicDataContext.GetContext())
             {
                 foreach (SoftIcon i in dc.SoftIcon.Where(p => typeID == "" || p.TypeID == typeID).OrderBy(p => p.ListOrder))
-                    t.Rows.Add(i.ID, i.IconEnName, i.IconName, i.ListOrder, i.Icon == null ? null : SoftIcon.GetImage(i.Icon));
+                    t.Rows.Add(i.ID, i.IconEnName, i.IconName, i.ListOrder, ToImage(i.Icon));
             }
             dgvList.DataSource = t;
         }
@@ -73,7 +73,23 @@ namespace Platform.App.GlobalSettings
             numOrder.Value = i.ListOrder;
             cmbType.SelectedValue = i.TypeID ?? "";
             _icon = i.Icon == null ? null : i.Icon.ToArray();
-            picIcon.Image = i.Icon == null ? null : SoftIcon.GetImage(i.Icon);
+            picIcon.Image = ToImage(i.Icon);
+        }
+
+        /// <summary>
+        /// 图标的图片；没有或不是图片时为空白图（表格的图片列不接受空值）
+        /// </summary>
+        private static Image ToImage(System.Data.Linq.Binary icon)
+        {
+            try
+            {
+                if (icon != null)
+                    return SoftIcon.GetImage(icon);
+            }
+            catch (Exception)
+            {
+            }
+            return new Bitmap(1, 1);
         }
 
         /// <summary>
