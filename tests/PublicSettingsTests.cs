@@ -378,6 +378,14 @@ namespace Enterprise.Tests
             Set(icons, "txtName", "保存");
             Click(icons, "tsbSave");
 
+            Set(icons, "txtTypeID", "T" + tag);
+            Set(icons, "txtTypeName", "按钮");
+            Click(icons, "tsbSaveType");
+            Assert.Equal("按钮", Platform.LinQData.PublicData.IconType.GetIconType("T" + tag).TypeName);
+            Assert.Equal("T" + tag, C<ToolStripComboBox>(icons, "tscType").ComboBox.SelectedValue);
+            Answering(() => Click(icons, "tsbDeleteType"));
+            Assert.Null(Platform.LinQData.PublicData.IconType.GetIconType("T" + tag));
+
             FrmResourceQualitySystemFTP ftp = Open<FrmResourceQualitySystemFTP>();
             Assert.Equal(Convert.ToInt32(Scalar("SELECT COUNT(*) FROM TFTPInfo")), C<DataGridView>(ftp, "dgvList").Rows.Count);
         }

@@ -37,6 +37,8 @@ namespace Platform.App.GlobalSettings
             this.tsbSave = new System.Windows.Forms.ToolStripButton();
             this.tsbDelete = new System.Windows.Forms.ToolStripButton();
             this.tsbRefresh = new System.Windows.Forms.ToolStripButton();
+            this.tsbSaveType = new System.Windows.Forms.ToolStripButton();
+            this.tsbDeleteType = new System.Windows.Forms.ToolStripButton();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.dgvList = new System.Windows.Forms.DataGridView();
             this.colID = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -53,6 +55,10 @@ namespace Platform.App.GlobalSettings
             this.numOrder = new System.Windows.Forms.NumericUpDown();
             this.lblType = new System.Windows.Forms.Label();
             this.cmbType = new System.Windows.Forms.ComboBox();
+            this.lblTypeID = new System.Windows.Forms.Label();
+            this.txtTypeID = new System.Windows.Forms.TextBox();
+            this.lblTypeName = new System.Windows.Forms.Label();
+            this.txtTypeName = new System.Windows.Forms.TextBox();
             this.grpBottom = new System.Windows.Forms.GroupBox();
             this.picIcon = new System.Windows.Forms.PictureBox();
             this.toolStrip1.SuspendLayout();
@@ -75,7 +81,9 @@ namespace Platform.App.GlobalSettings
             this.tsbImage,
             this.tsbSave,
             this.tsbDelete,
-            this.tsbRefresh});
+            this.tsbRefresh,
+            this.tsbSaveType,
+            this.tsbDeleteType});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(984, 29);
@@ -127,6 +135,20 @@ namespace Platform.App.GlobalSettings
             this.tsbRefresh.Name = "tsbRefresh";
             this.tsbRefresh.Text = "刷新";
             this.tsbRefresh.Click += new System.EventHandler(this.tsbRefresh_Click);
+            // 
+            // tsbSaveType
+            // 
+            this.tsbSaveType.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.tsbSaveType.Name = "tsbSaveType";
+            this.tsbSaveType.Text = "保存类型";
+            this.tsbSaveType.Click += new System.EventHandler(this.tsbSaveType_Click);
+            // 
+            // tsbDeleteType
+            // 
+            this.tsbDeleteType.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.tsbDeleteType.Name = "tsbDeleteType";
+            this.tsbDeleteType.Text = "删除类型";
+            this.tsbDeleteType.Click += new System.EventHandler(this.tsbDeleteType_Click);
             // 
             // splitContainer1
             // 
@@ -207,9 +229,13 @@ namespace Platform.App.GlobalSettings
             this.grpEdit.Controls.Add(this.numOrder);
             this.grpEdit.Controls.Add(this.lblType);
             this.grpEdit.Controls.Add(this.cmbType);
+            this.grpEdit.Controls.Add(this.lblTypeID);
+            this.grpEdit.Controls.Add(this.txtTypeID);
+            this.grpEdit.Controls.Add(this.lblTypeName);
+            this.grpEdit.Controls.Add(this.txtTypeName);
             this.grpEdit.Dock = System.Windows.Forms.DockStyle.Top;
             this.grpEdit.Name = "grpEdit";
-            this.grpEdit.Size = new System.Drawing.Size(500, 166);
+            this.grpEdit.Size = new System.Drawing.Size(500, 234);
             this.grpEdit.TabIndex = 0;
             this.grpEdit.TabStop = false;
             this.grpEdit.Text = "编辑";
@@ -272,6 +298,34 @@ namespace Platform.App.GlobalSettings
             this.cmbType.TabIndex = 4;
             this.cmbType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
+            // lblTypeID
+            // 
+            this.lblTypeID.AutoSize = true;
+            this.lblTypeID.Location = new System.Drawing.Point(12, 166);
+            this.lblTypeID.Name = "lblTypeID";
+            this.lblTypeID.Text = "类型编号";
+            // 
+            // txtTypeID
+            // 
+            this.txtTypeID.Location = new System.Drawing.Point(110, 162);
+            this.txtTypeID.Name = "txtTypeID";
+            this.txtTypeID.Size = new System.Drawing.Size(240, 26);
+            this.txtTypeID.TabIndex = 5;
+            // 
+            // lblTypeName
+            // 
+            this.lblTypeName.AutoSize = true;
+            this.lblTypeName.Location = new System.Drawing.Point(12, 200);
+            this.lblTypeName.Name = "lblTypeName";
+            this.lblTypeName.Text = "类型名称";
+            // 
+            // txtTypeName
+            // 
+            this.txtTypeName.Location = new System.Drawing.Point(110, 196);
+            this.txtTypeName.Name = "txtTypeName";
+            this.txtTypeName.Size = new System.Drawing.Size(240, 26);
+            this.txtTypeName.TabIndex = 6;
+            // 
             // grpBottom
             // 
             this.grpBottom.Controls.Add(this.picIcon);
@@ -324,6 +378,8 @@ namespace Platform.App.GlobalSettings
         private System.Windows.Forms.ToolStripButton tsbSave;
         private System.Windows.Forms.ToolStripButton tsbDelete;
         private System.Windows.Forms.ToolStripButton tsbRefresh;
+        private System.Windows.Forms.ToolStripButton tsbSaveType;
+        private System.Windows.Forms.ToolStripButton tsbDeleteType;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.DataGridView dgvList;
         private System.Windows.Forms.DataGridViewTextBoxColumn colID;
@@ -340,6 +396,10 @@ namespace Platform.App.GlobalSettings
         private System.Windows.Forms.NumericUpDown numOrder;
         private System.Windows.Forms.Label lblType;
         private System.Windows.Forms.ComboBox cmbType;
+        private System.Windows.Forms.Label lblTypeID;
+        private System.Windows.Forms.TextBox txtTypeID;
+        private System.Windows.Forms.Label lblTypeName;
+        private System.Windows.Forms.TextBox txtTypeName;
         private System.Windows.Forms.GroupBox grpBottom;
         private System.Windows.Forms.PictureBox picIcon;
     }

@@ -26,21 +26,33 @@ namespace Platform.App.GlobalSettings
 
         private void FIconManager_Load(object sender, EventArgs e)
         {
+            LoadTypes(null);
+        }
+
+        /// <summary>
+        /// 图标类型：编辑框的类型下拉和筛选框（筛选框首项“全部”列出所有图标，包括没有类型的）
+        /// </summary>
+        private void LoadTypes(string selectTypeID)
+        {
             List<IconType> types;
             using (dcPublicDataContext dc = dcPublicDataContext.GetContext())
                 types = dc.IconType.OrderBy(p => p.ListOrder).ToList();
             cmbType.DisplayMember = "TypeName";
             cmbType.ValueMember = "TypeID";
             cmbType.DataSource = new List<IconType>(types);
-            // “全部”列出所有图标，包括没有类型的
             types.Insert(0, new IconType { TypeID = "", TypeName = "全部" });
             tscType.ComboBox.DisplayMember = "TypeName";
             tscType.ComboBox.ValueMember = "TypeID";
             tscType.ComboBox.DataSource = types;
+            if (selectTypeID != null)
+                tscType.ComboBox.SelectedValue = selectTypeID;
         }
 
         private void tscType_SelectedIndexChanged(object sender, EventArgs e)
         {
+            IconType t = tscType.ComboBox.SelectedItem as IconType;
+            txtTypeID.Text = t == null ? "" : t.TypeID;
+            txtTypeName.Text = t == null || t.TypeID == "" ? "" : t.TypeName;
             LoadData();
         }
 
@@ -173,6 +185,41 @@ namespace Platform.App.GlobalSettings
         private void tsbRefresh_Click(object sender, EventArgs e)
         {
             LoadData();
+        }
+
+        private void tsbSaveType_Click(object sender, EventArgs e)
+        {
+            string id = txtTypeID.Text.Trim();
+            if (id == "" || txtTypeName.Text.Trim() == "")
+            {
+                MsgBox.Info("请输入类型编号和名称。", Text);
+                return;
+            }
+            IconType t = IconType.GetIconType(id);
+            bool ok;
+            if (t == null)
+                ok = new IconType { TypeID = id, TypeName = txtTypeName.Text.Trim(), ListOrder = IconType.GetMaxListOrder() + 1 }.Insert();
+            else
+            {
+                t.TypeName = txtTypeName.Text.Trim();
+                ok = t.Update();
+            }
+            if (!ok)
+            {
+                MsgBox.Error("保存类型失败。", Text);
+                return;
+            }
+            LoadTypes(id);
+        }
+
+        private void tsbDeleteType_Click(object sender, EventArgs e)
+        {
+            string id = Convert.ToString(tscType.ComboBox.SelectedValue);
+            if (id == "" || !MsgBox.Question("是否删除图标类型 " + txtTypeName.Text + "？（该类型的图标保留）", Text))
+                return;
+            if (!new IconType { TypeID = id }.Delete())
+                MsgBox.Error("删除类型失败。", Text);
+            LoadTypes(null);
         }
     }
 }
