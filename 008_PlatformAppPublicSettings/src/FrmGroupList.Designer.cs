@@ -120,8 +120,6 @@ namespace Platform.App.PublicSettings
             this.colCanSearch,
             this.colCanAdd});
             this.dgvRight.RowHeadersWidth = 24;
-            this.dgvRight.CurrentCellDirtyStateChanged += new System.EventHandler(this.dgvRight_CurrentCellDirtyStateChanged);
-            this.dgvRight.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRight_CellValueChanged);
             // 
             // colMenuName
             // 

@@ -1,8 +1,5 @@
 using System;
-using System.Data;
-using System.Windows.Forms;
 using Platform.App.UserRightManage;
-using Platform.Components;
 using Platform.Users;
 using Platform.Users.DataSet;
 using Platform.Users.Right;
@@ -21,6 +18,7 @@ namespace Platform.App.PublicSettings
         public FrmGroupList()
         {
             InitializeComponent();
+            CGroupRight.SaveOnCheck(dgvRight);
         }
 
         protected override string ItemText { get { return "角色"; } }
@@ -71,19 +69,6 @@ namespace Platform.App.PublicSettings
             CGroupRight.Complete(groupID, softID);
             UserRight.FillDataTableByGIDAndSID(_rights, groupID, softID);
             dgvRight.DataSource = _rights;
-        }
-
-        private void dgvRight_CurrentCellDirtyStateChanged(object sender, EventArgs e)
-        {
-            if (dgvRight.IsCurrentCellDirty)
-                dgvRight.CommitEdit(DataGridViewDataErrorContexts.Commit);
-        }
-
-        private void dgvRight_CellValueChanged(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex < 0) return;
-            if (!CGroupRight.Save((DataRowView)dgvRight.Rows[e.RowIndex].DataBoundItem))
-                MsgBox.Error("保存权限失败。", Text);
         }
     }
 }

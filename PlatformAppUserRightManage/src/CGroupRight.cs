@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Windows.Forms;
+using Platform.Components;
 using Platform.Data;
 using Platform.Users.Right;
 using Platform.Users.Right.DataSet;
@@ -53,6 +55,23 @@ namespace Platform.App.UserRightManage
         public static bool Save(DataRowView row)
         {
             return Save((int)row["RightID"], (bool)row["CanShow"], (bool)row["CanSearch"], (bool)row["CanAdd"]);
+        }
+
+        /// <summary>
+        /// 权限表格：勾选一格即写回该行。
+        /// </summary>
+        public static void SaveOnCheck(DataGridView grid)
+        {
+            grid.CurrentCellDirtyStateChanged += (s, e) =>
+            {
+                if (grid.IsCurrentCellDirty)
+                    grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
+            grid.CellValueChanged += (s, e) =>
+            {
+                if (e.RowIndex >= 0 && !Save((DataRowView)grid.Rows[e.RowIndex].DataBoundItem))
+                    MsgBox.Error("保存权限失败。", grid.FindForm().Text);
+            };
         }
     }
 }

@@ -22,8 +22,7 @@ namespace Platform.App.UserRightManage
         public FrmMenuList()
         {
             InitializeComponent();
-            dgvRight.CurrentCellDirtyStateChanged += dgvRight_CurrentCellDirtyStateChanged;
-            dgvRight.CellValueChanged += dgvRight_CellValueChanged;
+            CGroupRight.SaveOnCheck(dgvRight);
         }
 
         private void FrmMenuList_Load(object sender, EventArgs e)
@@ -76,19 +75,6 @@ namespace Platform.App.UserRightManage
                 CGroupRight.Complete(g["GroupID"].ToString(), SoftID);
             UserRight.FillDataTableByMenuID(_rights, _menuID);
             dgvRight.DataSource = _rights;
-        }
-
-        private void dgvRight_CurrentCellDirtyStateChanged(object sender, EventArgs e)
-        {
-            if (dgvRight.IsCurrentCellDirty)
-                dgvRight.CommitEdit(DataGridViewDataErrorContexts.Commit);
-        }
-
-        private void dgvRight_CellValueChanged(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex < 0) return;
-            if (!CGroupRight.Save((DataRowView)dgvRight.Rows[e.RowIndex].DataBoundItem))
-                MsgBox.Error("保存权限失败。", Text);
         }
 
         private void tsbNew_Click(object sender, EventArgs e)
