@@ -75,6 +75,7 @@ namespace Platform.App.Apparatus
             // 
             // bsAppa
             // 
+            this.bsAppa.DataSource = typeof(Platform.LinQData.ApparatusData.TApparatus);
             // 
             // toolStrip1
             // 

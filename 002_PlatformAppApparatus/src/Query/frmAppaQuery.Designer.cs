@@ -185,6 +185,7 @@ namespace Platform.App.Apparatus.Query
             // 
             // bsTTrack
             // 
+            this.bsTTrack.DataSource = typeof(Platform.LinQData.ApparatusData.TTrack);
             // 
             // cmsForm
             // 
