@@ -2667,6 +2667,60 @@ CREATE TABLE [dbo].[TMAttachment] (
     [Data] image NULL,
     [FileName] varchar(50) NULL
 )
+GO
+-- 017: eCQS catalogue, the remembered name → catalogue matches, one upload log per sample, the uploaded certificates
+CREATE TABLE [dbo].[T_ECQS_Catalog] (
+    [Code] varchar(10) NOT NULL PRIMARY KEY,
+    [CatalogName] nvarchar(50) NULL,
+    [ClassName] nvarchar(100) NULL
+)
+GO
+CREATE TABLE [dbo].[T_ECQS_Test_Catalog] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [AppaName] varchar(300) NOT NULL,
+    [CatalogCode] varchar(10) NULL,
+    [CatalogLevel] int NOT NULL,
+    [CatalogName] nvarchar(50) NULL,
+    [ClassName] nvarchar(100) NULL
+)
+GO
+CREATE TABLE [dbo].[T_ECQS_Upload_Log] (
+    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FromNo] varchar(20) NOT NULL,
+    [ItemNo] int NOT NULL,
+    [CatalogCode] varchar(10) NULL,
+    [CatalogName] nvarchar(50) NULL,
+    [ClassCode] varchar(10) NULL,
+    [ClassName] nvarchar(50) NULL,
+    [UploadCheck] tinyint NOT NULL,
+    [IsUploaded] bit NOT NULL,
+    [UploadTime] datetime NULL,
+    [Uploader] varchar(20) NULL,
+    [AppaID] int NOT NULL,
+    [PurposeName] varchar(50) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[T_eCQS_Cert_Upload_Log] (
+    [CertNo] varchar(20) NOT NULL PRIMARY KEY,
+    [UploadTime] datetime NOT NULL
+)
+GO
+-- each sample with an issued certificate (Step >= 4; FinishDate the latest), with its upload log: UploadCheck 0 not
+-- classified, 100 classified, 44 not to upload; PurposeName the log's, else the order's
+CREATE VIEW [dbo].[V_ECQS] AS
+SELECT a.[ID], a.[FormNo], a.[ItemNo], a.[Name],
+    ISNULL(l.[CatalogCode], '') AS [CatalogCode], ISNULL(l.[CatalogName], '') AS [CatalogName],
+    ISNULL(l.[ClassCode], '') AS [ClassCode], ISNULL(l.[ClassName], '') AS [ClassName],
+    ISNULL(l.[UploadCheck], 0) AS [UploadCheck],
+    CASE WHEN ISNULL(l.[PurposeName], '') = '' THEN f.[PurposeName] ELSE l.[PurposeName] END AS [PurposeName],
+    c.[FinishDate], CASE WHEN l.[IsUploaded] = 1 THEN 1 ELSE 0 END AS [IsUploaded]
+FROM [dbo].[TApparatus] a
+    INNER JOIN [dbo].[TForm] f ON f.[FormNo] = a.[FormNo]
+    INNER JOIN (SELECT [FormNo], [FormItemNo], MAX([FinishDate]) AS [FinishDate] FROM [dbo].[TCertDetail]
+                WHERE [Step] >= 4 GROUP BY [FormNo], [FormItemNo]) c ON c.[FormNo] = a.[FormNo] AND c.[FormItemNo] = a.[ItemNo]
+    LEFT JOIN [dbo].[T_ECQS_Upload_Log] l ON l.[AppaID] = a.[ID]
+GO
+
 -- 009 statistics: DIY queries (TDIYSta), the 收件情况 query procedure, the monthly and per-person statistics of SFSummer
 -- One row per condition of a DIY query: StaName is the 查询 menu item, ProName the procedure it runs (also the item's
 -- right key), ParaName the parameter each condition is sent as, PDataType String/Int32/Decimal/DateTime/Boolean,
@@ -2781,56 +2835,4 @@ CREATE TABLE [dbo].[Holiday] (
     [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Holiday] datetime NOT NULL
 )
-GO
--- 017: eCQS catalogue, the remembered name → catalogue matches, one upload log per sample, the uploaded certificates
-CREATE TABLE [dbo].[T_ECQS_Catalog] (
-    [Code] varchar(10) NOT NULL PRIMARY KEY,
-    [CatalogName] nvarchar(50) NULL,
-    [ClassName] nvarchar(100) NULL
-)
-GO
-CREATE TABLE [dbo].[T_ECQS_Test_Catalog] (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [AppaName] varchar(300) NOT NULL,
-    [CatalogCode] varchar(10) NULL,
-    [CatalogLevel] int NOT NULL,
-    [CatalogName] nvarchar(50) NULL,
-    [ClassName] nvarchar(100) NULL
-)
-GO
-CREATE TABLE [dbo].[T_ECQS_Upload_Log] (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [FromNo] varchar(20) NOT NULL,
-    [ItemNo] int NOT NULL,
-    [CatalogCode] varchar(10) NULL,
-    [CatalogName] nvarchar(50) NULL,
-    [ClassCode] varchar(10) NULL,
-    [ClassName] nvarchar(50) NULL,
-    [UploadCheck] tinyint NOT NULL,
-    [IsUploaded] bit NOT NULL,
-    [UploadTime] datetime NULL,
-    [Uploader] varchar(20) NULL,
-    [AppaID] int NOT NULL,
-    [PurposeName] varchar(50) NOT NULL
-)
-GO
-CREATE TABLE [dbo].[T_eCQS_Cert_Upload_Log] (
-    [CertNo] varchar(20) NOT NULL PRIMARY KEY,
-    [UploadTime] datetime NOT NULL
-)
-GO
--- each sample with an issued certificate (Step >= 4; FinishDate the latest), with its upload log: UploadCheck 0 not
--- classified, 100 classified, 44 not to upload; PurposeName the log's, else the order's
-CREATE VIEW [dbo].[V_ECQS] AS
-SELECT a.[ID], a.[FormNo], a.[ItemNo], a.[Name],
-    ISNULL(l.[CatalogCode], '') AS [CatalogCode], ISNULL(l.[CatalogName], '') AS [CatalogName],
-    ISNULL(l.[ClassCode], '') AS [ClassCode], ISNULL(l.[ClassName], '') AS [ClassName],
-    ISNULL(l.[UploadCheck], 0) AS [UploadCheck],
-    CASE WHEN ISNULL(l.[PurposeName], '') = '' THEN f.[PurposeName] ELSE l.[PurposeName] END AS [PurposeName],
-    c.[FinishDate], CASE WHEN l.[IsUploaded] = 1 THEN 1 ELSE 0 END AS [IsUploaded]
-FROM [dbo].[TApparatus] a
-    INNER JOIN [dbo].[TForm] f ON f.[FormNo] = a.[FormNo]
-    INNER JOIN (SELECT [FormNo], [FormItemNo], MAX([FinishDate]) AS [FinishDate] FROM [dbo].[TCertDetail]
-                WHERE [Step] >= 4 GROUP BY [FormNo], [FormItemNo]) c ON c.[FormNo] = a.[FormNo] AND c.[FormItemNo] = a.[ItemNo]
-    LEFT JOIN [dbo].[T_ECQS_Upload_Log] l ON l.[AppaID] = a.[ID]
 GO

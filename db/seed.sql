@@ -451,6 +451,16 @@ GO
 -- the administrator's sending account on the local SMTP server (scripts/message-servers; the port is in the exe config)
 INSERT INTO [dbo].[TMOutBox] ([TORVODEXUserName], [OutBoxName], [Email], [EmailUserName], [EmailUserPassword], [SMTP], [POP3], [ListOrder], [Memo])
 VALUES ('admin', N'检测所', 'lab@example.com', 'lab', 'lab', '127.0.0.1', '127.0.0.1', 1, N'本机邮件服务器')
+GO
+-- the eCQS catalogue the classification offers (ClassName "目录-分类")
+INSERT INTO [dbo].[T_ECQS_Catalog] ([Code], [CatalogName], [ClassName]) VALUES
+    ('101001', N'长度', N'长度-卡尺'),
+    ('101002', N'长度', N'长度-千分尺'),
+    ('201001', N'热学', N'热学-温度计'),
+    ('301001', N'力学', N'力学-压力表'),
+    ('302001', N'力学', N'力学-电子天平')
+GO
+
 -- 009 statistics: the DIY query 收件情况 (also opened by the order window's 查询 → 收件) and its right rows
 INSERT INTO [dbo].[TDIYSta] ([StaName], [ProName], [ParaName], [PDataType], [FHeardText], [FWidth], [cmbSql]) VALUES
     (N'收件情况', 'proDIYApparatusInfo', 'start', 'DateTime', N'收件日期从', '120', NULL),
@@ -463,33 +473,6 @@ INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [Ca
 SELECT 'sys', [MenuID], 1, 1, 1, 1, 1, 1 FROM [dbo].[MenuList] WHERE [MenuGrade] = 'proDIYApparatusInfo'
 INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [CanAdd], [CanEdit], [CanDelete], [CanPrint])
 SELECT 'user', [MenuID], 1, 1, 1, 0, 0, 0 FROM [dbo].[MenuList] WHERE [MenuGrade] = 'proDIYApparatusInfo'
-GO
-
--- 002 orders and samples: first-start column layout (setting name '') of the sample entry grid 样品录入 (frmForm, and the
--- columns DlgMulModify offers); FormNo and ItemNo are given by the program
-INSERT INTO [dbo].[TDataGridViewSetting] ([FQueryName], [FSettingName], [FDataType], [FColName], [FHeardText], [FListOrder], [FIsVisual], [FWidth]) VALUES
-    (N'样品录入', '', 'String', 'FormNo', N'订单号', 1, 1, 110),
-    (N'样品录入', '', 'Int32', 'ItemNo', N'序号', 2, 1, 50),
-    (N'样品录入', '', 'String', 'Name', N'名称', 3, 1, 160),
-    (N'样品录入', '', 'String', 'Model', N'型号', 4, 1, 120),
-    (N'样品录入', '', 'String', 'ProductNo', N'出厂编号', 5, 1, 110),
-    (N'样品录入', '', 'String', 'Manufacturer', N'制造厂', 6, 1, 120),
-    (N'样品录入', '', 'Int32', 'Quantity', N'数量', 7, 1, 50),
-    (N'样品录入', '', 'String', 'Attachement', N'附件', 8, 1, 120),
-    (N'样品录入', '', 'String', 'TestType', N'检测类型', 9, 1, 70),
-    (N'样品录入', '', 'String', 'Group', N'组别', 10, 1, 80),
-    (N'样品录入', '', 'Decimal', 'Fee_Price', N'检定费', 11, 1, 70),
-    (N'样品录入', '', 'Decimal', 'Fee_Maintain', N'修理费', 12, 1, 70),
-    (N'样品录入', '', 'Decimal', 'Fee_Other', N'其他费', 13, 1, 70),
-    (N'样品录入', '', 'Decimal', 'Fee_Discount', N'折扣', 14, 1, 50),
-    (N'样品录入', '', 'String', 'PayType', N'收费类型', 15, 1, 70),
-    (N'样品录入', '', 'String', 'State', N'状态', 16, 1, 60),
-    (N'样品录入', '', 'DateTime', 'DateReceive', N'收件日期', 17, 1, 140),
-    (N'样品录入', '', 'String', 'Memo', N'备注', 18, 1, 150)
--- SMS (016), mail (021/006) and eCQS upload (017)
--- the administrator's sending account on the local SMTP server (scripts/message-servers; the port is in the exe config)
-INSERT INTO [dbo].[TMOutBox] ([TORVODEXUserName], [OutBoxName], [Email], [EmailUserName], [EmailUserPassword], [SMTP], [POP3], [ListOrder], [Memo])
-VALUES ('admin', N'检测所', 'lab@example.com', 'lab', 'lab', '127.0.0.1', '127.0.0.1', 1, N'本机邮件服务器')
 GO
 
 -- Customers, quotations and charges: first-start column layouts (setting name '') of 客户管理 (企业信息查询,
@@ -530,22 +513,8 @@ INSERT INTO [dbo].[TDataGridViewSetting] ([FQueryName], [FSettingName], [FDataTy
     (N'发票导入', '', 'Decimal', 'TotalTaxMoney', N'价税合计', 6, 1, 90),
     (N'发票导入', '', 'String', 'Memo', N'备注', 7, 1, 150),
     (N'发票导入', '', 'String', '_NameOfInput', N'导入人', 8, 1, 80)
--- Certificates: the preview's print buttons (UCPreview, CheckKey tsbnPrintCertOne), rights as the other keys have
-INSERT INTO [dbo].[MenuList] ([SoftID], [MenuName], [MenuDesc], [MenuGrade]) VALUES ('Certificate', N'打印报告', NULL, 'tsbnPrintCertOne')
-INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [CanAdd], [CanEdit], [CanDelete], [CanPrint])
-SELECT 'sys', [MenuID], 1, 1, 1, 1, 1, 1 FROM [dbo].[MenuList] WHERE [MenuGrade] = 'tsbnPrintCertOne'
-INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [CanAdd], [CanEdit], [CanDelete], [CanPrint])
-SELECT 'user', [MenuID], 1, 1, 1, 0, 0, 0 FROM [dbo].[MenuList] WHERE [MenuGrade] = 'tsbnPrintCertOne'
--- The main program: the OA back end of the unit (FrmLogin asks the OA sign-in stand-in for "http://" + Domain)
-INSERT INTO Databases (CompanyName, Domain) VALUES (N'华南计量测试中心', '127.0.0.1:18081/oa');
 GO
--- the eCQS catalogue the classification offers (ClassName "目录-分类")
-INSERT INTO [dbo].[T_ECQS_Catalog] ([Code], [CatalogName], [ClassName]) VALUES
-    ('101001', N'长度', N'长度-卡尺'),
-    ('101002', N'长度', N'长度-千分尺'),
-    ('201001', N'热学', N'热学-温度计'),
-    ('301001', N'力学', N'力学-压力表'),
-    ('302001', N'力学', N'力学-电子天平')
+
 -- 002 orders and samples: first-start column layout (setting name '') of the sample entry grid 样品录入 (frmForm, and the
 -- columns DlgMulModify offers); FormNo and ItemNo are given by the program
 INSERT INTO [dbo].[TDataGridViewSetting] ([FQueryName], [FSettingName], [FDataType], [FColName], [FHeardText], [FListOrder], [FIsVisual], [FWidth]) VALUES
@@ -567,4 +536,14 @@ INSERT INTO [dbo].[TDataGridViewSetting] ([FQueryName], [FSettingName], [FDataTy
     (N'样品录入', '', 'String', 'State', N'状态', 16, 1, 60),
     (N'样品录入', '', 'DateTime', 'DateReceive', N'收件日期', 17, 1, 140),
     (N'样品录入', '', 'String', 'Memo', N'备注', 18, 1, 150)
+GO
+-- Certificates: the preview's print buttons (UCPreview, CheckKey tsbnPrintCertOne), rights as the other keys have
+INSERT INTO [dbo].[MenuList] ([SoftID], [MenuName], [MenuDesc], [MenuGrade]) VALUES ('Certificate', N'打印报告', NULL, 'tsbnPrintCertOne')
+INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [CanAdd], [CanEdit], [CanDelete], [CanPrint])
+SELECT 'sys', [MenuID], 1, 1, 1, 1, 1, 1 FROM [dbo].[MenuList] WHERE [MenuGrade] = 'tsbnPrintCertOne'
+INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [CanAdd], [CanEdit], [CanDelete], [CanPrint])
+SELECT 'user', [MenuID], 1, 1, 1, 0, 0, 0 FROM [dbo].[MenuList] WHERE [MenuGrade] = 'tsbnPrintCertOne'
+GO
+-- The main program: the OA back end of the unit (FrmLogin asks the OA sign-in stand-in for "http://" + Domain)
+INSERT INTO Databases (CompanyName, Domain) VALUES (N'华南计量测试中心', '127.0.0.1:18081/oa');
 GO
