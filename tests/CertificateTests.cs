@@ -4,13 +4,19 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Word;
+using Platform.App.Cert;
+using Platform.Cert.Proxy;
 using Platform.Common;
 using Platform.Data;
 using Platform.Global;
 using Platform.LinQData;
+using Platform.LinQData.ApparatusData;
 using Platform.LinQData.DBCertData;
+using Platform.LinQData.PublicData;
 using Platform.Users;
 using Xunit;
 using static Enterprise.Tests.TestDb;
@@ -85,6 +91,11 @@ namespace Enterprise.Tests
             Sql("DELETE FROM TModel WHERE TeamCode = @t", new SqlParameter("@t", Group));
             Sql("DELETE FROM DeviceList WHERE [No] LIKE @t", new SqlParameter("@t", "%" + tag));
             Sql("DELETE FROM Users WHERE UserID LIKE @t", new SqlParameter("@t", "%" + tag));
+            Sql("DELETE FROM UserInGroup WHERE UserID LIKE @t", new SqlParameter("@t", "%" + tag));
+            Sql("DELETE FROM TCertUserRight WHERE TeamID = @g", new SqlParameter("@g", Group));
+            Sql("DELETE FROM TCertTeamCode WHERE Code = @g", new SqlParameter("@g", Group));
+            Sql("DELETE FROM TApparatus WHERE FormNo = @f", new SqlParameter("@f", "F" + tag));
+            Sql("DELETE FROM TForm WHERE FormNo = @f", new SqlParameter("@f", "F" + tag));
             foreach (string file in Directory.GetFiles(ResultFolder, Group + "*"))
                 File.Delete(file);
             // Leave the runner's folder as found.
@@ -276,5 +287,329 @@ namespace Enterprise.Tests
             Assert.Equal(File.ReadAllBytes(path), new TCertDatumOle().GetItem(cert.ID).Datum.ToArray());
             Assert.NotEqual(blank, new TCertDatumOle().GetItem(cert.ID).Datum.ToArray());
         }
+    
+        #region 004's windows
+
+        private static T Private<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
+        private static void Click(object o, string handler)
+        {
+            o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
+        }
+
+        private static void Set(Control root, string name, object value)
+        {
+            Control c = root.Controls.Find(name, true)[0];
+            ComboBox cb = c as ComboBox;
+            if (c is NumericUpDown)
+                ((NumericUpDown)c).Value = Convert.ToDecimal(value);
+            else if (c is DateTimePicker)
+                ((DateTimePicker)c).Value = (DateTime)value;
+            else if (cb != null && cb.DropDownStyle == ComboBoxStyle.DropDownList)
+                cb.SelectedItem = cb.Items.Cast<object>().First(o => o.ToString().StartsWith((string)value));
+            else
+                c.Text = (string)value;
+        }
+
+        /// <summary>
+        /// Runs a window's handler, answering each message box it shows with the given button; gives the texts shown.
+        /// </summary>
+        private static List<string> Answer(System.Windows.Forms.DialogResult button, System.Action act)
+        {
+            List<string> texts = new List<string>();
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    texts.Add(Private<string>(box, "msgbox_text"));
+                    box.DialogResult = button;
+                }
+            };
+            t.Start();
+            try { act(); }
+            finally { t.Stop(); }
+            return texts;
+        }
+
+        /// <summary>The test's team with the given user's certificate rights, and an order item of the team.</summary>
+        private void TeamAndOrder(int quantity)
+        {
+            Assert.True(new TCertTeamCode { Code = Group, TeamName = "测试组" + tag, DeptID = "A" }.Insert());
+            Right("admin", true, true, true);
+            TForm form = new TForm();
+            form.New();
+            form.FormNo = "F" + tag;
+            form.Type = "内检";
+            form.CompanyNo = tag;
+            form.CompanyName = "示例电力公司";
+            form.CertCompanyName = "示例电力检修公司";
+            form.CertCompanyAddress = "广州市示例路1号";
+            Assert.True(form.Insert());
+            TApparatus appa = new TApparatus();
+            appa.New();
+            appa.FormNo = "F" + tag;
+            appa.ItemNo = 1;
+            appa.Name = "数字压力计";
+            appa.Model = "DPI 104";
+            appa.Quantity = quantity;
+            appa.Group = Group;
+            appa.State = "在检";
+            Assert.True(appa.Insert());
+        }
+
+        private void Right(string userId, bool input, bool test, bool approval)
+        {
+            vwCertRight r = vwCertRight.GetListByUserID(userId).Single(p => p.TeamID == Group);
+            r.InputRight = input;
+            r.TestRight = test;
+            r.ApprovalRight = approval;
+            Assert.True(r.update());
+        }
+
+        [Fact]
+        public void ReportWindowMenusFollowTheUsersRights()
+        {
+            User.CheckUser("admin").SetToCurrentUser();
+            using (FCert f = new FCert())
+            {
+                f.Show();
+                foreach (string item in new[] { "c_m_cert_edit", "c_m_cert_sign1", "c_m_cert_sign23", "c_m_template", "c_m_manage_group", "c_m_query_price" })
+                    Assert.True(Private<ToolStripItem>(f, item).Enabled, item);
+                Assert.True(Private<ToolStripItem>(f, "c_m_print_cert").Available);
+            }
+            // A user in no group: every checked item is disabled, and report generation is the administrator's only.
+            NewUser("n", "无权").SetToCurrentUser();
+            using (FCert f = new FCert())
+            {
+                f.Show();
+                foreach (string item in new[] { "c_m_cert_edit", "c_m_cert_sign1", "c_m_cert_sign3", "c_m_template", "c_m_manage_group" })
+                    Assert.False(Private<ToolStripItem>(f, item).Enabled, item);
+                Assert.False(Private<ToolStripItem>(f, "c_m_print_cert").Available);
+            }
+        }
+
+        [Fact]
+        public void ReportIsEnteredCopiedAndChangedInItsDialogWithDateAndQuantityChecks()
+        {
+            TeamAndOrder(2);
+            User.CheckUser("admin").SetToCurrentUser();
+            TCertDetail item = new TCertDetail { InputMan = "管理员", Step = 0, AcceptDate = DateTime.Today, FinishDate = DateTime.Today, ResultSign = "WORD", Fee_Memo = "" };
+            item._equipmentlst.Add(new TCertEquipment { ItemNo = 1, EquipmentNo = "E1" + tag, Name = "活塞压力计", DateOfValid = DateTime.Today.AddYears(1) });
+            item._accordinglst.Add(new TCertAccording { ItemNo = 1, No = "JJG 875-2019", Name = "数字压力计检定规程" });
+            string certNo;
+            using (DlgCert dlg = new DlgCert(item, DoDataType.Add))
+            {
+                dlg.Show();
+                Set(dlg, "cmbGroup", Group + ".");
+                certNo = dlg.Controls.Find("txtCertNo", true)[0].Text;
+                Assert.StartsWith(Group, certNo);
+                Set(dlg, "txtFormNo", "F" + tag);
+                Set(dlg, "numFormItemNo", 1);
+                Click(dlg.Controls.Find("ucCert1", true)[0], "tsbnGetOrder_Click");
+                Assert.Equal("数字压力计", dlg.Controls.Find("txtName", true)[0].Text);
+                Assert.Equal("示例电力检修公司", dlg.Controls.Find("txtCertCompanyName", true)[0].Text);
+                Set(dlg, "cmbCertType", "校准报告");
+                Set(dlg, "cmbExcuteMan", "admin.管理员");
+                Set(dlg, "dtpFinishDate", DateTime.Today.AddDays(-1));
+                Assert.Equal(new[] { "检测日期不能早于送检日期" }, Answer(System.Windows.Forms.DialogResult.OK, () => Click(dlg, "btnOK_Click")));
+                Assert.Null(TCertDetail.GetItem(certNo));
+
+                Set(dlg, "dtpFinishDate", DateTime.Today);
+                // 结果录入 has made the result page.
+                Assert.True(new OfficeControl().CreateResultFile(item.GetCertPath()));
+                Click(dlg, "btnOK_Click");
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, dlg.DialogResult);
+                dlg.Close();
+            }
+            TCertDetail saved = TCertDetail.GetItem(certNo);
+            Assert.Equal("数字压力计", saved.Name);
+            Assert.Equal("admin.管理员", saved.ExcuteMan);
+            Assert.NotNull(new TCertDatumOle().GetItem(saved.ID));
+            Assert.False(File.Exists(saved.GetCertPath()));
+
+            // 复制: a new number, the chosen fields, the devices and the stored result page.
+            DTOCertSettings.Default.GetFields.IsCopyAppa = true;
+            string copyNo;
+            using (DlgCert dlg = new DlgCert(saved, DoDataType.Copy))
+            {
+                dlg.Show();
+                copyNo = dlg.Controls.Find("txtCertNo", true)[0].Text;
+                Assert.NotEqual(certNo, copyNo);
+                Click(dlg, "btnOK_Click");
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, dlg.DialogResult);
+            }
+            TCertDetail copy = TCertDetail.GetItem(copyNo);
+            Assert.Equal("数字压力计", copy.Name);
+            Assert.Equal(new[] { "活塞压力计" }, TCertEquipment.GetList(copy.ID).Select(e => e.Name));
+            Assert.Equal(new TCertDatumOle().GetItem(saved.ID).Datum.ToArray(), new TCertDatumOle().GetItem(copy.ID).Datum.ToArray());
+
+            // The order item has 2 pieces and 2 reports now.
+            using (DlgCert dlg = new DlgCert(saved, DoDataType.Copy))
+            {
+                dlg.Show();
+                Assert.Equal(new[] { "该样品数量为2台件，已出具报告：2份" }, Answer(System.Windows.Forms.DialogResult.OK, () => Click(dlg, "btnOK_Click")));
+            }
+
+            // 修改 of a signed report asks first and sends it back to be signed again.
+            Assert.True(saved.ChangeStep(SignTypeCollection.SignOne));
+            using (DlgCert dlg = new DlgCert(TCertDetail.GetItem(certNo), DoDataType.Modify))
+            {
+                dlg.Show();
+                Set(dlg, "txtConclusion", "不合格");
+                Assert.Single(Answer(System.Windows.Forms.DialogResult.Yes, () => Click(dlg, "btnOK_Click")));
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, dlg.DialogResult);
+            }
+            Assert.Equal("不合格", TCertDetail.GetItem(certNo).Conclusion);
+            Assert.Equal((short)0, TCertDetail.GetItem(certNo).Step);
+        }
+
+        /// <summary>Opens the sign window as the user, signs every listed report with the password; gives the rows listed and the messages.</summary>
+        private static int Sign(User user, SignTypeCollection type, string password, List<string> messages)
+        {
+            user.SetToCurrentUser();
+            using (frmSign f = new frmSign { SignType = type })
+            {
+                messages.AddRange(Answer(System.Windows.Forms.DialogResult.OK, () => f.Show()));
+                DataGridView g = (DataGridView)f.Controls.Find("dgvCert", true)[0];
+                int rows = g.Rows.Count;
+                if (rows == 0) return 0;
+                Click(f, "tsbnAll_Click");
+                f.Controls.Find("txtPassword", true)[0].Text = password;
+                messages.AddRange(Answer(System.Windows.Forms.DialogResult.OK, () => Click(f, "tsbnSign_Click")));
+                return rows;
+            }
+        }
+
+        [Fact]
+        public void SignWindowsMoveTheStepOnAndRefuseUsersWithoutTheRight()
+        {
+            TeamAndOrder(1);
+            User tester = NewUser("k", "检定"), checker = NewUser("h", "复核"), approver = NewUser("p", "批准"), nobody = NewUser("n", "无权");
+            foreach (User u in new[] { tester, checker, approver, nobody })
+                Assert.True(u.ResetPassword("pw" + tag));
+            Right(tester.ID, true, true, false);
+            Right(checker.ID, false, true, false);
+            Right(approver.ID, false, false, true);
+            TCertDetail cert = NewCert(TCertDetail.GetNewCertNo(Group), tester.GetFullID());
+            cert.Period = 12;
+            Assert.True(cert.Insert());
+            List<string> messages = new List<string>();
+
+            Assert.Equal(1, Sign(tester, SignTypeCollection.SignOne, "pw" + tag, messages));
+            Assert.Equal((short)1, TCertDetail.GetItem(cert.CertNo).Step);
+            Assert.Equal(0, Sign(nobody, SignTypeCollection.SignTwo, "pw" + tag, messages));
+            Assert.Equal(0, Sign(approver, SignTypeCollection.SignTwo, "pw" + tag, messages));
+            Assert.Equal(1, Sign(checker, SignTypeCollection.SignTwo, "wrong", messages));
+            Assert.Equal(new[] { "签名密码错误" }, messages);
+            Assert.Equal((short)1, TCertDetail.GetItem(cert.CertNo).Step);
+            Assert.Equal(1, Sign(checker, SignTypeCollection.SignTwo, "pw" + tag, messages));
+            Assert.Equal(0, Sign(checker, SignTypeCollection.SignThree, "pw" + tag, messages));
+            Assert.Equal(1, Sign(approver, SignTypeCollection.SignThree, "pw" + tag, messages));
+            TCertDetail signed = TCertDetail.GetItem(cert.CertNo);
+            Assert.Equal((short)4, signed.Step);
+            Assert.Equal(checker.GetFullID(), signed.CheckMan);
+            Assert.Equal(approver.GetFullID(), signed.ApproveMan);
+            Assert.Single(messages);
+        }
+
+        [Fact]
+        public void TemplatesAreAddedCopiedRenamedFoundPickedAndDeletedInTheirWindows()
+        {
+            TeamAndOrder(1);
+            User.CheckUser("admin").SetToCurrentUser();
+            TModel model = new TModel { TeamCode = Group, ResultSign = "WORD", Pages = 3 };
+            using (DlgModel d = new DlgModel(model, DoDataType.新建))
+            {
+                d.Show();
+                Set(d, "txtName", "压力表模板");
+                Click(d, "btnOK_Click");
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, d.DialogResult);
+            }
+            Assert.True(model.ID > 0);
+            Assert.NotNull(new TModelDatumOle().GetItem(model.ID));
+            TModel copy;
+            using (DlgCopyModel d = new DlgCopyModel(model.ID, 0, Group, 3, "WORD"))
+            {
+                d.Show();
+                Set(d, "txtName", "压力表模板副本");
+                Click(d, "btnOK_Click");
+                copy = d._newitem;
+            }
+            Assert.Equal(new TModelDatumOle().GetItem(model.ID).Datum.ToArray(), new TModelDatumOle().GetItem(copy.ID).Datum.ToArray());
+            using (DlgModel d = new DlgModel(TModel.GetList(Group).First(), DoDataType.修改))
+            {
+                d.Show();
+                Set(d, "txtName", "压力表校准模板");
+                Click(d, "btnOK_Click");
+            }
+            Assert.Equal(new[] { "压力表校准模板", "压力表模板副本" }, TModel.GetList(Group).Select(m => m.Name));
+
+            using (frmModel f = new frmModel())
+            {
+                f.SelectMod();
+                f.Show();
+                TreeView trv = (TreeView)f.Controls.Find("trv", true)[0];
+                Private<ToolStripTextBox>(f, "tstxbModelName").Text = "副本";
+                Click(f, "toolStripButton1_Click");
+                trv.SelectedNode = trv.Nodes["queryresult"].Nodes.Cast<TreeNode>().Single();
+                Click(f, "tlsBtnConfirm_Click");
+                Assert.Equal(copy.ID, f.ucModel1._item.ID);
+                Assert.Equal(new[] { "你确定要删除模版：[" + Group + "]压力表模板副本吗？", "删除成功！" }, Answer(System.Windows.Forms.DialogResult.Yes, () => Click(f, "tlsBtnDelete_Click")));
+            }
+            Assert.Equal(new[] { model.ID }, TModel.GetList(Group).Select(m => m.ID));
+        }
+
+        [Fact]
+        public void RightsAreSetPerTeamInTheirWindow()
+        {
+            TeamAndOrder(1);
+            User.CheckUser("admin").SetToCurrentUser();
+            User u = NewUser("r", "录入");
+            Assert.Empty(vwCertRight.GetTeamArray(u, CertRightCollection.录入));
+            using (frmCertUserRight f = new frmCertUserRight())
+            {
+                f.Show();
+                Set(f, "cmbTeam", Group + ".");
+                DataGridView g = (DataGridView)f.Controls.Find("dgvRight", true)[0];
+                DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().Single(r => ((vwCertRight)r.DataBoundItem).UserID == u.ID);
+                row.Cells["colInputRight"].Value = true;
+                Assert.Equal(new[] { "保存成功！" }, Answer(System.Windows.Forms.DialogResult.OK, () => Click(f, "btnSave_Click")));
+            }
+            Assert.Equal(new[] { Group + ".测试组" + tag }, vwCertRight.GetTeamArray(u, CertRightCollection.录入));
+            Assert.Empty(vwCertRight.GetTeamArray(u, CertRightCollection.批准));
+        }
+
+        [Fact]
+        public void ApprovedReportsAreSentToTheMergeServiceAndCountedWhenPrinted()
+        {
+            User.CheckUser("admin").SetToCurrentUser();
+            TCertDetail cert = NewCert(TCertDetail.GetNewCertNo(Group), "admin.管理员");
+            cert.Step = 4;
+            cert.Period = 12;
+            Assert.True(new OfficeControl().CreateResultFile(cert.GetCertPath()));
+            Assert.True(cert.Insert());
+            using (MergeCertClient merge = new MergeCertClient())
+            using (frmPirntCert f = new frmPirntCert())
+            {
+                int queued = merge.GetCount();
+                f.Show();
+                DataGridView g = (DataGridView)f.Controls.Find("dgvCert", true)[0];
+                DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().Single(r => ((TCertDetail)r.DataBoundItem).CertNo == cert.CertNo);
+                row.Cells["colCheck"].Value = true;
+                Assert.Equal(new[] { "已提交1份报告生成" }, Answer(System.Windows.Forms.DialogResult.OK, () => Click(f, "tsbnMerge_Click")));
+                Assert.True(SpinWait.SpinUntil(() => merge.GetCount() == queued + 1, 5000));
+                Assert.True(merge.DoMerge(cert.CertNo));
+
+                Assert.Empty(Answer(System.Windows.Forms.DialogResult.OK, () => Click(f, "tsbnPrint_Click")));
+            }
+            Assert.Equal(1, TCertDetail.GetItem(cert.CertNo).PrintTimes);
+            Assert.DoesNotContain(TCertDetail.GetList4(), c => c.CertNo == cert.CertNo);
+        }
+
+        #endregion
     }
 }

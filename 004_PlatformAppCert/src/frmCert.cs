@@ -76,7 +76,8 @@ namespace Platform.App.Cert
 
         private void dgvCert_SelectionChanged(object sender, EventArgs e)
         {
-            if (Selected != null)
+            // 关闭窗口时表格清空也会触发
+            if (!Disposing && Selected != null)
                 ucPreview1.SetItem(Selected);
         }
 

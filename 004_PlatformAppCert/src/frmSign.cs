@@ -77,7 +77,8 @@ namespace Platform.App.Cert
 
         private void dgvCert_SelectionChanged(object sender, EventArgs e)
         {
-            if (dgvCert.CurrentRow != null)
+            // 关闭窗口时表格清空也会触发
+            if (!Disposing && dgvCert.CurrentRow != null)
                 ucPreview1.SetItem(dgvCert.CurrentRow.DataBoundItem as TCertDetail);
         }
 
