@@ -34,6 +34,15 @@ namespace Platform.App.Cert
             this.txtValue = new System.Windows.Forms.TextBox();
             this.btnQuery = new System.Windows.Forms.Button();
             this.dgvPrice = new System.Windows.Forms.DataGridView();
+            this.colSN = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colAppaName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colModel = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colPrec = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colCalibration = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colUnit = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colDepartment = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colTeam = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colRemark = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.p_query.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvPrice)).BeginInit();
             this.SuspendLayout();
@@ -84,6 +93,16 @@ namespace Platform.App.Cert
             // 
             // dgvPrice
             // 
+            this.dgvPrice.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.colSN,
+            this.colAppaName,
+            this.colModel,
+            this.colPrec,
+            this.colCalibration,
+            this.colUnit,
+            this.colDepartment,
+            this.colTeam,
+            this.colRemark});
             this.dgvPrice.AllowUserToAddRows = false;
             this.dgvPrice.AllowUserToDeleteRows = false;
             this.dgvPrice.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -95,6 +114,78 @@ namespace Platform.App.Cert
             this.dgvPrice.Size = new System.Drawing.Size(400, 300);
             this.dgvPrice.TabIndex = 0;
             this.dgvPrice.ReadOnly = true;
+            // 
+            // colSN
+            // 
+            this.colSN.DataPropertyName = "SN";
+            this.colSN.HeaderText = "编号";
+            this.colSN.Name = "colSN";
+            this.colSN.ReadOnly = true;
+            this.colSN.Width = 80;
+            // 
+            // colAppaName
+            // 
+            this.colAppaName.DataPropertyName = "AppaName";
+            this.colAppaName.HeaderText = "名称";
+            this.colAppaName.Name = "colAppaName";
+            this.colAppaName.ReadOnly = true;
+            this.colAppaName.Width = 160;
+            // 
+            // colModel
+            // 
+            this.colModel.DataPropertyName = "Model";
+            this.colModel.HeaderText = "型号规格";
+            this.colModel.Name = "colModel";
+            this.colModel.ReadOnly = true;
+            this.colModel.Width = 120;
+            // 
+            // colPrec
+            // 
+            this.colPrec.DataPropertyName = "Prec";
+            this.colPrec.HeaderText = "准确度";
+            this.colPrec.Name = "colPrec";
+            this.colPrec.ReadOnly = true;
+            this.colPrec.Width = 90;
+            // 
+            // colCalibration
+            // 
+            this.colCalibration.DataPropertyName = "Calibration";
+            this.colCalibration.HeaderText = "检定费";
+            this.colCalibration.Name = "colCalibration";
+            this.colCalibration.ReadOnly = true;
+            this.colCalibration.Width = 70;
+            // 
+            // colUnit
+            // 
+            this.colUnit.DataPropertyName = "Unit";
+            this.colUnit.HeaderText = "单位";
+            this.colUnit.Name = "colUnit";
+            this.colUnit.ReadOnly = true;
+            this.colUnit.Width = 50;
+            // 
+            // colDepartment
+            // 
+            this.colDepartment.DataPropertyName = "Department";
+            this.colDepartment.HeaderText = "部门";
+            this.colDepartment.Name = "colDepartment";
+            this.colDepartment.ReadOnly = true;
+            this.colDepartment.Width = 90;
+            // 
+            // colTeam
+            // 
+            this.colTeam.DataPropertyName = "Team";
+            this.colTeam.HeaderText = "专业组";
+            this.colTeam.Name = "colTeam";
+            this.colTeam.ReadOnly = true;
+            this.colTeam.Width = 70;
+            // 
+            // colRemark
+            // 
+            this.colRemark.DataPropertyName = "Remark";
+            this.colRemark.HeaderText = "备注";
+            this.colRemark.Name = "colRemark";
+            this.colRemark.ReadOnly = true;
+            this.colRemark.Width = 120;
             // 
             // FrmAppaQuery
             // 
@@ -120,5 +211,14 @@ namespace Platform.App.Cert
         private System.Windows.Forms.TextBox txtValue;
         private System.Windows.Forms.Button btnQuery;
         private System.Windows.Forms.DataGridView dgvPrice;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colSN;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colAppaName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colModel;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colPrec;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colCalibration;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colUnit;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colDepartment;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colTeam;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colRemark;
     }
 }

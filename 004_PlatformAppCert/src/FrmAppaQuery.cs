@@ -20,6 +20,7 @@ namespace Platform.App.Cert
             // 序号即查询类型：0-全部 1-名称 2-型号 3-部门 4-专业组
             cmbColumn.Items.AddRange(new object[] { "全部", "名称", "型号", "部门", "专业组" });
             cmbColumn.SelectedIndex = 0;
+            dgvPrice.AutoGenerateColumns = false;
             dgvPrice.DataSource = _table;
         }
 
