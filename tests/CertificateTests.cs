@@ -21,6 +21,8 @@ using Platform.Users;
 using Xunit;
 using static Enterprise.Tests.TestDb;
 
+using static Enterprise.Tests.TestUi;
+
 namespace Enterprise.Tests
 {
     /// <summary>
@@ -314,27 +316,6 @@ namespace Enterprise.Tests
                 c.Text = (string)value;
         }
 
-        /// <summary>
-        /// Runs a window's handler, answering each message box it shows with the given button; gives the texts shown.
-        /// </summary>
-        private static List<string> Answer(System.Windows.Forms.DialogResult button, System.Action act)
-        {
-            List<string> texts = new List<string>();
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
-            t.Tick += delegate
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    texts.Add(Private<string>(box, "msgbox_text"));
-                    box.DialogResult = button;
-                }
-            };
-            t.Start();
-            try { act(); }
-            finally { t.Stop(); }
-            return texts;
-        }
-
         /// <summary>The test's team with the given user's certificate rights, and an order item of the team.</summary>
         private void TeamAndOrder(int quantity)
         {
@@ -415,7 +396,7 @@ namespace Enterprise.Tests
                 Set(dlg, "cmbCertType", "校准报告");
                 Set(dlg, "cmbExcuteMan", "admin.管理员");
                 Set(dlg, "dtpFinishDate", DateTime.Today.AddDays(-1));
-                Assert.Equal(new[] { "检测日期不能早于送检日期" }, Answer(System.Windows.Forms.DialogResult.OK, () => Click(dlg, "btnOK_Click")));
+                Assert.Equal(new[] { "检测日期不能早于送检日期" }, Answering(System.Windows.Forms.DialogResult.OK, () => Click(dlg, "btnOK_Click")));
                 Assert.Null(TCertDetail.GetItem(certNo));
 
                 Set(dlg, "dtpFinishDate", DateTime.Today);
@@ -451,7 +432,7 @@ namespace Enterprise.Tests
             using (DlgCert dlg = new DlgCert(saved, DoDataType.Copy))
             {
                 dlg.Show();
-                Assert.Equal(new[] { "该样品数量为2台件，已出具报告：2份" }, Answer(System.Windows.Forms.DialogResult.OK, () => Click(dlg, "btnOK_Click")));
+                Assert.Equal(new[] { "该样品数量为2台件，已出具报告：2份" }, Answering(System.Windows.Forms.DialogResult.OK, () => Click(dlg, "btnOK_Click")));
             }
 
             // 修改 of a signed report asks first and sends it back to be signed again.
@@ -460,7 +441,7 @@ namespace Enterprise.Tests
             {
                 dlg.Show();
                 Set(dlg, "txtConclusion", "不合格");
-                Assert.Single(Answer(System.Windows.Forms.DialogResult.Yes, () => Click(dlg, "btnOK_Click")));
+                Assert.Single(Answering(System.Windows.Forms.DialogResult.Yes, () => Click(dlg, "btnOK_Click")));
                 Assert.Equal(System.Windows.Forms.DialogResult.OK, dlg.DialogResult);
             }
             Assert.Equal("不合格", TCertDetail.GetItem(certNo).Conclusion);
@@ -473,13 +454,13 @@ namespace Enterprise.Tests
             user.SetToCurrentUser();
             using (frmSign f = new frmSign { SignType = type })
             {
-                messages.AddRange(Answer(System.Windows.Forms.DialogResult.OK, () => f.Show()));
+                messages.AddRange(Answering(System.Windows.Forms.DialogResult.OK, () => f.Show()));
                 DataGridView g = (DataGridView)f.Controls.Find("dgvCert", true)[0];
                 int rows = g.Rows.Count;
                 if (rows == 0) return 0;
                 Click(f, "tsbnAll_Click");
                 f.Controls.Find("txtPassword", true)[0].Text = password;
-                messages.AddRange(Answer(System.Windows.Forms.DialogResult.OK, () => Click(f, "tsbnSign_Click")));
+                messages.AddRange(Answering(System.Windows.Forms.DialogResult.OK, () => Click(f, "tsbnSign_Click")));
                 return rows;
             }
         }
@@ -558,7 +539,7 @@ namespace Enterprise.Tests
                 trv.SelectedNode = trv.Nodes["queryresult"].Nodes.Cast<TreeNode>().Single();
                 Click(f, "tlsBtnConfirm_Click");
                 Assert.Equal(copy.ID, f.ucModel1._item.ID);
-                Assert.Equal(new[] { "你确定要删除模版：[" + Group + "]压力表模板副本吗？", "删除成功！" }, Answer(System.Windows.Forms.DialogResult.Yes, () => Click(f, "tlsBtnDelete_Click")));
+                Assert.Equal(new[] { "你确定要删除模版：[" + Group + "]压力表模板副本吗？", "删除成功！" }, Answering(System.Windows.Forms.DialogResult.Yes, () => Click(f, "tlsBtnDelete_Click")));
             }
             Assert.Equal(new[] { model.ID }, TModel.GetList(Group).Select(m => m.ID));
         }
@@ -577,7 +558,7 @@ namespace Enterprise.Tests
                 DataGridView g = (DataGridView)f.Controls.Find("dgvRight", true)[0];
                 DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().Single(r => ((vwCertRight)r.DataBoundItem).UserID == u.ID);
                 row.Cells["colInputRight"].Value = true;
-                Assert.Equal(new[] { "保存成功！" }, Answer(System.Windows.Forms.DialogResult.OK, () => Click(f, "btnSave_Click")));
+                Assert.Equal(new[] { "保存成功！" }, Answering(System.Windows.Forms.DialogResult.OK, () => Click(f, "btnSave_Click")));
             }
             Assert.Equal(new[] { Group + ".测试组" + tag }, vwCertRight.GetTeamArray(u, CertRightCollection.录入));
             Assert.Empty(vwCertRight.GetTeamArray(u, CertRightCollection.批准));
@@ -600,11 +581,11 @@ namespace Enterprise.Tests
                 DataGridView g = (DataGridView)f.Controls.Find("dgvCert", true)[0];
                 DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().Single(r => ((TCertDetail)r.DataBoundItem).CertNo == cert.CertNo);
                 row.Cells["colCheck"].Value = true;
-                Assert.Equal(new[] { "已提交1份报告生成" }, Answer(System.Windows.Forms.DialogResult.OK, () => Click(f, "tsbnMerge_Click")));
+                Assert.Equal(new[] { "已提交1份报告生成" }, Answering(System.Windows.Forms.DialogResult.OK, () => Click(f, "tsbnMerge_Click")));
                 Assert.True(SpinWait.SpinUntil(() => merge.GetCount() == queued + 1, 5000));
                 Assert.True(merge.DoMerge(cert.CertNo));
 
-                Assert.Empty(Answer(System.Windows.Forms.DialogResult.OK, () => Click(f, "tsbnPrint_Click")));
+                Assert.Empty(Answering(System.Windows.Forms.DialogResult.OK, () => Click(f, "tsbnPrint_Click")));
             }
             Assert.Equal(1, TCertDetail.GetItem(cert.CertNo).PrintTimes);
             Assert.DoesNotContain(TCertDetail.GetList4(), c => c.CertNo == cert.CertNo);

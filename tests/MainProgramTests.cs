@@ -9,6 +9,7 @@ using Platform.LinQData;
 using Platform.Program.Main;
 using Xunit;
 using static Enterprise.Tests.TestDb;
+using static Enterprise.Tests.TestUi;
 
 namespace Enterprise.Tests
 {
@@ -92,13 +93,10 @@ namespace Enterprise.Tests
                 new[] { "t24a", "wrong" }, new[] { "t24a", "" }, new[] { "nobody24", "secret24" }, new[] { "", "secret24" } })
             {
                 using (FrmLogin login = new FrmLogin())
-                using (Timer answer = new Timer { Interval = 200 })
                 {
-                    answer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != login && f.Modal).ToList()) f.Close(); };
-                    answer.Start();
                     Field<TextBox>(login, "tbxUid").Text = input[0];
                     Field<TextBox>(login, "tbxPwd").Text = input[1];
-                    typeof(FrmLogin).GetMethod("btnLogin_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
+                    Answering(DialogResult.OK, () => typeof(FrmLogin).GetMethod("btnLogin_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty }));
                     results += (results == "" ? "" : ",") + login.DialogResult;
                     if (login.DialogResult == DialogResult.OK) users += (users == "" ? "" : ",") + login.GetLoginedUser().ID;
                 }

@@ -11,6 +11,8 @@ using Platform.Users;
 using Xunit;
 using static Enterprise.Tests.TestDb;
 
+using static Enterprise.Tests.TestUi;
+
 namespace Enterprise.Tests
 {
     /// <summary>
@@ -33,27 +35,6 @@ namespace Enterprise.Tests
         private static T Field<T>(Form form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        /// <summary>Runs act while a timer answers every message box with answer; returns the boxes' texts.</summary>
-        private static List<string> Answering(DialogResult answer, Action act)
-        {
-            List<string> shown = new List<string>();
-            using (Timer timer = new Timer { Interval = 200 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                        shown.Add(text == null ? box.Text : (string)text.GetValue(box));
-                        box.DialogResult = answer;
-                    }
-                };
-                timer.Start();
-                act();
-            }
-            return shown;
         }
 
         [Fact]
