@@ -85,6 +85,7 @@ namespace Enterprise.Tests
 
         private static void SignIns()
         {
+            WindowsFormsSynchronizationContext.AutoInstall = false; // as Program.Main does
             UseProgramConfig();
             CGlobalData.LoadGlobalData();
             string results = "", users = "";

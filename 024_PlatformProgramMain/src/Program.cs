@@ -28,6 +28,10 @@ namespace Platform.Program.Main
         [STAThread]
         static void Main()
         {
+            // Under Mono, a synchronous WCF call (the OA sign-in, the certificate services) made on a thread that holds
+            // WinForms' synchronization context can wait for a continuation queued to that same thread, and time out.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+
             // Both calls must run before the first window is created, or
             // SetCompatibleTextRenderingDefault throws.
             Application.EnableVisualStyles();
