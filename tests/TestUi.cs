@@ -4,6 +4,8 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
+[assembly: Xunit.TestFramework("Enterprise.Tests.TestUiFramework", "Enterprise.Tests")]
+
 namespace Enterprise.Tests
 {
     /// <summary>
@@ -30,6 +32,18 @@ namespace Enterprise.Tests
                 act();
             }
             return shown;
+        }
+    }
+
+    /// <summary>
+    /// xunit's own framework, in a run whose windows install no WinForms synchronization context, as Program.Main of
+    /// the main program sets it: under Mono a synchronous WCF call on a thread that holds one can time out.
+    /// </summary>
+    public class TestUiFramework : Xunit.Sdk.XunitTestFramework
+    {
+        public TestUiFramework(Xunit.Abstractions.IMessageSink messageSink) : base(messageSink)
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
         }
     }
 }
