@@ -1,0 +1,7 @@
+namespace Platform.LinQData
+{
+    internal class dcPublicDataContext
+    {
+
+    }
+}
