@@ -79,6 +79,9 @@ INSERT INTO [dbo].[MenuList] ([SoftID], [MenuName], [MenuDesc], [MenuGrade]) VAL
 INSERT INTO [dbo].[MenuList] ([SoftID], [MenuName], [MenuDesc], [MenuGrade]) VALUES ('System', N'工作日', NULL, 's_m_workdate')
 INSERT INTO [dbo].[MenuList] ([SoftID], [MenuName], [MenuDesc], [MenuGrade]) VALUES ('System', N'统计权', NULL, 's_m_cansta')
 INSERT INTO [dbo].[MenuList] ([SoftID], [MenuName], [MenuDesc], [MenuGrade]) VALUES ('Sta', N'工作量', NULL, 's_t_work_value')
+INSERT INTO [dbo].[MenuList] ([SoftID], [MenuName], [MenuDesc], [MenuGrade]) VALUES ('Sta', N'日常工作', NULL, 's_t_normal')
+INSERT INTO [dbo].[MenuList] ([SoftID], [MenuName], [MenuDesc], [MenuGrade]) VALUES ('Sta', N'月统计', NULL, 's_t_work_month')
+INSERT INTO [dbo].[MenuList] ([SoftID], [MenuName], [MenuDesc], [MenuGrade]) VALUES ('Sta', N'个人统计', NULL, 's_t_work_person')
 INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [CanAdd], [CanEdit], [CanDelete], [CanPrint])
 SELECT 'sys', [MenuID], 1, 1, 1, 1, 1, 1 FROM [dbo].[MenuList]
 INSERT INTO [dbo].[GroupRight] ([GroupID], [MenuID], [CanShow], [CanSearch], [CanAdd], [CanEdit], [CanDelete], [CanPrint])
@@ -191,7 +194,9 @@ GO
 INSERT INTO [dbo].[TCertSettings] ([Host], [Setting]) VALUES ('', N'<?xml version="1.0" encoding="utf-16"?><DTOCertSettings xmlns:xsd="http://www.w3.org/2001/XMLSchema" xmlns:xsi="http://www.w3.org/2001/XMLSchema-instance"><GetFields><IsCopyCompany>false</IsCopyCompany><IsCopyAddress>false</IsCopyAddress><IsCopyAppa>false</IsCopyAppa><IsCopyModel>false</IsCopyModel><IsCopySerialNo>false</IsCopySerialNo><IsCopyFactory>false</IsCopyFactory><IsCopyEquipmentNo>false</IsCopyEquipmentNo><IsCopyFinishDate>false</IsCopyFinishDate><IsCopyPlace>false</IsCopyPlace></GetFields><IsAutoCountPages>true</IsAutoCountPages><IsDefaultGetAll>true</IsDefaultGetAll><SuggestCount>20</SuggestCount><IsUseDefaultPrinter>true</IsUseDefaultPrinter><PrinterName /><PaperSource /><PrinterSource /><MarginFLeft>454</MarginFLeft><MarginFTop>397</MarginFTop><MarginFBottom>340</MarginFBottom><MarginFRight>737</MarginFRight><MarginBLeft>454</MarginBLeft><MarginBTop>397</MarginBTop><MarginBBottom>340</MarginBBottom><MarginBRight>737</MarginBRight><IsDulpex>false</IsDulpex><DulpexType>0</DulpexType><MergePrinter>0</MergePrinter><NewResultType>0</NewResultType><IsConfirm>false</IsConfirm></DTOCertSettings>')
 GO
 
--- 020 icons: one row per icon name the windows ask for, all with the same blank 32x32 transparent PNG
+-- 020 icons: one row per icon name the windows ask for, all with the same blank 32x32 transparent PNG, except those
+-- that the login and main windows show: the backgrounds in one opaque plain colour (32x32, stretched) under the white
+-- tile captions, the tiles (96x96, their size) and window buttons (32x32) in another
 INSERT INTO [dbo].[SoftIcon] ([IconEnName], [IconName], [ListOrder]) VALUES
     ('baocun', N'保存', 1),
     ('baojia', N'报价', 2),
@@ -300,6 +305,12 @@ INSERT INTO [dbo].[SoftIcon] ([IconEnName], [IconName], [ListOrder]) VALUES
     ('loginbg8', N'登录背景8', 105),
     ('loginbg9', N'登录背景9', 106)
 UPDATE [dbo].[SoftIcon] SET [Icon] = 0x89504E470D0A1A0A0000000D4948445200000020000000200806000000737A7AF40000001A4944415478DAEDC101010000008220FFAF6E484001000000EF0610200001C9B5C3B10000000049454E44AE426082
+UPDATE [dbo].[SoftIcon] SET [Icon] = 0x89504E470D0A1A0A0000000D4948445200000020000000200802000000FC18EDA30000002A4944415478DA6388EF3F4053C4306AC1A805A3168C5A306AC1A805A3168C5A306AC1A805A3160C150B006B24B85BB17B33D70000000049454E44AE426082
+    WHERE [IconEnName] LIKE 'loginbg%'
+UPDATE [dbo].[SoftIcon] SET [Icon] = 0x89504E470D0A1A0A0000000D49484452000000600000006008020000006DFAE06F0000008E4944415478DAEDD0310D00000803B0F9C10A9AD08E034EAE2655D0540F8728102448902041820409429020418204091224084182040912244890200409122448902041820421489020418204091284204182040912244810820409122448902041821024489020418204094290204182040912240841820409122448902041081224489020418204214890A03F0BEA0175FF5AEF03410000000049454E44AE426082
+    WHERE [IconEnName] IN ('bg', 'dd', 'kh', 'zl', 'tj', 'tx', 'pt', 'sz', 'oa')
+UPDATE [dbo].[SoftIcon] SET [Icon] = 0x89504E470D0A1A0A0000000D4948445200000020000000200802000000FC18EDA30000002A4944415478DA63D0F6A9A3296218B560D482510B462D18B560D482510B462D18B560D482510B868A05005C3BD42E19D493760000000049454E44AE426082
+    WHERE [IconEnName] IN ('xianghou', 'xiangqian', 'zuixiao', 'zhuxiao', 'tuichu')
 GO
 
 -- 020 address lookups read by the customer window (TProvince/TCity/TTown.GetList): every province, the cities of

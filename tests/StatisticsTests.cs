@@ -83,6 +83,7 @@ namespace Enterprise.Tests
             Sql("DELETE FROM MDGroupQueryExtend WHERE GID LIKE @t", new SqlParameter("@t", "%" + tag));
             Sql("DELETE FROM MDGroupQueryAllow WHERE GID LIKE @t", new SqlParameter("@t", "%" + tag));
             Sql("DELETE FROM Users WHERE UserID LIKE @t", new SqlParameter("@t", "%" + tag));
+            Sql("DELETE FROM GroupRight WHERE GroupID LIKE @t", new SqlParameter("@t", "%" + tag));
             Sql("DELETE FROM UserGroup WHERE GroupID LIKE @t", new SqlParameter("@t", "%" + tag));
             Sql("DELETE FROM UserTeam WHERE TeamID LIKE @t", new SqlParameter("@t", "%" + tag));
             Sql("DELETE FROM UserDepartment WHERE DepartmentID LIKE @t", new SqlParameter("@t", "%" + tag));
@@ -126,6 +127,14 @@ namespace Enterprise.Tests
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
+        /// <summary>The window that one of FSta's tool-strip buttons opens.</summary>
+        private static T Open<T>(FSta sta, string button) where T : Form
+        {
+            sta.Show();
+            Field<RightCheckToolStripButton>(sta, button).PerformClick();
+            return (T)sta.MdiChildren.Single();
+        }
+
         /// <summary>
         /// A lab department with a team and its tester, who signs in. 内检 order: a sample finished in time with the
         /// tester's certificate, a sample still open past its plan; 外检 order: an open sample within its plan.
@@ -161,7 +170,8 @@ namespace Enterprise.Tests
                 RightCheckToolStripMenuItem item = query.DropDownItems.OfType<RightCheckToolStripMenuItem>().Single(i => i.Text == "收件情况");
                 Assert.Equal("proDIYApparatusInfo", item.CheckKey);
                 Assert.False(item.Enabled);
-                Assert.False(Field<RightCheckToolStripButton>(sta, "s_m_work").Enabled);
+                Assert.All(new[] { "s_m_work", "s_m_normal", "s_m_work_month", "s_m_work_person" },
+                    b => Assert.False(Field<RightCheckToolStripButton>(sta, b).Enabled));
             }
             User.GetUser("admin").SetToCurrentUser();
             using (FSta sta = new FSta())
@@ -213,11 +223,17 @@ namespace Enterprise.Tests
         {
             string user = NewLabWithOrders(), dept = "d" + tag, gid = "g" + tag;
             Assert.True(new Department { ID = "e" + tag, Name = "电学室" + tag, Order = 9, IsLab = true, CompID = "7" }.DataInsert());
-            Func<FrmRoutine, TreeNode> tree = f => { f.Show(); return Field<TreeView>(f, "tvwMain").Nodes[0]; };
+            // 日常工作 opens FrmRoutine for a group with that menu right; the group extends nothing yet.
+            Sql("INSERT INTO UserGroup (GroupID, GroupName, ListOrder) VALUES (@g, @g, 9)", new SqlParameter("@g", gid));
+            Sql("INSERT INTO UserInGroup (UserID, GroupID) VALUES (@u, @g)", new SqlParameter("@u", user), new SqlParameter("@g", gid));
+            Sql("INSERT INTO GroupRight (GroupID, MenuID, CanShow, CanSearch, CanAdd, CanEdit, CanDelete, CanPrint) " +
+                "SELECT @g, MenuID, 1, 1, 1, 0, 0, 0 FROM MenuList WHERE SoftID = 'Sta' AND MenuGrade = 's_t_normal'", new SqlParameter("@g", gid));
+            Func<FrmRoutine, TreeNode> tree = f => Field<TreeView>(f, "tvwMain").Nodes[0];
 
             // Own department only, down to the teams.
-            using (FrmRoutine routine = new FrmRoutine())
+            using (FSta sta = new FSta())
             {
+                FrmRoutine routine = Open<FrmRoutine>(sta, "s_m_normal");
                 TreeNode all = tree(routine);
                 Assert.Equal("全部", all.Text);
                 Assert.Equal(new[] { "力学室" + tag }, all.Nodes.Cast<TreeNode>().Select(n => n.Text));
@@ -240,17 +256,15 @@ namespace Enterprise.Tests
                 Assert.Equal("共查得：1条记录，订单位共：1家", Field<ToolStripStatusLabel>(routine, "tsslNotice").Text);
             }
 
-            // A group extending to the second department, and the right to query others, add it and the user nodes.
-            Sql("INSERT INTO UserGroup (GroupID, GroupName, ListOrder) VALUES (@g, @g, 9)", new SqlParameter("@g", gid));
-            Sql("INSERT INTO UserInGroup (UserID, GroupID) VALUES (@u, @g)", new SqlParameter("@u", user), new SqlParameter("@g", gid));
+            // The group extending to the second department, and the right to query others, add it and the user nodes.
             TORVODEXInfoRightControler control = new TORVODEXInfoRightControler();
             control.AddGroupQueryDept(gid, "e" + tag);
             control.GetGroupExtend(gid).ExtendQuery = true;
             control.GetUserAllow(user).CanQueryOther = true;
             Assert.True(control.SaveChanges());
-            using (FrmRoutine routine = new FrmRoutine())
+            using (FSta sta = new FSta())
             {
-                TreeNode all = tree(routine);
+                TreeNode all = tree(Open<FrmRoutine>(sta, "s_m_normal"));
                 Assert.Equal(new[] { "力学室" + tag, "电学室" + tag }, all.Nodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.Equal(new[] { "张三" }, all.Nodes[0].Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.IsType<UserNode>(all.Nodes[0].Nodes[0].Nodes[0]);
@@ -259,9 +273,9 @@ namespace Enterprise.Tests
             // A whole-unit group shows every lab department.
             control.GetGroupExtend(gid).AllowAll = true;
             Assert.True(control.SaveChanges());
-            using (FrmRoutine routine = new FrmRoutine())
+            using (FSta sta = new FSta())
             {
-                string[] shown = tree(routine).Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+                string[] shown = tree(Open<FrmRoutine>(sta, "s_m_normal")).Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
                 Assert.Equal(Department.GetDepartmentList().Where(d => d.IsLab).Select(d => d.Name).OrderBy(n => n), shown.OrderBy(n => n));
             }
         }
@@ -286,18 +300,18 @@ namespace Enterprise.Tests
                 Field<Button>(work, "btnQuery").PerformClick();
                 Assert.Equal(300m, Field<DSSta>(work, "dsSta1").SumCommonResult.Single(r => (string)r["DepartmentName"] == "力学室" + tag)["Fee_Amount"]);
             }
-            using (FrmMonthSta month = new FrmMonthSta())
+            using (FSta sta = new FSta())
             {
-                month.Show();
+                FrmMonthSta month = Open<FrmMonthSta>(sta, "s_m_work_month");
                 Field<DateTimePicker>(month, "dtpFrom").Value = Received;
                 Field<Button>(month, "btnQuery").PerformClick();
                 DSSta.MonthSumStaRow team = Field<DSSta>(month, "dsSta1").MonthSumSta.Single(r => (string)r["TeamCode"] == "t" + tag);
                 Assert.Equal(new object[] { "压力组" + tag, "t" + tag, 500m, 0m, "0", 300m, 0m, "0" }, team.ItemArray.Take(8));
                 Assert.Equal(new[] { 8m, 3m }, new[] { team["SHNumber"], team["Count"] }.Select(Convert.ToDecimal));
             }
-            using (FrmSingleSta single = new FrmSingleSta())
+            using (FSta sta = new FSta())
             {
-                single.Show();
+                FrmSingleSta single = Open<FrmSingleSta>(sta, "s_m_work_person");
                 Field<DateTimePicker>(single, "dtpFrom").Value = Received;
                 Field<Button>(single, "btnQuery").PerformClick();
                 DataGridView dgv = Field<DataGridView>(single, "dgv");

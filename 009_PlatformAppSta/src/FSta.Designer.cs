@@ -19,6 +19,9 @@ namespace Platform.App.Sta
         {
             this.rcmsMain = new Platform.Components.RightCheckToolStrip();
             this.s_m_work = new Platform.Components.RightCheckToolStripButton();
+            this.s_m_normal = new Platform.Components.RightCheckToolStripButton();
+            this.s_m_work_month = new Platform.Components.RightCheckToolStripButton();
+            this.s_m_work_person = new Platform.Components.RightCheckToolStripButton();
             this.s_m_seft = new System.Windows.Forms.ToolStripDropDownButton();
             this.s_m_window = new System.Windows.Forms.ToolStripDropDownButton();
             this.s_m_window_cascade = new System.Windows.Forms.ToolStripMenuItem();
@@ -35,6 +38,9 @@ namespace Platform.App.Sta
             this.rcmsMain.ImageScalingSize = new System.Drawing.Size(20, 20);
             this.rcmsMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.s_m_work,
+            this.s_m_normal,
+            this.s_m_work_month,
+            this.s_m_work_person,
             this.s_m_seft,
             this.s_m_window});
             this.rcmsMain.Location = new System.Drawing.Point(0, 0);
@@ -54,6 +60,39 @@ namespace Platform.App.Sta
             this.s_m_work.Size = new System.Drawing.Size(84, 25);
             this.s_m_work.Text = "工作量(&G)";
             this.s_m_work.Click += new System.EventHandler(this.s_m_work_Click);
+            // 
+            // s_m_normal
+            // 
+            this.s_m_normal.CanEnable = false;
+            this.s_m_normal.CheckKey = "s_t_normal";
+            this.s_m_normal.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.s_m_normal.Name = "s_m_normal";
+            this.s_m_normal.NeedEnableCheck = true;
+            this.s_m_normal.Size = new System.Drawing.Size(100, 25);
+            this.s_m_normal.Text = "日常工作(&R)";
+            this.s_m_normal.Click += new System.EventHandler(this.s_m_normal_Click);
+            // 
+            // s_m_work_month
+            // 
+            this.s_m_work_month.CanEnable = false;
+            this.s_m_work_month.CheckKey = "s_t_work_month";
+            this.s_m_work_month.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.s_m_work_month.Name = "s_m_work_month";
+            this.s_m_work_month.NeedEnableCheck = true;
+            this.s_m_work_month.Size = new System.Drawing.Size(84, 25);
+            this.s_m_work_month.Text = "月统计(&M)";
+            this.s_m_work_month.Click += new System.EventHandler(this.s_m_work_month_Click);
+            // 
+            // s_m_work_person
+            // 
+            this.s_m_work_person.CanEnable = false;
+            this.s_m_work_person.CheckKey = "s_t_work_person";
+            this.s_m_work_person.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.s_m_work_person.Name = "s_m_work_person";
+            this.s_m_work_person.NeedEnableCheck = true;
+            this.s_m_work_person.Size = new System.Drawing.Size(100, 25);
+            this.s_m_work_person.Text = "个人统计(&P)";
+            this.s_m_work_person.Click += new System.EventHandler(this.s_m_work_person_Click);
             // 
             // s_m_seft
             // 
@@ -140,5 +179,8 @@ namespace Platform.App.Sta
         private System.Windows.Forms.ToolStripMenuItem s_m_window_arrangeicons;
         private System.Windows.Forms.ToolStripDropDownButton s_m_seft;
         private Platform.Components.RightCheckToolStripButton s_m_work;
+        private Platform.Components.RightCheckToolStripButton s_m_normal;
+        private Platform.Components.RightCheckToolStripButton s_m_work_month;
+        private Platform.Components.RightCheckToolStripButton s_m_work_person;
     }
 }
