@@ -189,6 +189,22 @@ namespace Enterprise.Tests
             Find<ComboBox>(frm, "cbDateType").Text = "确认日期";
             Find<Button>(frm, "btnWeek").PerformClick();
             Assert.DoesNotContain(((List<V_DeviceWeekTest>)Find<DataGridView>(frm, "dgvWeek").DataSource), w => w.EquipmentNo == device.No);
+
+            // 新建 offers the places of the user's department; one picked from the list after the shown device's is saved.
+            Click(frm, "tsDevice", "btnNew");
+            DeviceList added = (DeviceList)Find<PropertyGrid>(frm, "pgDevice").SelectedObject;
+            added.No = "SB" + tag + "-1";
+            ComboBox location = Find<ComboBox>(frm, "cbLocation");
+            location.SelectedIndex = location.Items.IndexOf("力学室");
+            Click(frm, "tsDevice", "btnSave");
+            Assert.Equal("力学室", DeviceList.GetDevice(added.No).Location);
+            // The first device of a department that has none is entered as well.
+            User.CurrentUser.DepartmentID = "E" + tag;
+            Click(frm, "tsDevice", "btnNew");
+            added = (DeviceList)Find<PropertyGrid>(frm, "pgDevice").SelectedObject;
+            added.No = "SB" + tag + "-2";
+            Click(frm, "tsDevice", "btnSave");
+            Assert.Equal("E" + tag, DeviceList.GetDevice(added.No).NoOfDepartment);
         }
 
         [Fact]

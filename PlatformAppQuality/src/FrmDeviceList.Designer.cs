@@ -285,6 +285,7 @@ namespace Platform.App.Quality
             this.cbLocation.Name = "cbLocation";
             this.cbLocation.TabIndex = 6;
             this.cbLocation.TextChanged += new System.EventHandler(this.cbLocation_TextChanged);
+            this.cbLocation.SelectedIndexChanged += new System.EventHandler(this.cbLocation_TextChanged);
             // 
             // lblCustodian
             // 
@@ -301,6 +302,7 @@ namespace Platform.App.Quality
             this.cbCustodian.Name = "cbCustodian";
             this.cbCustodian.TabIndex = 8;
             this.cbCustodian.TextChanged += new System.EventHandler(this.cbCustodian_TextChanged);
+            this.cbCustodian.SelectedIndexChanged += new System.EventHandler(this.cbCustodian_TextChanged);
             // 
             // lblUnit
             // 
@@ -317,6 +319,7 @@ namespace Platform.App.Quality
             this.cbUnit.Name = "cbUnit";
             this.cbUnit.TabIndex = 10;
             this.cbUnit.TextChanged += new System.EventHandler(this.cbUnit_TextChanged);
+            this.cbUnit.SelectedIndexChanged += new System.EventHandler(this.cbUnit_TextChanged);
             // 
             // tabDetail
             // 

@@ -74,9 +74,9 @@ namespace Platform.App.Quality
             cbUnit.Items.Clear();
             if (device != null)
             {
-                cbLocation.Items.AddRange(DeviceList.QueryListLocation(device.NoOfDepartment).ToArray());
-                cbCustodian.Items.AddRange(DeviceList.QueryListNoOfCustodian(device.NoOfDepartment).ToArray());
-                cbUnit.Items.AddRange(DeviceList.QueryListUnit().ToArray());
+                cbLocation.Items.AddRange((DeviceList.QueryListLocation(device.NoOfDepartment) ?? new List<string>()).ToArray());
+                cbCustodian.Items.AddRange((DeviceList.QueryListNoOfCustodian(device.NoOfDepartment) ?? new List<string>()).ToArray());
+                cbUnit.Items.AddRange((DeviceList.QueryListUnit() ?? new List<string>()).ToArray());
             }
             cbLocation.Text = device == null ? "" : device.Location;
             cbCustodian.Text = device == null ? "" : device.NoOfCustodian;
