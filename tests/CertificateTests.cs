@@ -316,6 +316,16 @@ namespace Enterprise.Tests
                 c.Text = (string)value;
         }
 
+        /// <summary>Types text into a grid's new row, as a user starts a row in the cell of the given column.</summary>
+        private static void TypeInNewRow(Control root, string grid, string column, string text)
+        {
+            DataGridView g = (DataGridView)root.Controls.Find(grid, true)[0];
+            g.CurrentCell = g.Rows[g.NewRowIndex].Cells[column];
+            Assert.True(g.BeginEdit(true));
+            g.EditingControl.Text = text;
+            Assert.True(g.EndEdit());
+        }
+
         /// <summary>The test's team with the given user's certificate rights, and an order item of the team.</summary>
         private void TeamAndOrder(int quantity)
         {
@@ -507,10 +517,14 @@ namespace Enterprise.Tests
             {
                 d.Show();
                 Set(d, "txtName", "压力表模板");
+                TypeInNewRow(d, "dgvEquipment", "colEEquipmentNo", "E1" + tag);
+                TypeInNewRow(d, "dgvAccording", "colANo", "JJG 875-2019");
                 Click(d, "btnOK_Click");
                 Assert.Equal(System.Windows.Forms.DialogResult.OK, d.DialogResult);
             }
             Assert.True(model.ID > 0);
+            Assert.Equal(new[] { "E1" + tag }, TModelEquipment.GetList(model.ID).Select(e => e.EquipmentNo));
+            Assert.Equal(new[] { "JJG 875-2019" }, CProcForCert.GetModelAccordingList(model.ID).Select(a => a.No));
             Assert.NotNull(new TModelDatumOle().GetItem(model.ID));
             TModel copy;
             using (DlgCopyModel d = new DlgCopyModel(model.ID, 0, Group, 3, "WORD"))
@@ -528,6 +542,7 @@ namespace Enterprise.Tests
                 Click(d, "btnOK_Click");
             }
             Assert.Equal(new[] { "压力表校准模板", "压力表模板副本" }, TModel.GetList(Group).Select(m => m.Name));
+            Assert.Equal(new[] { "E1" + tag + ":1" }, TModelEquipment.GetList(model.ID).Select(e => e.EquipmentNo + ":" + e.EquipmentSign));
 
             using (frmModel f = new frmModel())
             {

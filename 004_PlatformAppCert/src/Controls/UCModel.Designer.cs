@@ -238,6 +238,7 @@ namespace Platform.App.Cert.Controls
             this.colEItemNo.HeaderText = "序号";
             this.colEItemNo.Name = "colEItemNo";
             this.colEItemNo.Width = 50;
+            this.colEItemNo.ValueType = typeof(short);
             // 
             // colEEquipmentNo
             // 
@@ -309,6 +310,7 @@ namespace Platform.App.Cert.Controls
             this.colAItemNo.HeaderText = "序号";
             this.colAItemNo.Name = "colAItemNo";
             this.colAItemNo.Width = 50;
+            this.colAItemNo.ValueType = typeof(short);
             // 
             // colANo
             // 

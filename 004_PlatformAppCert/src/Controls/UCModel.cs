@@ -83,8 +83,13 @@ namespace Platform.App.Cert.Controls
             }
             _equipments = new BindingList<TCertEquipment>(item.ID > 0 ? CProcForCert.GetModelEquipmentList(item.ID) ?? new List<TCertEquipment>() : new List<TCertEquipment>());
             _accordings = new BindingList<TCertAccording>(item.ID > 0 ? CProcForCert.GetModelAccordingList(item.ID) ?? new List<TCertAccording>() : new List<TCertAccording>());
-            dgvEquipment.DataSource = _equipments;
-            dgvAccording.DataSource = _accordings;
+            // 设备和依据逐行加入表格，不绑定列表：Mono 的 DataGridView 绑定列表时，在新行录入会在 OnUserAddedRow 中出错
+            dgvEquipment.Rows.Clear();
+            dgvAccording.Rows.Clear();
+            foreach (TCertEquipment p in _equipments)
+                dgvEquipment.Rows[dgvEquipment.Rows.Add(p.ItemNo, p.EquipmentNo, p.Name, p.Model, p.CertificationNo, p.DateOfValid)].Tag = p;
+            foreach (TCertAccording p in _accordings)
+                dgvAccording.Rows.Add(p.ItemNo, p.No, p.Name);
         }
 
         /// <summary>
@@ -103,13 +108,13 @@ namespace Platform.App.Cert.Controls
             _item.Pages = (short)numPages.Value;
             _item.EquipmentSign = (short)numEquipmentSign.Value;
             _item.ModelPrintID = cmbModelPrint.SelectedValue == null ? 0 : (int)cmbModelPrint.SelectedValue;
-            _item._equipmentlst = _equipments.Where(p => !string.IsNullOrEmpty(p.EquipmentNo)).Select(p => new TModelEquipment
+            _item._equipmentlst = dgvEquipment.Rows.Cast<DataGridViewRow>().Where(r => !string.IsNullOrEmpty(Convert.ToString(r.Cells[colEEquipmentNo.Index].Value))).Select(r => new TModelEquipment
             {
-                ItemNo = p.ItemNo,
-                EquipmentNo = p.EquipmentNo,
-                EquipmentSign = string.IsNullOrEmpty(p.EquipmentSign) ? '1' : p.EquipmentSign[0]
+                ItemNo = Convert.ToInt16(r.Cells[colEItemNo.Index].Value),
+                EquipmentNo = Convert.ToString(r.Cells[colEEquipmentNo.Index].Value),
+                EquipmentSign = r.Tag == null || string.IsNullOrEmpty(((TCertEquipment)r.Tag).EquipmentSign) ? '1' : ((TCertEquipment)r.Tag).EquipmentSign[0]
             }).ToList();
-            _item._accordinglst = _accordings.Where(p => !string.IsNullOrEmpty(p.No)).Select(p => new TModelAccording { ItemNo = p.ItemNo, No = p.No }).ToList();
+            _item._accordinglst = dgvAccording.Rows.Cast<DataGridViewRow>().Where(r => !string.IsNullOrEmpty(Convert.ToString(r.Cells[colANo.Index].Value))).Select(r => new TModelAccording { ItemNo = Convert.ToInt16(r.Cells[colAItemNo.Index].Value), No = Convert.ToString(r.Cells[colANo.Index].Value) }).ToList();
             return _item;
         }
     }
