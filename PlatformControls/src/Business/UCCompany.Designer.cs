@@ -318,8 +318,8 @@ namespace Platform.Controls.Business
             // 
             // UCCompany
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.txbMemo);
             this.Controls.Add(this.lblMemo);
             this.Controls.Add(this.nudBalance);
