@@ -97,9 +97,10 @@ namespace Enterprise.Tests
         }
 
         /// <summary>
-        /// Answers every message box shown while <paramref name="action"/> runs with Yes or OK, and returns their texts.
+        /// Answers every message box shown while <paramref name="action"/> runs with Yes or OK, and a file dialog with
+        /// <paramref name="file"/>, and returns the message boxes' texts.
         /// </summary>
-        private static List<string> Answering(Action action)
+        private static List<string> Answering(Action action, string file = null)
         {
             List<string> seen = new List<string>();
             Timer timer = new Timer { Interval = 100 };
@@ -110,6 +111,12 @@ namespace Enterprise.Tests
                 {
                     seen.Add((string)Field(box, "msgbox_text"));
                     ((Button[])Field(box, "buttons"))[0].PerformClick();
+                }
+                // Mono's file dialog: its FileDialog in owner, with the name box and the open button
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(x => file != null && x.GetType().Name == "DialogForm").ToList())
+                {
+                    ((ComboBox)Field(Field(dialog, "owner"), "fileNameComboBox")).Text = file;
+                    ((Button)Field(Field(dialog, "owner"), "openSaveButton")).PerformClick();
                 }
             };
             timer.Start();
@@ -250,6 +257,17 @@ namespace Enterprise.Tests
             Answering(() => Click(prints, "tsbDelete"));
             Assert.Empty(u.GetRegedFPDataList());
             Assert.False(u.DelFP("1"));
+
+            // with print 1 of 2 deleted, 登记 numbers the new print one more than the highest held
+            Assert.True(u.RegFP("2", new byte[] { 5 }));
+            C<ToolStripComboBox>(prints, "tscUser").ComboBox.SelectedValue = u.ID;
+            using (TestFolder folder = new TestFolder())
+            {
+                System.IO.File.WriteAllBytes(folder["finger.tpl"], new byte[] { 6, 7 });
+                Assert.Empty(Answering(() => Click(prints, "tsbReg"), folder["finger.tpl"]));
+            }
+            Assert.Equal(new[] { "2", "3" }, DCUsersDataContext.GetContext().EDMUserFP.Where(p => p.UserID == u.ID).Select(p => p.FPType).OrderBy(t => t));
+            Assert.Equal(2, C<DataGridView>(prints, "dgvList").Rows.Cast<DataGridViewRow>().Count(r => Convert.ToString(r.Cells["colUserID"].Value) == u.ID));
         }
 
         [Fact]
@@ -350,12 +368,22 @@ namespace Enterprise.Tests
             Answering(() => Click(f, "tlsBtnUpdate"));
             Assert.Equal(new[] { 1, 3 }, table.Rows.Cast<DataRow>().Select(r => ((DateTime)r["Holiday"]).Day));
 
+            // 编辑 opens the grid's empty new row; left empty, it is not saved and no failure is reported
             DataGridView grid = C<DataGridView>(f, "dgvHoliday");
+            Click(f, "tlsBtnEdit");
+            Assert.DoesNotContain("更新失败,请重新核实", Answering(() => Click(f, "tlsBtnUpdate")));
+            // a day picked in the new row's date cell is saved
+            Click(f, "tlsBtnEdit");
+            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[1];
+            C<DateTimePicker>(f, "dtpHoliday").Value = new DateTime(2049, 5, 4);
+            Assert.Contains("更新成功。", Answering(() => Click(f, "tlsBtnUpdate")));
+            Assert.Equal(new[] { 1, 3, 4 }, table.Rows.Cast<DataRow>().Select(r => ((DateTime)r["Holiday"]).Day));
+
             grid.CurrentCell = grid.Rows[0].Cells[1];
             Answering(() => Click(f, "tlsBtnDelete"));
             DSHoliday.HolidayDataTable stored = new DSHoliday.HolidayDataTable();
             holiday.SelectHoliday(2049, "全部", stored);
-            Assert.Equal(new[] { 3, 1 }, stored.Rows.Cast<DataRow>().Select(r => ((DateTime)r["Holiday"]).Day));
+            Assert.Equal(new[] { 3, 4, 1 }, stored.Rows.Cast<DataRow>().Select(r => ((DateTime)r["Holiday"]).Day));
             Assert.False(holiday.DeleteHoliday(-1));
 
             Answering(() => Click(f, "tlsBtnInitHoliday"));

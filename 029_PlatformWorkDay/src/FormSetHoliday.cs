@@ -212,7 +212,9 @@ PublicData.SoftIcon.GetSoftIcon("quxiao").Icon.ToArray());
             // removes the row outright, so only Added and Modified rows appear here.
             foreach (DataRow dr in d_changeTable.Rows)
             {
-                if (dr.RowState == DataRowState.Added)
+                // An added row without a date is the grid's empty new row, which the EndEdit calls
+                // commit as well; it is not saved.
+                if (dr.RowState == DataRowState.Added && !dr.IsNull("Holiday"))
                 {
                     date  =FieldConverter.ToDateTime(dr, "Holiday");
                     // The &= keeps the flag false once any call fails, but every remaining row is

@@ -79,8 +79,8 @@ namespace Platform.FingerPrint.Forms
                 dlg.Filter = "指纹模板|*.*";
                 if (dlg.ShowDialog(this) != DialogResult.OK)
                     return;
-                // 指纹编号为该用户已登记数加 1
-                string fpType = (u.GetRegedFPDataList().Count + 1).ToString();
+                // 指纹编号为该用户已登记的最大编号加 1（删除过指纹时登记数加 1 可能已被占用）
+                string fpType = (DCUsersDataContext.GetContext().EDMUserFP.Where(p => p.UserID == u.ID).ToList().Select(p => int.Parse(p.FPType)).DefaultIfEmpty().Max() + 1).ToString();
                 if (!u.RegFP(fpType, File.ReadAllBytes(dlg.FileName)))
                     MsgBox.Error("登记指纹失败。", Text);
             }
