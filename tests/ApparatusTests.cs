@@ -288,10 +288,12 @@ namespace Enterprise.Tests
             F<TextBox>(win, "txbFormNo").Text = second;
             Click(win, "btnQuery");
             Assert.Equal(1, F<DataGridView>(win, "dgvForm").Rows.Count);
+            Assert.Equal("订单 " + second + "，样品 0 件", F<Label>(win, "lblFormInfo").Text);
             Click(win, "tsbAddAppa");
             Click(win, "tsbCopyAppa");
             DataGridView appas = F<DataGridView>(win, "dgvAppa");
             Assert.Equal(2, appas.Rows.Count);
+            Assert.Equal("订单 " + second + "，样品 2 件", F<Label>(win, "lblFormInfo").Text);
             Click(win, "tsbSelectAll");
             Run(() => Click(win, "tsbMulModify"), onDialog: f =>
             {
@@ -367,18 +369,22 @@ namespace Enterprise.Tests
             Assert.All(new TApparatus().GetList(no), p => Assert.Equal("实验室 在检", p.AppaLocation + " " + p.State));
             Assert.Equal(0, grid.Rows.Count);
 
-            // 完检 of the first sample, with a finish notice to reception.
+            // 完检 of both samples, with finish notices to reception: the first takes its report's fees, the second,
+            // without a report, keeps the price entered at registration.
+            Sql("UPDATE TApparatus SET Fee_Price = 260 WHERE FormNo = @f", new SqlParameter("@f", no));
+            NewCert(no);
             frmFinish finish = Open(new frmFinish());
             QueryOrder(finish, no);
             Click(finish, "btnQuery");
             grid = F<DataGridView>(finish, "dgvAppa");
             Assert.Equal(2, grid.Rows.Count);
-            Tick(grid, "ColIsSelect", 0);
+            Tick(grid, "ColIsSelect", 0, 1);
             Run(() => Click(finish, "tsbFinish"), onDialog: f => Click(f, "btnSend"));
             Assert.Equal("完检", TApparatus.GetItem(no, 1).State);
             Assert.True(TApparatus.GetItem(no, 1).IsFinished);
-            Assert.Equal(1, Tracks(no, "完检"));
-            Assert.Single(TSimpleTrack.GetListFinish(false).Where(p => p.FormNo == no));
+            Assert.Equal(new[] { "120.00 5.00", "260.00 0.00" }, new TApparatus().GetList(no).Select(p => p.Fee_Price.ToString("F2") + " " + p.Fee_Other.ToString("F2")).ToArray());
+            Assert.Equal(2, Tracks(no, "完检"));
+            Assert.Equal(2, TSimpleTrack.GetListFinish(false).Count(p => p.FormNo == no));
 
             // 入库 of the finished sample onto a shelf.
             frmSend.TrackType = "入库";

@@ -234,6 +234,7 @@ namespace Platform.App.Apparatus
             _appas.Add(item);
             bsAppa.ResetBindings(false);
             bsAppa.Position = _appas.Count - 1;
+            lblFormInfo.Text = "订单 " + item.FormNo + "，样品 " + _appas.Count + " 件";
         }
 
         private void dgvAppa_CellEndEdit(object sender, DataGridViewCellEventArgs e)
@@ -275,6 +276,7 @@ namespace Platform.App.Apparatus
                 _appas.Remove(item);
                 _changed.Remove(item);
                 bsAppa.ResetBindings(false);
+                lblFormInfo.Text = "订单 " + item.FormNo + "，样品 " + _appas.Count + " 件";
             }
             else
             {

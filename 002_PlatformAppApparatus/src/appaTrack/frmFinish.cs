@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using DBCertData = Platform.LinQData.DBCertData;
 using Platform.LinQData.ApparatusData;
 using Platform.LinQData.PublicData;
 using Platform.Users;
@@ -90,7 +91,7 @@ namespace Platform.App.Apparatus.appaTrack
         }
 
         /// <summary>
-        /// 勾选的样品按 op 改状态；完检的费用取该样品报告的费用合计。
+        /// 勾选的样品按 op 改状态；完检的样品有报告时，费用取其报告的费用合计。
         /// </summary>
         private void DoFinish(string op)
         {
@@ -109,7 +110,7 @@ namespace Platform.App.Apparatus.appaTrack
                 if (op == "完检")
                 {
                     DataRow fee = TApparatus.GetFeeForCert(appa.FormNo, appa.ItemNo);
-                    if (fee != null)
+                    if (fee != null && DBCertData.TCertDetail.GetList(appa.FormNo, appa.ItemNo).Count > 0)
                     {
                         item.Fee_Price = Convert.ToDecimal(fee["Fee_Price"]);
                         item.Fee_Maintain = Convert.ToDecimal(fee["Fee_Maintain"]);
