@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Platform.LinQData;
@@ -20,14 +19,9 @@ namespace Platform.App.Cert.Controls
         /// </summary>
         public TModel _item { get; set; }
 
-        private BindingList<TCertEquipment> _equipments = new BindingList<TCertEquipment>();
-        private BindingList<TCertAccording> _accordings = new BindingList<TCertAccording>();
-
         public UCModel()
         {
             InitializeComponent();
-            dgvEquipment.AutoGenerateColumns = false;
-            dgvAccording.AutoGenerateColumns = false;
         }
 
         /// <summary>
@@ -81,14 +75,12 @@ namespace Platform.App.Cert.Controls
                 if (cmbModelPrint.SelectedValue == null || (int)cmbModelPrint.SelectedValue != item.ModelPrintID)
                     cmbModelPrint.SelectedIndex = -1;
             }
-            _equipments = new BindingList<TCertEquipment>(item.ID > 0 ? CProcForCert.GetModelEquipmentList(item.ID) ?? new List<TCertEquipment>() : new List<TCertEquipment>());
-            _accordings = new BindingList<TCertAccording>(item.ID > 0 ? CProcForCert.GetModelAccordingList(item.ID) ?? new List<TCertAccording>() : new List<TCertAccording>());
             // 设备和依据逐行加入表格，不绑定列表：Mono 的 DataGridView 绑定列表时，在新行录入会在 OnUserAddedRow 中出错
             dgvEquipment.Rows.Clear();
             dgvAccording.Rows.Clear();
-            foreach (TCertEquipment p in _equipments)
+            foreach (TCertEquipment p in (item.ID > 0 ? CProcForCert.GetModelEquipmentList(item.ID) : null) ?? new List<TCertEquipment>())
                 dgvEquipment.Rows[dgvEquipment.Rows.Add(p.ItemNo, p.EquipmentNo, p.Name, p.Model, p.CertificationNo, p.DateOfValid)].Tag = p;
-            foreach (TCertAccording p in _accordings)
+            foreach (TCertAccording p in (item.ID > 0 ? CProcForCert.GetModelAccordingList(item.ID) : null) ?? new List<TCertAccording>())
                 dgvAccording.Rows.Add(p.ItemNo, p.No, p.Name);
         }
 
