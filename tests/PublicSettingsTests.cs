@@ -112,12 +112,14 @@ namespace Enterprise.Tests
                     seen.Add((string)Field(box, "msgbox_text"));
                     ((Button[])Field(box, "buttons"))[0].PerformClick();
                 }
-                // Mono's file dialog: its FileDialog in owner, with the name box and the open button
+                // Mono's file dialog: its FileDialog in owner, with the name box and the open button; the file's folder is
+                // opened first, as a file is refused with a message box while the folder that Mono remembered is gone
                 foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(x => file != null && x.GetType().Name == "DialogForm").ToList())
-                {
-                    ((ComboBox)Field(Field(dialog, "owner"), "fileNameComboBox")).Text = file;
-                    ((Button)Field(Field(dialog, "owner"), "openSaveButton")).PerformClick();
-                }
+                    foreach (string name in new[] { System.IO.Path.GetDirectoryName(file), file })
+                    {
+                        ((ComboBox)Field(Field(dialog, "owner"), "fileNameComboBox")).Text = name;
+                        ((Button)Field(Field(dialog, "owner"), "openSaveButton")).PerformClick();
+                    }
             };
             timer.Start();
             try { action(); }
