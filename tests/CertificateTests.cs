@@ -316,11 +316,11 @@ namespace Enterprise.Tests
                 c.Text = (string)value;
         }
 
-        /// <summary>Types text into a grid's new row, as a user starts a row in the cell of the given column.</summary>
-        private static void TypeInNewRow(Control root, string grid, string column, string text)
+        /// <summary>Types text into a grid's new row, as a user starts a row in the cell of the given column, or into the row last added.</summary>
+        private static void TypeInNewRow(Control root, string grid, string column, string text, bool lastAdded = false)
         {
             DataGridView g = (DataGridView)root.Controls.Find(grid, true)[0];
-            g.CurrentCell = g.Rows[g.NewRowIndex].Cells[column];
+            g.CurrentCell = g.Rows[g.NewRowIndex - (lastAdded ? 1 : 0)].Cells[column];
             Assert.True(g.BeginEdit(true));
             g.EditingControl.Text = text;
             Assert.True(g.EndEdit());
@@ -403,6 +403,10 @@ namespace Enterprise.Tests
                 Click(dlg.Controls.Find("ucCert1", true)[0], "tsbnGetOrder_Click");
                 Assert.Equal("数字压力计", dlg.Controls.Find("txtName", true)[0].Text);
                 Assert.Equal("示例电力检修公司", dlg.Controls.Find("txtCertCompanyName", true)[0].Text);
+                // a device and a standard typed into the new rows of the report's own grids
+                TypeInNewRow(dlg, "dgvEquipment", "colEEquipmentNo", "E4" + tag);
+                TypeInNewRow(dlg, "dgvEquipment", "colEDateOfValid", "2030-06-30", true);
+                TypeInNewRow(dlg, "dgvAccording", "colANo", "JJG 52-2013");
                 Set(dlg, "cmbCertType", "校准报告");
                 Set(dlg, "cmbExcuteMan", "admin.管理员");
                 Set(dlg, "dtpFinishDate", DateTime.Today.AddDays(-1));
@@ -421,6 +425,9 @@ namespace Enterprise.Tests
             Assert.Equal("admin.管理员", saved.ExcuteMan);
             Assert.NotNull(new TCertDatumOle().GetItem(saved.ID));
             Assert.False(File.Exists(saved.GetCertPath()));
+            Assert.Equal(new[] { "E1" + tag, "E4" + tag }, TCertEquipment.GetList(saved.ID).Select(e => e.EquipmentNo).OrderBy(n => n));
+            Assert.Equal(new DateTime(2030, 6, 30), TCertEquipment.GetList(saved.ID).Single(e => e.EquipmentNo == "E4" + tag).DateOfValid);
+            Assert.Equal(new[] { "JJG 52-2013", "JJG 875-2019" }, TCertAccording.GetList(saved.ID).Select(a => a.No).OrderBy(n => n));
 
             // 复制: a new number, the chosen fields, the devices and the stored result page.
             DTOCertSettings.Default.GetFields.IsCopyAppa = true;
@@ -435,7 +442,8 @@ namespace Enterprise.Tests
             }
             TCertDetail copy = TCertDetail.GetItem(copyNo);
             Assert.Equal("数字压力计", copy.Name);
-            Assert.Equal(new[] { "活塞压力计" }, TCertEquipment.GetList(copy.ID).Select(e => e.Name));
+            Assert.Equal(new[] { "E1" + tag + " 活塞压力计", "E4" + tag + " " }, TCertEquipment.GetList(copy.ID).Select(e => e.EquipmentNo + " " + e.Name).OrderBy(n => n));
+            Assert.Equal(2, TCertAccording.GetList(copy.ID).Count);
             Assert.Equal(new TCertDatumOle().GetItem(saved.ID).Datum.ToArray(), new TCertDatumOle().GetItem(copy.ID).Datum.ToArray());
 
             // The order item has 2 pieces and 2 reports now.

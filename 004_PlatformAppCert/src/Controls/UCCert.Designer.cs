@@ -828,6 +828,7 @@ namespace Platform.App.Cert.Controls
             this.colEItemNo.DataPropertyName = "ItemNo";
             this.colEItemNo.HeaderText = "序号";
             this.colEItemNo.Name = "colEItemNo";
+            this.colEItemNo.ValueType = typeof(short);
             this.colEItemNo.Width = 50;
             // 
             // colEEquipmentNo
@@ -863,6 +864,7 @@ namespace Platform.App.Cert.Controls
             this.colEDateOfValid.DataPropertyName = "DateOfValid";
             this.colEDateOfValid.HeaderText = "有效期至";
             this.colEDateOfValid.Name = "colEDateOfValid";
+            this.colEDateOfValid.ValueType = typeof(System.DateTime);
             this.colEDateOfValid.Width = 90;
             // 
             // colERange
@@ -909,6 +911,7 @@ namespace Platform.App.Cert.Controls
             this.colAItemNo.DataPropertyName = "ItemNo";
             this.colAItemNo.HeaderText = "序号";
             this.colAItemNo.Name = "colAItemNo";
+            this.colAItemNo.ValueType = typeof(short);
             this.colAItemNo.Width = 50;
             // 
             // colANo

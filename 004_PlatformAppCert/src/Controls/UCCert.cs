@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Platform.App.Apparatus;
@@ -36,8 +35,6 @@ namespace Platform.App.Cert.Controls
         public UCCert()
         {
             InitializeComponent();
-            dgvEquipment.AutoGenerateColumns = false;
-            dgvAccording.AutoGenerateColumns = false;
         }
 
         #region 数据加载
@@ -144,10 +141,45 @@ namespace Platform.App.Cert.Controls
             BindLists();
         }
 
+        /// <summary>
+        /// 设备和依据逐行加入表格，不绑定列表：Mono 的 DataGridView 绑定列表时，在新行录入会在 OnUserAddedRow 中出错
+        /// </summary>
         private void BindLists()
         {
-            dgvEquipment.DataSource = new BindingList<TCertEquipment>(_item._equipmentlst);
-            dgvAccording.DataSource = new BindingList<TCertAccording>(_item._accordinglst);
+            dgvEquipment.Rows.Clear();
+            dgvAccording.Rows.Clear();
+            foreach (TCertEquipment p in _item._equipmentlst)
+                dgvEquipment.Rows[dgvEquipment.Rows.Add(p.ItemNo, p.EquipmentNo, p.Name, p.Model, p.CertificationNo, p.DateOfValid, p.Range, p.Tech)].Tag = p;
+            foreach (TCertAccording p in _item._accordinglst)
+                dgvAccording.Rows[dgvAccording.Rows.Add(p.ItemNo, p.No, p.Name)].Tag = p;
+        }
+
+        /// <summary>
+        /// 从表格取回设备和依据：已有的行写回原对象，新录入的行新建
+        /// </summary>
+        private void ReadLists()
+        {
+            _item._equipmentlst = dgvEquipment.Rows.Cast<DataGridViewRow>().Where(r => !string.IsNullOrEmpty(Convert.ToString(r.Cells[colEEquipmentNo.Index].Value))).Select(r =>
+            {
+                TCertEquipment p = r.Tag as TCertEquipment ?? new TCertEquipment();
+                p.ItemNo = Convert.ToInt16(r.Cells[colEItemNo.Index].Value);
+                p.EquipmentNo = Convert.ToString(r.Cells[colEEquipmentNo.Index].Value);
+                p.Name = Convert.ToString(r.Cells[colEName.Index].Value);
+                p.Model = Convert.ToString(r.Cells[colEModel.Index].Value);
+                p.CertificationNo = Convert.ToString(r.Cells[colECertificationNo.Index].Value);
+                p.DateOfValid = Convert.ToDateTime(r.Cells[colEDateOfValid.Index].Value);
+                p.Range = Convert.ToString(r.Cells[colERange.Index].Value);
+                p.Tech = Convert.ToString(r.Cells[colETech.Index].Value);
+                return p;
+            }).ToList();
+            _item._accordinglst = dgvAccording.Rows.Cast<DataGridViewRow>().Where(r => !string.IsNullOrEmpty(Convert.ToString(r.Cells[colANo.Index].Value))).Select(r =>
+            {
+                TCertAccording p = r.Tag as TCertAccording ?? new TCertAccording();
+                p.ItemNo = Convert.ToInt16(r.Cells[colAItemNo.Index].Value);
+                p.No = Convert.ToString(r.Cells[colANo.Index].Value);
+                p.Name = Convert.ToString(r.Cells[colAName.Index].Value);
+                return p;
+            }).ToList();
         }
 
         /// <summary>
@@ -281,6 +313,7 @@ namespace Platform.App.Cert.Controls
             _item.IsImport = chkIsImport.Checked;
             if (_item.Step == null)
                 _item.Step = 0;
+            ReadLists();
             return _item;
         }
 
