@@ -89,6 +89,15 @@ namespace Enterprise.Tests
             Application.DoEvents();
         }
 
+        /// <summary>A mouse click on a grid cell, as the grid receives it from the window.</summary>
+        private static void ClickCell(DataGridView grid, int column, int row)
+        {
+            Rectangle cell = grid.GetCellDisplayRectangle(column, row, false);
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (string name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(Control).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { e });
+        }
+
         private static void Select(Form f, string grid, string column, string value)
         {
             DataGridView dgv = C<DataGridView>(f, grid);
@@ -374,12 +383,16 @@ namespace Enterprise.Tests
             DataGridView grid = C<DataGridView>(f, "dgvHoliday");
             Click(f, "tlsBtnEdit");
             Assert.DoesNotContain("更新失败,请重新核实", Answering(() => Click(f, "tlsBtnUpdate")));
-            // a day picked in the new row's date cell is saved
+            // a click on the new row's date cell gives one row with the picker over it; the day picked there is saved
+            // and the grid lists the stored days
             Click(f, "tlsBtnEdit");
-            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[1];
+            ClickCell(grid, 1, grid.NewRowIndex);
+            Assert.Equal(4, grid.Rows.Count);
+            Assert.True(C<DateTimePicker>(f, "dtpHoliday").Visible);
             C<DateTimePicker>(f, "dtpHoliday").Value = new DateTime(2049, 5, 4);
             Assert.Contains("更新成功。", Answering(() => Click(f, "tlsBtnUpdate")));
             Assert.Equal(new[] { 1, 3, 4 }, table.Rows.Cast<DataRow>().Select(r => ((DateTime)r["Holiday"]).Day));
+            Assert.Equal(new[] { 1, 3, 4 }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((DateTime)r.Cells[1].Value).Day));
 
             grid.CurrentCell = grid.Rows[0].Cells[1];
             Answering(() => Click(f, "tlsBtnDelete"));
@@ -392,6 +405,20 @@ namespace Enterprise.Tests
             Assert.Equal(0, table.Rows.Count);
             holiday.SelectHoliday(2049, "全部", stored);
             Assert.Equal(0, stored.Rows.Count);
+
+            // the same in a year without days; 取消 drops a row begun in the new row
+            Click(f, "tlsBtnEdit");
+            ClickCell(grid, 1, grid.NewRowIndex);
+            Click(f, "tlsBtnCancel");
+            Assert.Equal(0, grid.Rows.Count);
+            Click(f, "tlsBtnEdit");
+            ClickCell(grid, 1, grid.NewRowIndex);
+            Assert.Equal(2, grid.Rows.Count);
+            C<DateTimePicker>(f, "dtpHoliday").Value = new DateTime(2049, 5, 6);
+            Assert.Contains("更新成功。", Answering(() => Click(f, "tlsBtnUpdate")));
+            holiday.SelectHoliday(2049, "全部", stored);
+            Assert.Equal(new[] { "05-06" }, stored.Rows.Cast<DataRow>().Select(r => ((DateTime)r["Holiday"]).ToString("MM-dd")));
+            Assert.Equal(new[] { "05-06" }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((DateTime)r.Cells[1].Value).ToString("MM-dd")));
         }
 
         [Fact]

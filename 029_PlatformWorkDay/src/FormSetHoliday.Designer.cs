@@ -175,6 +175,7 @@ namespace Platform.WorkDay
             this.dgvHoliday.Size = new System.Drawing.Size(772, 520);
             this.dgvHoliday.TabIndex = 1;
             this.dgvHoliday.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvHoliday_CellClick);
+            this.dgvHoliday.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dgvHoliday_MouseDown);
             // 
             // idDataGridViewTextBoxColumn
             // 
@@ -188,6 +189,7 @@ namespace Platform.WorkDay
             this.colHoliday.DataPropertyName = "Holiday";
             this.colHoliday.HeaderText = "节假日";
             this.colHoliday.Name = "colHoliday";
+            this.colHoliday.ReadOnly = true;
             // 
             // bsHoliday
             // 
@@ -218,6 +220,7 @@ namespace Platform.WorkDay
             this.monthCalendar1.Location = new System.Drawing.Point(485, 99);
             this.monthCalendar1.Name = "monthCalendar1";
             this.monthCalendar1.TabIndex = 3;
+            this.monthCalendar1.Visible = false;
             // 
             // FormSetHoliday
             // 

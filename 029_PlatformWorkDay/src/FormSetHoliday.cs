@@ -152,8 +152,24 @@ PublicData.SoftIcon.GetSoftIcon("quxiao").Icon.ToArray());
         private void tlsBtnCancel_Click(object sender, EventArgs e)
         {
             InitButons(false);
+            // A row added in the new row stays pending in the binding until ended; it is dropped here.
+            bsHoliday.CancelEdit();
             // RejectChanges drops added rows and restores edited rows to their last loaded values.
             this.dSHoliday.Holiday .RejectChanges();
+        }
+
+        private void dgvHoliday_MouseDown(object sender, MouseEventArgs e)
+        {
+            // Mono: a click that enters the grid's new row makes the grid add the bound row itself, and it adds more
+            // than one; the row is added here first, in the new row's place, so the click lands on it. The new row
+            // is hidden meanwhile: Mono moves the current cell to the first row of a list that was empty before the
+            // grid shows that row, which would enter the new row again.
+            if (!dgvHoliday.ReadOnly && dgvHoliday.HitTest(e.X, e.Y).RowIndex == dgvHoliday.NewRowIndex)
+            {
+                dgvHoliday.AllowUserToAddRows = false;
+                bsHoliday.AddNew();
+                dgvHoliday.AllowUserToAddRows = true;
+            }
         }
 
         private void dgvHoliday_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -230,6 +246,12 @@ PublicData.SoftIcon.GetSoftIcon("quxiao").Icon.ToArray());
                     bSucceed &= _hd.UpdateHoliday(id,date );
                 }
             }
+            // Reloading replaces the local rows with the stored ones, which clears their change
+            // state whether the save succeeded or not. It comes before the message: under Mono the grid
+            // shows a committed new row twice until the reload. The grid's new row is hidden before
+            // the reload, for the reason given in dgvHoliday_MouseDown.
+            InitButons(false);
+            LoadData();
             if (bSucceed)
             {
                 MsgBox.Show("更新成功。", Text, MsgIcon.Information);
@@ -241,11 +263,6 @@ PublicData.SoftIcon.GetSoftIcon("quxiao").Icon.ToArray());
                 MsgBox.Show("更新失败,请重新核实", Text, MsgIcon.Error);
                 
             }
-            // Reloading replaces the local rows with the stored ones, which clears their change
-            // state whether the save succeeded or not.
-            LoadData();
- 
-            InitButons(false);
         }
 
         private void tlsBtnDelete_Click(object sender, EventArgs e)
