@@ -447,6 +447,7 @@ namespace Platform.App.Apparatus.Query
             CProcForA.GetFormListForQueryByAppa(dsApparatus1.pdGetFormListForQuery, txbAppa_Name.Text, txbAppa_Model.Text, txbAppa_ProductNo.Text,
                  DateFromQueryByA.Value, DateToQueryByA.Value,int.Parse(nudMaxByApparatus.Value.ToString()));
             Sta();
+            if (tcA.SelectedIndex == 2) UpdateChargeInfo();
         }
         private void btnQueryByFA_Click(object sender, EventArgs e)
         {
@@ -456,6 +457,7 @@ namespace Platform.App.Apparatus.Query
                 txbCompanyNameFA.Text, txbAppaNameFA.Text, txbAppModelFA.Text, txbAppaProductNoFA.Text,
                 dateFromFA.Value, dateToFA.Value, int.Parse(nudMaxByMul.Value.ToString()));
             Sta();
+            if (tcA.SelectedIndex == 2) UpdateChargeInfo();
         }
 
         /// <summary>
