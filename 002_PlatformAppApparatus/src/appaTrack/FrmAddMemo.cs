@@ -131,13 +131,14 @@ namespace Platform.App.Apparatus.appaTrack
 
         private void ts_btn_addmemo_Click(object sender, EventArgs e)
         {
+            bool failed = false;
             foreach (DataGridViewRow row in dgvAppa4Memo.Rows)
             {
                 try
                 {
                     // A row whose checkbox was never touched holds null, so ToString throws and
-                    // the empty catch skips it just like an unticked row; any other failure for a
-                    // row is also silently skipped.
+                    // the empty catch skips it just like an unticked row; any other failure before
+                    // the insert is also silently skipped.
                     bool sel = Convert.ToBoolean(row.Cells["c3_Selected"].Value.ToString());
                     if (!sel)
                     {
@@ -158,11 +159,17 @@ namespace Platform.App.Apparatus.appaTrack
                         LocationTo = "",
                         OtherNo = ""
                     };
-                    track.Insert();
+                    if (!track.Insert())
+                        failed = true;
                 }
                 catch { }
             }
-            // This message appears even when no row was ticked or every insert failed.
+            if (failed)
+            {
+                MessageBox.Show("部分标记保存失败！");
+                return;
+            }
+            // This message appears even when no row was ticked.
             MessageBox.Show("标记完毕！");
         }
     }
