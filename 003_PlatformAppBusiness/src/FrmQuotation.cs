@@ -308,10 +308,10 @@ namespace Platform.App.Business
                         IQueryable<TEnum> companyItemEnums = TEnum.GetItem("机构");
                         if (companyItemEnums != null)
                         {
-                            TEnum companyNameEnum = companyItemEnums.First(p => p.String.Equals("名称"));
-                            TEnum addressEnum = companyItemEnums.First(p => p.String.Equals("地址"));
-                            TEnum zipCodeEnum = companyItemEnums.First(p => p.String.Equals("邮编"));
-                            TEnum webSiteEnum = companyItemEnums.First(p => p.String.Equals("网站"));
+                            TEnum companyNameEnum = companyItemEnums.FirstOrDefault(p => p.String.Equals("名称"));
+                            TEnum addressEnum = companyItemEnums.FirstOrDefault(p => p.String.Equals("地址"));
+                            TEnum zipCodeEnum = companyItemEnums.FirstOrDefault(p => p.String.Equals("邮编"));
+                            TEnum webSiteEnum = companyItemEnums.FirstOrDefault(p => p.String.Equals("网站"));
                             companyName = companyNameEnum == null ? "" : companyNameEnum.Value;
                             address = addressEnum == null ? "" : addressEnum.Value;
                             zipCode = zipCodeEnum == null ? "" : zipCodeEnum.Value;
@@ -320,9 +320,9 @@ namespace Platform.App.Business
                         IQueryable<TEnum> contactInfoItemEnums = TEnum.GetItem("报价联系方式");
                         if (contactInfoItemEnums != null)
                         {                          
-                            TEnum telEnum = contactInfoItemEnums.First(p => p.String.Equals("电话"));                           
-                            TEnum faxEnum = contactInfoItemEnums.First(p => p.String.Equals("传真"));                         
-                            TEnum emailEnum = contactInfoItemEnums.First(p => p.String.Equals("电子邮箱"));                        
+                            TEnum telEnum = contactInfoItemEnums.FirstOrDefault(p => p.String.Equals("电话"));                           
+                            TEnum faxEnum = contactInfoItemEnums.FirstOrDefault(p => p.String.Equals("传真"));                         
+                            TEnum emailEnum = contactInfoItemEnums.FirstOrDefault(p => p.String.Equals("电子邮箱"));                        
                             tel = telEnum == null ? "" : telEnum.Value;
                             fax = faxEnum == null ? "" : faxEnum.Value;
                             email = emailEnum == null ? "" : emailEnum.Value;
@@ -368,10 +368,10 @@ namespace Platform.App.Business
                         IQueryable<TEnum> companyItemEnums = TEnum.GetItem("机构");
                         if (companyItemEnums != null)
                         {
-                            TEnum companyNameEnum = companyItemEnums.First(p => p.String.Equals("名称"));
-                            TEnum addressEnum = companyItemEnums.First(p => p.String.Equals("地址"));
-                            TEnum zipCodeEnum = companyItemEnums.First(p => p.String.Equals("邮编"));
-                            TEnum webSiteEnum = companyItemEnums.First(p => p.String.Equals("网站"));
+                            TEnum companyNameEnum = companyItemEnums.FirstOrDefault(p => p.String.Equals("名称"));
+                            TEnum addressEnum = companyItemEnums.FirstOrDefault(p => p.String.Equals("地址"));
+                            TEnum zipCodeEnum = companyItemEnums.FirstOrDefault(p => p.String.Equals("邮编"));
+                            TEnum webSiteEnum = companyItemEnums.FirstOrDefault(p => p.String.Equals("网站"));
                             companyName = companyNameEnum == null ? "" : companyNameEnum.Value;
                             address = addressEnum == null ? "" : addressEnum.Value;
                             zipCode = zipCodeEnum == null ? "" : zipCodeEnum.Value;
@@ -380,9 +380,9 @@ namespace Platform.App.Business
                         IQueryable<TEnum> contactInfoItemEnums = TEnum.GetItem("报价联系方式");
                         if (contactInfoItemEnums != null)
                         {                          
-                            TEnum telEnum = contactInfoItemEnums.First(p => p.String.Equals("电话"));                           
-                            TEnum faxEnum = contactInfoItemEnums.First(p => p.String.Equals("传真"));                         
-                            TEnum emailEnum = contactInfoItemEnums.First(p => p.String.Equals("电子邮箱"));                        
+                            TEnum telEnum = contactInfoItemEnums.FirstOrDefault(p => p.String.Equals("电话"));                           
+                            TEnum faxEnum = contactInfoItemEnums.FirstOrDefault(p => p.String.Equals("传真"));                         
+                            TEnum emailEnum = contactInfoItemEnums.FirstOrDefault(p => p.String.Equals("电子邮箱"));                        
                             tel = telEnum == null ? "" : telEnum.Value;
                             fax = faxEnum == null ? "" : faxEnum.Value;
                             email = emailEnum == null ? "" : emailEnum.Value;
@@ -1972,12 +1972,12 @@ namespace Platform.App.Business
                     IQueryable<TEnum> tempTEnum = (IQueryable<TEnum>)TEnum.GetItem("机构");
                     if (tempTEnum != null)
                     {
-                        // First() throws an exception when no entry has the given key. The
-                        // organisation entries "名称", "地址", "邮编" and "网站" all have to exist.
-                        TEnum tempTEnumName = tempTEnum.First(p => p.String.Equals("名称"));
-                        TEnum tempTEnumAddress = tempTEnum.First(p => p.String.Equals("地址"));
-                        TEnum tempTEnumZipCode = tempTEnum.First(p => p.String.Equals("邮编"));
-                        TEnum tempTEnumWebSite = tempTEnum.First(p => p.String.Equals("网站"));
+                        // FirstOrDefault gives null when no entry has the given key, and a missing
+                        // organisation entry "名称", "地址", "邮编" or "网站" prints as empty.
+                        TEnum tempTEnumName = tempTEnum.FirstOrDefault(p => p.String.Equals("名称"));
+                        TEnum tempTEnumAddress = tempTEnum.FirstOrDefault(p => p.String.Equals("地址"));
+                        TEnum tempTEnumZipCode = tempTEnum.FirstOrDefault(p => p.String.Equals("邮编"));
+                        TEnum tempTEnumWebSite = tempTEnum.FirstOrDefault(p => p.String.Equals("网站"));
                         CompName = tempTEnumName == null ? "" : tempTEnumName.Value;
                         Address = tempTEnumAddress == null ? "" : tempTEnumAddress.Value;
                         ZipCode = tempTEnumZipCode == null ? "" : tempTEnumZipCode.Value;
@@ -1986,11 +1986,10 @@ namespace Platform.App.Business
                     IQueryable<TEnum> tempTEnumContact = (IQueryable<TEnum>)TEnum.GetItem("报价联系方式");
                     if (tempTEnumContact != null)
                     {
-                        // The same rule applies here: "电话", "传真" and "电子邮箱" must all be present
-                        // under "报价联系方式".
-                        TEnum tempTEnumTel = tempTEnumContact.First(p => p.String.Equals("电话"));
-                        TEnum tempTEnumFax = tempTEnumContact.First(p => p.String.Equals("传真"));
-                        TEnum tempTEnumEmail = tempTEnumContact.First(p => p.String.Equals("电子邮箱"));
+                        // The same rule applies here to "电话", "传真" and "电子邮箱" under "报价联系方式".
+                        TEnum tempTEnumTel = tempTEnumContact.FirstOrDefault(p => p.String.Equals("电话"));
+                        TEnum tempTEnumFax = tempTEnumContact.FirstOrDefault(p => p.String.Equals("传真"));
+                        TEnum tempTEnumEmail = tempTEnumContact.FirstOrDefault(p => p.String.Equals("电子邮箱"));
                         Tel = tempTEnumTel == null ? "" : tempTEnumTel.Value;
                         Fax = tempTEnumFax == null ? "" : tempTEnumFax.Value;
                         Email = tempTEnumEmail == null ? "" : tempTEnumEmail.Value;
@@ -2140,17 +2139,17 @@ namespace Platform.App.Business
             IQueryable<TEnum> org = TEnum.GetItem("机构");
             if (org != null)
             {
-                compName = org.First(p => p.String.Equals("名称")).Value;
-                address = org.First(p => p.String.Equals("地址")).Value;
-                zipCode = org.First(p => p.String.Equals("邮编")).Value;
-                webSite = org.First(p => p.String.Equals("网站")).Value;
+                compName = org.FirstOrDefault(p => p.String.Equals("名称"))?.Value ?? "";
+                address = org.FirstOrDefault(p => p.String.Equals("地址"))?.Value ?? "";
+                zipCode = org.FirstOrDefault(p => p.String.Equals("邮编"))?.Value ?? "";
+                webSite = org.FirstOrDefault(p => p.String.Equals("网站"))?.Value ?? "";
             }
             IQueryable<TEnum> contact = TEnum.GetItem("报价联系方式");
             if (contact != null)
             {
-                tel = contact.First(p => p.String.Equals("电话")).Value;
-                fax = contact.First(p => p.String.Equals("传真")).Value;
-                email = contact.First(p => p.String.Equals("电子邮箱")).Value;
+                tel = contact.FirstOrDefault(p => p.String.Equals("电话"))?.Value ?? "";
+                fax = contact.FirstOrDefault(p => p.String.Equals("传真"))?.Value ?? "";
+                email = contact.FirstOrDefault(p => p.String.Equals("电子邮箱"))?.Value ?? "";
             }
         }
 
