@@ -16,6 +16,7 @@ namespace Platform.App.Charge
     public partial class DlgInvoice : Form
     {
         private List<TDataGridViewSetting> _lst;
+        private bool _importing;
         /// <summary>
         /// The settings list supplies, for each TInvoice column, its database name (FColName) and
         /// the spreadsheet header it is read from (FHeardText); the general invoice import depends
@@ -63,6 +64,7 @@ namespace Platform.App.Charge
         {
             int ret;
             int rownum = 0;
+            if (_importing) return;
             // The connection is opened and the transaction begun outside the try, so a failure
             // here is not caught by the handler below.
             System.Data.SqlClient.SqlConnection conn = Platform.Data.DBControler.Default.GetConnection(Common.PlatformConfigs.Default.DbMain);
@@ -74,6 +76,7 @@ namespace Platform.App.Charge
             cmd.Transaction = tr;
             try
             {
+                _importing = true;
                 // The grid may hold a sheet loaded by either open button; this handler maps
                 // columns through the settings list, so it only fits the general invoice layout.
                 DataTable dt = (DataTable)dgv.DataSource;
@@ -89,6 +92,7 @@ namespace Platform.App.Charge
                         // i counts rows from 1 so the last row brings the bar to exactly 100; with
                         // 40 rows, row 10 shows 100*10/40 = 25.
                         int i = 1;
+                        bool pkWarned = false;
                         foreach (DataRow dr in dt.Rows)
                         {
                             string part1 = "";
@@ -153,8 +157,9 @@ namespace Platform.App.Charge
                             FillColumns = FillColumns.Substring(0, FillColumns.Length - 1);
                             // A missing key column only raises a notice; the insert still goes
                             // ahead.
-                            if (string.IsNullOrEmpty(pk))
+                            if (string.IsNullOrEmpty(pk) && !pkWarned)
                             {
+                                pkWarned = true;
                                 MessageBox.Show("关键字段不明确");
                             }
                             strsql = "insert into TInvoice (" + part1 + ") values (" + part2 + ")";
@@ -198,6 +203,7 @@ namespace Platform.App.Charge
             }
             finally
             {
+                _importing = false;
                 // The connection is closed on every path, including early returns after rollback.
                 if (conn.State == ConnectionState.Open)
                 {
