@@ -85,6 +85,14 @@ namespace Enterprise.Tests
                 // Deleting the entry asks first; deleting the type removes its other entry too.
                 Assert.Equal(new[] { "您确定要删除当前选项信息吗？" }, Answering(DialogResult.Yes, Field<ToolStripButton>(setcmb, "tsbDelcmb").PerformClick));
                 Assert.Equal(new[] { "甲" }, TEnum.GetItem().Where(e => e.Type == type).Select(e => e.String));
+
+                // An entry picked with 查找 after another was clicked is the one copied, and then deleted.
+                Field<ToolStripTextBox>(setcmb, "txtString").Text = "甲";
+                Field<ToolStripButton>(setcmb, "tsbFindcmb").PerformClick();
+                Field<ToolStripButton>(setcmb, "tsbCopycmb").PerformClick();
+                Field<ToolStripButton>(setcmb, "tsbFindcmb").PerformClick();
+                Answering(DialogResult.Yes, Field<ToolStripButton>(setcmb, "tsbDelcmb").PerformClick);
+                Assert.Equal(new[] { "甲副本" }, TEnum.GetItem().Where(e => e.Type == type).Select(e => e.String));
                 trv.SelectedNode = root.Nodes.OfType<EnumTypeNode>().Single(n => n.Text == type);
                 Answering(DialogResult.Yes, Field<ToolStripButton>(setcmb, "tsbDelcmb").PerformClick);
                 Assert.Empty(TEnum.GetItem().Where(e => e.Type == type));

@@ -551,6 +551,7 @@ namespace Platform.App.MySettings
                 if (MsgBox.Show("您确定要删除当前选项信息吗？", "删除确认",
                       MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
+                    if (this.trv.SelectedNode is EnumNode) SetItem(TEnum.GetEnum((this.trv.SelectedNode as EnumNode).IDValue));
                     TEnum cenum = GetItem();
                     bool blnResult;
                     if (this.trv.SelectedNode is EnumNode)
@@ -588,7 +589,7 @@ namespace Platform.App.MySettings
         }
 
         /// <summary>
-        /// The copy is built from the entity loaded by the last entry-node click. It changes that
+        /// The copy is built from the entity loaded for the selected entry node. It changes that
         /// same instance, appending 副本 to the name and taking the next sort order (for example,
         /// highest 5 gives 6), and then inserts it.
         /// </summary>
@@ -596,6 +597,7 @@ namespace Platform.App.MySettings
         {
             if (this.trv.SelectedNode is EnumNode)
             {
+                SetItem(TEnum.GetEnum((this.trv.SelectedNode as EnumNode).IDValue));
                 TEnum cenum = this._item;
                 cenum.ListOrder = TEnum.GetMaxListOrder(cenum.Type) +1;
                 cenum.String = cenum.String + "副本";
