@@ -61,13 +61,22 @@ namespace Platform.Components
         public void Extend()
         {
             if (_isext) return;
+            _isext = true;
             string text = this.Text;
             this.Text += "[正在展开...]";
             // Pumps messages so the marker text paints before the blocking work starts. This can
             // also re-enter click and key handlers.
             Application.DoEvents();
             Thread.Sleep(200);
-            this.OnExtending();
+            try
+            {
+                this.OnExtending();
+            }
+            catch
+            {
+                _isext = false;
+                throw;
+            }
             // The text is only restored if OnExtending returns normally. An exception leaves the
             // marker in place and IsExtended false.
             this.Text = text;
