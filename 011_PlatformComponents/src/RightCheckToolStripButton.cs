@@ -171,7 +171,9 @@ namespace Platform.Components
                     _canShow = true;
                     return;
                 }
-                 string sid=((ICheckItemsRightable)this.GetCurrentParent()).SoftID;
+                if (this.Owner == null)
+                    return;
+                 string sid=((ICheckItemsRightable)this.Owner).SoftID;
                 UserRight ur = UserRight.GetUserRight(sid,_key,User.CurrentUser.ID);
                 _canClick = ur.ClickRight;
                 _canEnable = ur.EnableRight;
