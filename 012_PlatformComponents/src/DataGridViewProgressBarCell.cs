@@ -32,9 +32,9 @@ namespace Platform.Components
             //-- 绘制进度条 -- 
             using (SolidBrush progressBarBrush = new SolidBrush(ProgressBarColor))
             {
-                // The value is unboxed straight to int, so the cell expects an int value on the 0
-                // to 100 scale.
-                int intValue = (int)value;
+                // A missing value counts as 0; otherwise it is unboxed to int, so the cell expects
+                // an int value on the 0 to 100 scale.
+                int intValue = (value == null || value is System.DBNull) ? 0 : (int)value;
                 // Scales the value to a fraction of the cell width, e.g. 40 gives 0.4 and fills 40
                 // pixels of a 100-pixel cell.
                 float percent = (float)intValue / 100.0F;
