@@ -81,8 +81,7 @@ namespace Platform.Components
         /// <param name="width">宽度</param>
         public void AddDgvColumn(DataGridView dgv, DataGridViewColumnType type, string fldName, string hearText, int width)
         {
-            // Link has no case here, so a Link column is built by SetDgvHeaher but never added by
-            // this method; any other unlisted type is skipped silently as well.
+            // Any type without a case here is skipped silently.
             switch (type)
             {
                 case DataGridViewColumnType.TextBox:
@@ -100,6 +99,10 @@ namespace Platform.Components
                 case DataGridViewColumnType.Combo:
                     DataGridViewComboBoxColumn coCol = (DataGridViewComboBoxColumn)SetDgvHeaher(DataGridViewColumnType.Combo, fldName, hearText, width);
                     dgv.Columns.Add(coCol);
+                    break;
+                case DataGridViewColumnType.Link:
+                    DataGridViewLinkColumn lCol = (DataGridViewLinkColumn)SetDgvHeaher(DataGridViewColumnType.Link, fldName, hearText, width);
+                    dgv.Columns.Add(lCol);
                     break;
             }
         }
