@@ -17,18 +17,24 @@ namespace Platform.Components
         {
             _max = 0;
             _min = 0;
+            this.Leave += ClampToMinimumOnLeave;
+        }
+
+        private void ClampToMinimumOnLeave(object sender, EventArgs e)
+        {
+            if (_min != 0 && this.Value < _min) this.Value = _min;
         }
 
         /// <summary>
-        /// Clamps the value on every text change; setting Value changes Text again, which re-enters
-        /// this method once before it settles.
+        /// Clamps the value on every text change, the minimum only while the box is not being edited
+        /// (it is applied again on leave); setting Value changes Text again, which re-enters this
+        /// method once before it settles.
         /// </summary>
         protected override void OnTextChanged(EventArgs e)
         {
-            if (_min != 0)
+            if (_min != 0 && !this.Focused)
             {
-                // Typing digit by digit is clamped at once, e.g. with a minimum of 10 the first
-                // digit "5" becomes 10.
+                // While the user types digit by digit the minimum is applied when focus leaves.
                 if (this.Value < _min) this.Value = _min;
             }
             if (_max != 0)
