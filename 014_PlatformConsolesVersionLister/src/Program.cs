@@ -31,7 +31,7 @@ namespace Platform.Consoles.VersionLister
             {
                 XmlDocument document = new XmlDocument();
                 document.AppendChild(document.CreateXmlDeclaration("1.0", null, "yes"));
-                XmlElement root = document.CreateElement("DsAppVer");
+                XmlElement root = document.CreateElement("DsAppVer", "http://tempuri.org/DsAppVer.xsd");
 
                 string[] files = Directory.GetFiles(".");
 
@@ -103,26 +103,26 @@ namespace Platform.Consoles.VersionLister
 
         private static XmlElement CreateAppNode(XmlDocument doc, string fileName, string version, DateTime createTime, string hashCode)
         {
-            XmlElement root = doc.CreateElement("AppVer");
+            XmlElement root = doc.CreateElement("AppVer", "http://tempuri.org/DsAppVer.xsd");
 
-            XmlElement child = root.OwnerDocument.CreateElement("FileName");
+            XmlElement child = root.OwnerDocument.CreateElement("FileName", root.NamespaceURI);
             child.InnerText = fileName;
             root.AppendChild(child);
 
 
-            child = root.OwnerDocument.CreateElement("FileVersion");
+            child = root.OwnerDocument.CreateElement("FileVersion", root.NamespaceURI);
             child.InnerText = version;
             root.AppendChild(child);
 
 
-            child = root.OwnerDocument.CreateElement("CreateTime");
+            child = root.OwnerDocument.CreateElement("CreateTime", root.NamespaceURI);
             // This uses the current culture's format and local time, so the text depends on the
             // machine running the tool.
             child.InnerText = createTime.ToString();
             root.AppendChild(child);
 
 
-            child = root.OwnerDocument.CreateElement("HashCode");
+            child = root.OwnerDocument.CreateElement("HashCode", root.NamespaceURI);
             child.InnerText = hashCode;
             root.AppendChild(child);
 
