@@ -29,7 +29,10 @@ namespace Platform.Common
             {
                 try
                 {
-                    p.Start();
+                    string fileName = p.MainModule.FileName;
+                    p.Kill();
+                    p.WaitForExit();
+                    System.Diagnostics.Process.Start(fileName);
                 }
                 catch (Exception e)
                 {
