@@ -62,6 +62,9 @@ namespace Platform.Common
             {
                 case "STRING":
                 case "BYTE":
+                    bool parsed;
+                    if (fieldData is string && bool.TryParse((string)fieldData, out parsed))
+                        return parsed;
                     if (Convert.ToInt32(fieldData) > 0)
                         return true;
                     else
