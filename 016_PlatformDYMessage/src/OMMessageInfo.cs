@@ -281,7 +281,11 @@ namespace Platform.DYMessage
                 XmlNode nd = xmlDocument.SelectSingleNode("//error_response");
                 if (nd != null)
                 {
-                    p = nd.SelectSingleNode("sub_code").InnerText;
+                    XmlNode subCode = nd.SelectSingleNode("sub_code");
+                    if (subCode != null)
+                    {
+                        p = subCode.InnerText;
+                    }
                 }
 
 
