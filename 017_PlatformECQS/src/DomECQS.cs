@@ -187,7 +187,7 @@ namespace Platform.ECQS
                         testCatalog = new T_ECQS_Test_Catalog()
                         {
                             AppaName = dr.Name,
-                            CatalogCode = log.CatalogCode,
+                            CatalogCode = c.Code,
                             CatalogLevel = 0,//未知，默认为0
                             CatalogName = c.CatalogName,
                             ClassName = c.ClassName,
