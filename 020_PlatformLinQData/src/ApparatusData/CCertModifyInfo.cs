@@ -638,9 +638,8 @@ namespace Platform.LinQData.ApparatusData
                 t.FormNo = FormNo;
                 t.ItemNo = ItemNo;
                 t.DateOfApply = DateOfApply;
-                // ErrorInfo must not be null. ToString on null throws, and the catch turns it into
-                // false with no change saved.
-                t.ErrorInfo = ErrorInfo.ToString();
+                // ErrorInfo is copied as-is, as in DataInsert, and may be null.
+                t.ErrorInfo = ErrorInfo;
                 t.OldFormNo = OldFormNo;
                 t.OldItemNo = OldItemNo;
                 t.Quantity = Quantity;
