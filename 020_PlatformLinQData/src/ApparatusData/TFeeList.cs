@@ -240,6 +240,7 @@ namespace Platform.LinQData.ApparatusData
         /// <returns></returns>
         public static TFeeList NewListFeeNo()
         {
+            dcApparatusDataContext Ctx = null;
             try
             {
                 // The number is the local date (yyyyMMdd) plus a three-digit running count, e.g.
@@ -247,7 +248,8 @@ namespace Platform.LinQData.ApparatusData
                 // the server clock for DateOfFee means the two can name different days near
                 // midnight.
                 string head = System.DateTime.Now.ToString("yyyyMMdd");
-                dcApparatusDataContext Ctx = dcApparatusDataContext.GetContext();
+                Ctx = dcApparatusDataContext.GetContext();
+                LockFeeListNo(Ctx, head);
                 // The highest number with today's prefix wins because all numbers of one day share
                 // the same prefix and a zero-padded counter, so string order matches numeric order
                 // up to 999.
@@ -261,8 +263,8 @@ namespace Platform.LinQData.ApparatusData
                     pidx = int.Parse(fee.FeeListNo.Replace(head, ""));
                 }
 
-                // Two callers reading the same highest number at once produce the same new number;
-                // nothing here locks or retries.
+                // Callers creating numbers at once are serialised by the lock taken in
+                // LockFeeListNo, which is held until the new row is committed.
                 string indx = head + (pidx + 1).ToString("000");
 
                 try
@@ -284,6 +286,7 @@ namespace Platform.LinQData.ApparatusData
                     fee2._listform = new List<TFeeListForm>();
                     fee2._listappa = new List<TFeeListAppa>();
                     Ctx.SubmitChanges();
+                    Ctx.Transaction.Commit();
 
                     return fee2;
                 }
@@ -300,6 +303,11 @@ namespace Platform.LinQData.ApparatusData
                 MessageBox.Show(err.ToString());
                 return null;
             }
+            finally
+            {
+                if (Ctx != null)
+                    Ctx.Connection.Close();
+            }
         }
         
         /// <summary>
@@ -308,10 +316,12 @@ namespace Platform.LinQData.ApparatusData
         /// <returns></returns>
         public TFeeList SaveNewListFeeNo()
         {
+            dcApparatusDataContext Ctx = null;
             try
             {
                 string head = System.DateTime.Now.ToString("yyyyMMdd");
-                dcApparatusDataContext Ctx = dcApparatusDataContext.GetContext();
+                Ctx = dcApparatusDataContext.GetContext();
+                LockFeeListNo(Ctx, head);
                 TFeeList fee = Ctx.TFeeList.OrderByDescending(p => p.FeeListNo).Where(p => p.FeeListNo.StartsWith(head)).FirstOrDefault();
                 int pidx = 0;
                 if (fee != null)
@@ -357,6 +367,7 @@ namespace Platform.LinQData.ApparatusData
                     // left as created by the constructor.
                     fee2._listappa = new List<TFeeListAppa>();
                     Ctx.SubmitChanges();
+                    Ctx.Transaction.Commit();
 
                     // This object takes the new number only after the save succeeds, so on failure
                     // it keeps its old number.
@@ -377,6 +388,18 @@ namespace Platform.LinQData.ApparatusData
                 MessageBox.Show(err.ToString());
                 return null;
             }
+            finally
+            {
+                if (Ctx != null)
+                    Ctx.Connection.Close();
+            }
+        }
+
+        private static void LockFeeListNo(dcApparatusDataContext Ctx, string head)
+        {
+            Ctx.Connection.Open();
+            Ctx.Transaction = Ctx.Connection.BeginTransaction();
+            Ctx.ExecuteCommand("SELECT COUNT(*) FROM dbo.TFeeList WITH (UPDLOCK, HOLDLOCK) WHERE FeeListNo LIKE {0}", head + "%");
         }
         #endregion
 
