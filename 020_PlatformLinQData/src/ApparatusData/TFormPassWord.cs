@@ -183,8 +183,8 @@ namespace Platform.LinQData.ApparatusData
             string head = DateTime.Now.ToString(Software.FormHead);
             int i = 0;
             dcApparatusDataContext db = dcApparatusDataContext.GetContext();
-            // Descending text order finds the highest suffix only while suffixes have equal width.
-            TFormPassWord form = db.TFormPassWord.OrderByDescending(p => p.FormNo).FirstOrDefault(p => p.FormNo.StartsWith(head));
+            // Ordering by length, then by text, finds the highest suffix even when suffix widths differ.
+            TFormPassWord form = db.TFormPassWord.OrderByDescending(p => p.FormNo.Length).ThenByDescending(p => p.FormNo).FirstOrDefault(p => p.FormNo.StartsWith(head));
             if (form != null)
             {
                 try
