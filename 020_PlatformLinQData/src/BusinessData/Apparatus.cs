@@ -161,9 +161,9 @@ namespace Platform.LinQData.BusinessData
                     detail.Discount = this.Discount;
                     // Calibration × Quantity is an int product widened to decimal: 120 × 3 = 360.
                     detail.TotCost = this.Calibration * this.Quantity;
-                    // The whole expression is int, so the division by 100 drops the fraction
-                    // before conversion: 123 × 1 × 15 = 1845, stored as 18.
-                    detail.DisCost = this.Calibration * this.Quantity * this.Discount / 100;
+                    // Computed in decimal, so the cents survive: 123 × 1 × 15 = 1845, stored as
+                    // 18.45.
+                    detail.DisCost = Math.Truncate((decimal)this.Calibration * this.Quantity * this.Discount) / 100;
                     detail.WorkDay = this.WorkDay;
                     detail.WorkMode = this.WorkMode;
                     detail.Force = this.Force;
