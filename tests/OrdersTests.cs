@@ -283,7 +283,7 @@ namespace Enterprise.Tests
             DateTime day = new DateTime(2001, 1, 1).AddDays(int.Parse(tag) % 3000);
             Quotation quo = new Quotation
             {
-                FileNum = "Q" + tag, FileTime = day, ConTime = day, Company = "华南仪器" + tag, IsDone = true, LinkMan = "黄经理", Tel = "020-12345678",
+                FileNum = "Q" + tag, FileTime = day, ConTime = day, Company = "华南仪器" + tag, IsDone = false, LinkMan = "黄经理", Tel = "020-12345678",
                 Email = "h@example.com", Reporter = "管理员", Discount = 100, DeptID = "Z", Life = day.AddMonths(1)
             };
             Assert.True(quo.Insert());
@@ -293,8 +293,10 @@ namespace Enterprise.Tests
             Quotation stored = Quotation.GetQuotation(quo.ID);
             Assert.Equal(new object[] { 2, 3, 300m }, new object[] { stored.Sort, stored.TotQuan, stored.TotCost });
             stored.Company = "华南仪表" + tag;
+            stored.IsDone = true;
             Assert.True(stored.Update());
             Assert.Equal("华南仪表" + tag, Quotation.GetQuotation("Q" + tag).Company);
+            Assert.True(Quotation.GetQuotation(quo.ID).IsDone);
 
             // FrmQuotation's tree (day, month, year) and its search tab.
             dsBusiness ds = new dsBusiness();

@@ -830,6 +830,7 @@ namespace Platform.LinQData.BusinessData
                     fee.TotQuan = TotQuan;
                     fee.Zip = Zip;
                     fee.IsAgree = IsAgree;
+                    fee.IsDone = IsDone;
                     fee.Key1 = Key1;
                     fee.IsNew = IsNew;
 
