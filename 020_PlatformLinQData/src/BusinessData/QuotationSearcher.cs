@@ -93,19 +93,19 @@ namespace Platform.LinQData.BusinessData {
         /// <param name="isDone">完成状态,为null则不筛选</param>
         /// <returns>过滤后的结果</returns>
         public static IQueryable<vwQuotationQuery> Filter(IQueryable<vwQuotationQuery> datasource, string fileNum, string company, string linkman, string tel, string fax, string mobile, DateTime start, DateTime end, bool? isOut, bool? isDone) {
-            // Unlike Search, the upper bound is midnight at the start of the end day, so records
-            // later on that day are not kept. Works on any source passed in, so it can narrow an
-            // earlier result.
-            IQueryable<vwQuotationQuery> datas = datasource.Where(q => q.FileTime.Date >= start.Date && q.FileTime <= end.Date);
+            // As in Search, the upper bound is midnight after the end day, so records later on
+            // that day are kept. Works on any source passed in, so it can narrow an earlier
+            // result.
+            IQueryable<vwQuotationQuery> datas = datasource.Where(q => q.FileTime.Date >= start.Date && q.FileTime < end.AddDays(1).Date);
 
             // Contains is used rather than SqlMethods.Like, so this also works on in-memory
-            // sources; a null argument still throws on Trim.
-            if (fileNum.Trim().Length != 0) datas = datas.Where(p => p.FileNum.Contains(fileNum));
-            if (company.Trim().Length != 0) datas = datas.Where(p => p.Company.Contains(company));
-            if (linkman.Trim().Length != 0) datas = datas.Where(p => p.LinkMan.Contains(linkman));
-            if (tel.Trim().Length != 0) datas = datas.Where(p => p.Tel.Contains(tel));
-            if (fax.Trim().Length != 0) datas = datas.Where(p => p.Fax.Contains(fax));
-            if (mobile.Trim().Length != 0) datas = datas.Where(p => p.Mobile.Contains(mobile));
+            // sources; a null argument skips the filter.
+            if (fileNum != null && fileNum.Trim().Length != 0) datas = datas.Where(p => p.FileNum.Contains(fileNum));
+            if (company != null && company.Trim().Length != 0) datas = datas.Where(p => p.Company.Contains(company));
+            if (linkman != null && linkman.Trim().Length != 0) datas = datas.Where(p => p.LinkMan.Contains(linkman));
+            if (tel != null && tel.Trim().Length != 0) datas = datas.Where(p => p.Tel.Contains(tel));
+            if (fax != null && fax.Trim().Length != 0) datas = datas.Where(p => p.Fax.Contains(fax));
+            if (mobile != null && mobile.Trim().Length != 0) datas = datas.Where(p => p.Mobile.Contains(mobile));
             if (isOut.HasValue) datas = datas.Where(p => p.IsOut == isOut.Value);
             if (isDone.HasValue) datas = datas.Where(p => p.IsDone == isDone.Value);
 
@@ -138,7 +138,7 @@ namespace Platform.LinQData.BusinessData {
                 // The value is inlined, not passed as a parameter; Convert.ToBoolean throws
                 // FormatException unless the text is "true" or "false" in any case.
                 if (cname[i] == "状态")
-                    sql += " and isdone =" + Convert.ToBoolean(cvalue[i]);
+                    sql += " and isdone =" + (Convert.ToBoolean(cvalue[i]) ? "1" : "0");
 
                     
                 if (cname[i] == "报价员")
