@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Excel = Microsoft.Office.Interop.Excel;
 using  Microsoft.Office.Interop.Word;
 using System.IO;
@@ -420,6 +421,7 @@ namespace Platform.LinQData.DBCertData
             // Taken before Word starts so the new Word process can be matched by start time.
             DateTime start = DateTime.Now;
             int pages = 0;
+            bool filled = false;
             try
             {
                 if (_word == null) _word = new ApplicationClass();
@@ -447,7 +449,7 @@ namespace Platform.LinQData.DBCertData
                     //earch all the bookmarks loop each finded bookmarks
                     //and assign with named cell text value to each and every
                     //bookmarks
-                    foreach (Bookmark doc_bookmark in _doc.Bookmarks)
+                    foreach (Bookmark doc_bookmark in _doc.Bookmarks.Cast<Bookmark>().ToList())
                     {
                         // Each bookmark name is matched to a column title in row 1 of the
                         // worksheet; bookmarks with no matching column are left unchanged.
@@ -459,19 +461,21 @@ namespace Platform.LinQData.DBCertData
                             doc_bookmark.Range.Text = v;
                         }
                     }
-                }
-                catch
-                {
+                    filled = true;
                 }
                 finally
                 {
                     // Pages are counted before closing, while the document is still open; the
                     // count includes the two extra pages from GetPages.
-                    pages = GetPages();
-                    _doc.Save();
+                    if (filled)
+                    {
+                        pages = GetPages();
+                        _doc.Save();
+                    }
                     // The document is closed but Word stays running, so Close or KillWordProcess
                     // must still be called afterwards.
-                    _doc.Close(ref _missing, ref _missing, ref _missing);
+                    object saveChanges = false;
+                    _doc.Close(ref saveChanges, ref _missing, ref _missing);
                 }
                 return pages;
 
