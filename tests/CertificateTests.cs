@@ -405,7 +405,6 @@ namespace Enterprise.Tests
                 Assert.Equal("示例电力检修公司", dlg.Controls.Find("txtCertCompanyName", true)[0].Text);
                 // a device and a standard typed into the new rows of the report's own grids
                 TypeInNewRow(dlg, "dgvEquipment", "colEEquipmentNo", "E4" + tag);
-                TypeInNewRow(dlg, "dgvEquipment", "colEDateOfValid", "2030-06-30", true);
                 TypeInNewRow(dlg, "dgvAccording", "colANo", "JJG 52-2013");
                 Set(dlg, "cmbCertType", "校准报告");
                 Set(dlg, "cmbExcuteMan", "admin.管理员");
@@ -416,6 +415,10 @@ namespace Enterprise.Tests
                 Set(dlg, "dtpFinishDate", DateTime.Today);
                 // 结果录入 has made the result page.
                 Assert.True(new OfficeControl().CreateResultFile(item.GetCertPath()));
+                // A device without 有效期至 is refused by the database, and nothing of the report is kept.
+                Assert.Equal(new[] { "保存报告失败" }, Answering(System.Windows.Forms.DialogResult.OK, () => Click(dlg, "btnOK_Click")));
+                Assert.Null(TCertDetail.GetItem(certNo));
+                TypeInNewRow(dlg, "dgvEquipment", "colEDateOfValid", "2030-06-30", true);
                 Click(dlg, "btnOK_Click");
                 Assert.Equal(System.Windows.Forms.DialogResult.OK, dlg.DialogResult);
                 dlg.Close();

@@ -128,17 +128,8 @@ namespace Platform.App.Cert
                     }
                     else
                     {
-                        // A nonzero ID means the base row was saved even though Insert reported
-                        // failure, so the dialog still closes with OK.
-                        if (cert.ID > 0)
-                        {
-                            MessageBox.Show("保存报告基本信息成功，出现其他错误");
-                            DialogResult = DialogResult.OK;
-                        }
-                        else
-                        {
-                            MessageBox.Show("保存报告失败");
-                        }                        
+                        // A failed Insert saves nothing, so the dialog stays open for another try.
+                        MessageBox.Show("保存报告失败");
                     }
                     break;
 

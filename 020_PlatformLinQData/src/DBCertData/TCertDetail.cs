@@ -1102,7 +1102,7 @@ namespace Platform.LinQData.DBCertData
         public void ExecuteMerge()
         {
             Platform.Cert.Proxy.MergeCertClient Proxy = new Platform.Cert.Proxy.MergeCertClient();
-            bool isCNAS = true;
+            bool isCNAS = this.IsCnas == true;
             // The queued string is the certificate number, prefixed with "**" when isCNAS is set.
             Proxy.AddToMergeList((isCNAS ? "**" : "") + CertNo);
         }
@@ -1727,54 +1727,64 @@ namespace Platform.LinQData.DBCertData
                         }
                     }
 
-                    // This first submit commits the certificate row and syncs back its identity
-                    // ID, which the related rows below need as BaseID.
-                    context.TCertDetail.InsertOnSubmit(this);
-                    context.SubmitChanges();
+                    if (context.Connection.State != System.Data.ConnectionState.Open)
+                        context.Connection.Open();
+                    context.Transaction = context.Connection.BeginTransaction();
+                    try
+                    {
+                        // This first submit writes the certificate row inside the transaction and
+                        // syncs back its identity ID, which the related rows below need as BaseID.
+                        context.TCertDetail.InsertOnSubmit(this);
+                        context.SubmitChanges();
 
-                    #region 写入关联表
-                    if (this._equipmentlst != null)
-                    {
-                        foreach (TCertEquipment item in this._equipmentlst)
+                        #region 写入关联表
+                        if (this._equipmentlst != null)
                         {
-                            item.BaseID = this.ID;
-                            context.TCertEquipment.InsertOnSubmit(item);
+                            foreach (TCertEquipment item in this._equipmentlst)
+                            {
+                                item.BaseID = this.ID;
+                                context.TCertEquipment.InsertOnSubmit(item);
+                            }
                         }
-                    }
-                    if (this._accordinglst != null)
-                    {
-                        foreach (TCertAccording item in this._accordinglst)
+                        if (this._accordinglst != null)
                         {
-                            item.BaseID = this.ID;
-                            context.TCertAccording.InsertOnSubmit(item);
+                            foreach (TCertAccording item in this._accordinglst)
+                            {
+                                item.BaseID = this.ID;
+                                context.TCertAccording.InsertOnSubmit(item);
+                            }
                         }
-                    }
 
-                    OfficeControl office = new OfficeControl();
-                    // From here on the certificate row is already committed. A failure after this
-                    // point leaves it saved while the method returns false.
-                    if (office.CheckFile(GetCertPath()) == 0)
-                    {
-                        TCertDatumOle datum = new TCertDatumOle() { CertID = this.ID, Datum = File.ReadAllBytes(GetCertPath()) };
-                        // The result row is written by TCertDatumOle.Insert, not by this context's
-                        // SubmitChanges.
-                        datum.Insert();
-                    }
-                    else
-                    {
-                        if (tif_modelid > 0)
+                        OfficeControl office = new OfficeControl();
+                        // A failure after this point rolls back the certificate row as well.
+                        if (office.CheckFile(GetCertPath()) == 0)
                         {
-                            // The source certificate must have a stored result. Otherwise reading
-                            // Datum ends in the catch, after the certificate row has been saved.
-                            TCertDatumOle datum = new TCertDatumOle() { CertID = this.ID, Datum = new TCertDatumOle().GetItem(tif_modelid).Datum };
-                            datum.Insert();
+                            TCertDatumOle datum = new TCertDatumOle() { CertID = this.ID, Datum = File.ReadAllBytes(GetCertPath()) };
+                            // The result row is written by this context's SubmitChanges.
+                            context.TCertDatumOle.InsertOnSubmit(datum);
                         }
-                    }
-                    #endregion
+                        else
+                        {
+                            if (tif_modelid > 0)
+                            {
+                                // The source certificate must have a stored result. Otherwise reading
+                                // Datum ends in the catch and nothing is saved.
+                                TCertDatumOle datum = new TCertDatumOle() { CertID = this.ID, Datum = new TCertDatumOle().GetItem(tif_modelid).Datum };
+                                context.TCertDatumOle.InsertOnSubmit(datum);
+                            }
+                        }
+                        #endregion
 
-                    // The second submit writes the equipment and according rows in their own
-                    // transaction.
-                    context.SubmitChanges();
+                        // The second submit writes the related rows in the same transaction.
+                        context.SubmitChanges();
+                        context.Transaction.Commit();
+                    }
+                    catch
+                    {
+                        context.Transaction.Rollback();
+                        this.ID = tif_modelid;
+                        throw;
+                    }
 
                     return true;
                 }
