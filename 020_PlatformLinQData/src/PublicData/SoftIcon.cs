@@ -8,6 +8,7 @@ using System.Data.SqlClient;
 using System.Linq.Expressions;
 using System.ComponentModel;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using Platform;
 using Platform.Common;
 using Platform.EventLog;
@@ -86,8 +87,27 @@ namespace Platform.LinQData.PublicData
             System.IO.MemoryStream strm = new System.IO.MemoryStream(b.ToArray());
             // The bytes must decode as a Bitmap, or the cast throws. GetHicon creates an unmanaged
             // icon handle that Icon.FromHandle does not take ownership of.
-            return System.Drawing.Icon.FromHandle(((Bitmap)System.Drawing.Image.FromStream(strm)).GetHicon());
+            using (Bitmap bmp = (Bitmap)System.Drawing.Image.FromStream(strm))
+            {
+                IntPtr hIcon = bmp.GetHicon();
+                try
+                {
+                    using (Icon tmp = System.Drawing.Icon.FromHandle(hIcon))
+                    {
+                        return (Icon)tmp.Clone();
+                    }
+                }
+                finally
+                {
+                    // DestroyIcon is a Windows call; elsewhere the runtime keeps the handle.
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                        DestroyIcon(hIcon);
+                }
+            }
         }
+
+        [DllImport("user32.dll", SetLastError = true)]
+        private static extern bool DestroyIcon(IntPtr hIcon);
         public static Image GetImage(Binary b)
         {
             System.IO.MemoryStream strm = new System.IO.MemoryStream(b.ToArray());
