@@ -61,8 +61,7 @@ namespace Platform.LinQData.PublicData
         }
 
         /// <summary>
-        /// FColName is mapped and required but update() never copies it, so a renamed column is not
-        /// saved.
+        /// FColName is mapped and required; update() copies it, so a renamed column is saved.
         /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_FColName", DbType = "VarChar(50) NOT NULL", CanBeNull = false)]
         public string FColName
@@ -223,8 +222,9 @@ namespace Platform.LinQData.PublicData
                     p.FHeardText = this.FHeardText;                    
                     p.FWidth = this.FWidth;
                     // The table name is copied, so update() can move a setting to another table;
-                    // the column name stays as stored.
+                    // the column name is copied as well.
                     p.FTableName = this.FTableName;
+                    p.FColName = this.FColName;
                     dc.SubmitChanges();
                     return true;
                 }
