@@ -631,7 +631,7 @@ namespace Platform.LinQData.QualityData
                     f.NameOfProject = t.NameOfProject;
                     dc.TStandarDevelopWorker.InsertOnSubmit(f);
                     dc.SubmitChanges();
-                    this.Testers.Add(t);
+                    this.Testers.Add(new V_Standar_Tester { ID = f.ID, UserName = t.UserName, NameOfProject = t.NameOfProject });
                     return true;
                 }
             }
@@ -644,8 +644,8 @@ namespace Platform.LinQData.QualityData
 
         /// <summary>
         /// For a saved record, t.ID is matched against the link row's ID, not the worker ID. This
-        /// works for testers loaded by GetAccsAndTesters, whose ID is the link row ID. It does not
-        /// hold for a tester added after loading through AddTester, whose ID is the worker ID.
+        /// works for testers loaded by GetAccsAndTesters and for entries that AddTester puts in
+        /// Testers for a saved record, whose ID is the link row ID.
         /// </summary>
         public bool DelTester(V_Standar_Tester t)
         {
