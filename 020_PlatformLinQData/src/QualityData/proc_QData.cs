@@ -984,12 +984,10 @@ namespace Platform.LinQData.QualityData
                             item = new DeviceTestList() {
                                  AddressOfTest=Place,CertificationNo=CertNo,CycleOfTest=Period,DateOfPlan=ValidDate,DateOfTest=FinishDate,DateOfValid=ValidDate,
                                  IDOfDeviceList=device.ID,IsTested=true,ResultOfTest=Conclusion,Tester=ExcuteMan,TestType=CertType,UnitOfTest=Group,
-                                 PriceOfTest=price,MemoOfTest="",TestFormNo=formno+"-"+itemno.ToString(),DateOfConfirm=detail.FinishDate.Value,TiffFile=null
+                                 PriceOfTest=price,MemoOfTest="",TestFormNo=formno+"-"+itemno.ToString(),DateOfConfirm=detail.FinishDate.Value,TiffFile=null,DeviceGrade=""
                             };
-                            // DeviceGrade is not set in the initializer, so it stays null unless
-                            // at least one according entry exists. The column is NOT NULL, so a
-                            // detail with no according entries makes SubmitChanges throw, and the
-                            // method returns false.
+                            // DeviceGrade starts as an empty string in the initializer and is
+                            // replaced when at least one according entry exists.
                             string derdegrade = "";
                             foreach (var according in Platform.LinQData.DBCertData.TCertAccording.GetList(detail.ID))
                             {
