@@ -70,12 +70,12 @@ namespace Platform.LinQData.QualityTesting
         {
             try
             {
-                // Every running process named EXCEL is killed before opening, including Excel
-                // windows the user has open. Any unsaved work in them is lost.
+                // Running EXCEL processes without a main window are killed before opening. Excel
+                // windows the user has open are left alone.
                 Process[] plist = Process.GetProcessesByName("EXCEL");
                 foreach (Process p in plist)
                 {
-                    p.Kill();
+                    if (p.MainWindowHandle == IntPtr.Zero) p.Kill();
                 }
                 // _excel is created only when null. Close sets it back to null, so the next Open
                 // starts a new instance.
@@ -275,8 +275,8 @@ namespace Platform.LinQData.QualityTesting
                 {
                     #region 保存数据
 
-                    // Values are saved from sheet 1 of the first workbook only. Settings whose
-                    // FTableNum points at other sheets still read their FRow/FCol from sheet 1.
+                    // Values are saved from the first workbook. Each setting reads its FRow/FCol
+                    // from the sheet given by its FTableNum.
                     Microsoft.Office.Interop.Excel.Workbook wb = _excel.Workbooks[1];
                     Worksheet ws = (Worksheet)wb.Worksheets[1];
 
@@ -292,19 +292,20 @@ namespace Platform.LinQData.QualityTesting
                         // The "No" column is never written back.
                         if (item.FColName.Equals("No"))
                             continue;
+                        ws = (Worksheet)wb.Worksheets[item.FTableNum];
                         switch (item.FDataType)
                         {
                             case "Decimal":
                             case "Int32":
                             case "Boolean":
-                                // Cell Text is the displayed string, so numbers go to SQL Server
-                                // as formatted text rather than raw values.
-                                datastr = ((Range)ws.Cells[item.FRow, item.FCol]).Text.ToString();
+                                // Cell Value2 is the raw value, so numbers go to SQL Server
+                                // as values rather than formatted text.
+                                object cellValue = ((Range)ws.Cells[item.FRow, item.FCol]).Value2;
                                 // Each parameter is named @v plus the current list length before
                                 // it is added. This keeps the SQL placeholder and the parameter in
                                 // step, as @v0, @v1, and so on.
                                 sql += "[" + item.FColName + "]=@v" + valueParams.Count + ",";
-                                valueParams.Add(new SqlParameter("@v" + valueParams.Count, datastr));
+                                valueParams.Add(new SqlParameter("@v" + valueParams.Count, cellValue ?? (object)string.Empty));
                                 continue;
                             case "String":
                                 datastr = ((Range)ws.Cells[item.FRow, item.FCol]).Text.ToString();
