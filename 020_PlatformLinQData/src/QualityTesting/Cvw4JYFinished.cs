@@ -27,9 +27,9 @@ namespace Platform.LinQData.QualityTesting
                 db.AddPara("datefrom", datefrom);
                 db.AddPara("dateto", dateto);
                 // vwName is concatenated into the SQL text and only the filters are parameters.
-                // Both date bounds are exclusive, and an empty formno or company matches every
+                // Both date bounds are inclusive, and an empty formno or company matches every
                 // row.
-                System.Data.DataTable dtbl = db.GetDataTableBySQL("select * from " + vwName + " where ExcuteDate>@datefrom and ExcuteDate<@dateto and No like '%'+@FormNo+'%' and CompanyName like '%'+@company+'%'");
+                System.Data.DataTable dtbl = db.GetDataTableBySQL("select * from " + vwName + " where ExcuteDate>=@datefrom and ExcuteDate<=@dateto and No like '%'+@FormNo+'%' and CompanyName like '%'+@company+'%'");
                 return dtbl;
             }
             catch (Exception ex)
