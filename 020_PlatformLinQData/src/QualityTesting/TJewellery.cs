@@ -596,6 +596,7 @@ namespace Platform.LinQData.QualityTesting
                         item.ZSL = ZSL;
                         item.ZWKJGP = ZWKJGP;
                         item.imgDatum = this.imgDatum;
+                        item.Datum = this.Datum;
                     }
                     else return false;
 
