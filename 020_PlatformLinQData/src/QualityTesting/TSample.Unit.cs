@@ -415,8 +415,9 @@ namespace Platform.LinQData.QualityTesting
         }
 
         /// <summary>
-        /// Copies every field except ID and IsSelect from getitem; all nullable dates and Quantity
-        /// must have values or this throws partway, leaving some fields already copied.
+        /// Copies every field except ID and IsSelect from getitem; DateFinished and DateOfCharge are
+        /// copied as is, while the other nullable dates and Quantity must have values or this throws
+        /// partway, leaving some fields already copied.
         /// </summary>
         public void Copy(TSample getitem)
         {
@@ -443,7 +444,7 @@ namespace Platform.LinQData.QualityTesting
             this.Memo = getitem.Memo;
             this.DateReceive = new DateTime?(getitem.DateReceive.Value);
             this.DateFinishPlan = new DateTime?(getitem.DateFinishPlan.Value);
-            this.DateFinished = new DateTime?(getitem.DateFinished.Value);
+            this.DateFinished = getitem.DateFinished;
             this.Group = getitem.Group;
             this.CertNo = getitem.CertNo;
             this.ExcuteMan = getitem.ExcuteMan;
@@ -461,7 +462,7 @@ namespace Platform.LinQData.QualityTesting
             this.SampleBase = getitem.SampleBase;
             this.SampleType = getitem.SampleType;
             this.SampleAddress = getitem.SampleAddress;
-            this.DateOfCharge = new DateTime?(getitem.DateOfCharge.Value);
+            this.DateOfCharge = getitem.DateOfCharge;
         }
 
         /// <summary>
