@@ -61,6 +61,9 @@ namespace Platform.Program.LiveUpdate
                 //初始化检测计时器
                 System.Timers.Timer timer = new System.Timers.Timer();
                 timer.Interval = Platform.Global.Software.UpdateInterval;
+                Control syncCtl = new Control();
+                IntPtr syncHandle = syncCtl.Handle;
+                timer.SynchronizingObject = syncCtl;
 
                 //用来显示下载的文件是否接收完整的布尔变量
                 bool _isDownloadFin = false;
@@ -146,8 +149,17 @@ namespace Platform.Program.LiveUpdate
 
                 if (exitPid != "")
                 {
-                    System.Diagnostics.Process lvPs = System.Diagnostics.Process.GetProcessById(Convert.ToInt32(exitPid));
-                    lvPs.Kill();//终止进程
+                    try
+                    {
+                        System.Diagnostics.Process lvPs = System.Diagnostics.Process.GetProcessById(Convert.ToInt32(exitPid));
+                        lvPs.Kill();//终止进程
+                    }
+                    catch (ArgumentException)
+                    {
+                    }
+                    catch (InvalidOperationException)
+                    {
+                    }
                 }
 
                 #endregion
