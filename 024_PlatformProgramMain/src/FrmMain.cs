@@ -1,3 +1,4 @@
+using Microsoft.Win32;
 using Platform.App.Apparatus;
 using Platform.App.Business;
 using Platform.App.Cert;
@@ -188,7 +189,7 @@ namespace Platform.Program.Main
         }
 
         /// <summary>
-        /// Checks whether the PDF component's CLSID resolves to a type. Any exception during the
+        /// Checks whether the PDF component's CLSID is registered. Any exception during the
         /// lookup counts as not registered.
         /// </summary>
         private static bool IsRegPDFActiceX()
@@ -196,13 +197,14 @@ namespace Platform.Program.Main
             bool isReg = false;
             try
             {
-                Type type = Type.GetTypeFromCLSID(new Guid("5434C5AD-533F-4CE7-87D8-4F7EDD33F78A"));
-                if (type == null)
+                RegistryKey key = Registry.ClassesRoot.OpenSubKey(@"CLSID\{5434C5AD-533F-4CE7-87D8-4F7EDD33F78A}");
+                if (key == null)
                 {
                     isReg = false;
                 }
                 else
                 {
+                    key.Close();
                     isReg = true;
                 }
             }
