@@ -43,9 +43,10 @@ namespace Platform.Users
                 Group gp = new Group();
                 gp.ID = group.GroupID;
                 gp.Name = group.GroupName;
-                // ListOrder is nullable on group rows, and Value expects a stored order. This line
-                // is outside the try block, so any exception it raises reaches the caller.
-                gp.Order = group.ListOrder.Value;
+                // ListOrder is nullable on group rows; when no order is stored, Order keeps its
+                // default.
+                if (group.ListOrder.HasValue)
+                    gp.Order = group.ListOrder.Value;
                 return gp;
             }
         }
