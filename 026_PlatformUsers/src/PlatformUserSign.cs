@@ -51,8 +51,9 @@ namespace Platform.Users
 
             MemoryStream ms = new MemoryStream();
             // Saves in the image's own raw format, so the stored bytes keep the format the image
-            // was loaded in rather than being converted.
-            sign.Save(ms, sign.RawFormat);
+            // was loaded in rather than being converted; an image made in memory is saved as PNG.
+            sign.Save(ms, sign.RawFormat.Guid == System.Drawing.Imaging.ImageFormat.MemoryBmp.Guid
+                ? System.Drawing.Imaging.ImageFormat.Png : sign.RawFormat);
             return DBControler.Default.UpdateBlobField(ms, "datum", "usersign",
                 PlatformConfigs.Default.DbMain, "ID", ID, 1024);
         }
