@@ -73,7 +73,12 @@ namespace Platform.Users
                     // The image is decoded from a copy of the stored VarBinary bytes.
                     using (MemoryStream ms = new MemoryStream(v.Sign.ToArray()))
                     {
-                        Sign = Bitmap.FromStream(ms);
+                        using (Image src = Bitmap.FromStream(ms))
+                        {
+                            Bitmap copy = new Bitmap(src);
+                            copy.SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                            Sign = copy;
+                        }
                         ms.Close();
                         ms.Dispose();
                     }
