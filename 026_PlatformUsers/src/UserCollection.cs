@@ -52,7 +52,7 @@ namespace Platform.Users
 		/// <param name="table">DSPlatformUsers.UsersDataTable</param>
 		protected void SetUserList(DSPlatformUsers.UsersDataTable table)
 		{
-			if (table != null && table.Rows.Count > 0)
+			if (table != null)
 			{
 				_list.Clear();
 				foreach (DSPlatformUsers.UsersRow drow in table)
