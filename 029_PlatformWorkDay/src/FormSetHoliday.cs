@@ -283,10 +283,10 @@ PublicData.SoftIcon.GetSoftIcon("quxiao").Icon.ToArray());
                 return;
             }
 
-            // RemoveAt drops the row rather than marking it Deleted, so a later GetChanges never
-            // sees it. The grid row index matches the table row only while the binding has no sort
-            // or filter.
-            this.dSHoliday.Holiday.Rows.RemoveAt(dgvHoliday.CurrentRow.Index);
+            // Remove drops the row rather than marking it Deleted, so a later GetChanges never
+            // sees it. The row comes from the grid's bound item, so it matches the table row even
+            // when the binding is sorted or filtered.
+            this.dSHoliday.Holiday.Rows.Remove(dRow);
         }
 
         #endregion
