@@ -30,7 +30,7 @@ namespace TORVODEX.Consoles.VersionLister
 				XmlDocument doc = new XmlDocument();
 				doc.AppendChild(doc.CreateXmlDeclaration("1.0", null, "yes"));
 
-				XmlElement elementDsAppVer = doc.CreateElement("DsAppVer");
+				XmlElement elementDsAppVer = doc.CreateElement("DsAppVer", "http://tempuri.org/DsAppVer.xsd");
 				string[] files = Directory.GetFiles(".");
 				string str1 = "";
 				string str2 = "";
@@ -85,9 +85,7 @@ namespace TORVODEX.Consoles.VersionLister
 
 				}
 
-				// The xmlns attribute is added after the child elements were created with no
-				// namespace, so children keep the empty namespace when serialized; they would be
-				// written with xmlns="" rather than inheriting this one.
+				// The elements were created in this namespace, so the xmlns attribute matches it.
 				XmlAttribute attrNameSpace = doc.CreateAttribute("xmlns");
 				attrNameSpace.Value = "http://tempuri.org/DsAppVer.xsd";
 				elementDsAppVer.Attributes.Append(attrNameSpace);
@@ -105,21 +103,21 @@ namespace TORVODEX.Consoles.VersionLister
 
 		static XmlElement CreateAppNode(XmlDocument doc, string fileName, string version, DateTime createTime, string hashCode)
 		{
-			XmlElement node = doc.CreateElement("AppVer");
-			XmlElement element = node.OwnerDocument.CreateElement("FileName");
+			XmlElement node = doc.CreateElement("AppVer", "http://tempuri.org/DsAppVer.xsd");
+			XmlElement element = node.OwnerDocument.CreateElement("FileName", node.NamespaceURI);
 			element.InnerText = fileName;
 			node.AppendChild(element);
 
-			element = node.OwnerDocument.CreateElement("FileVersion");
+			element = node.OwnerDocument.CreateElement("FileVersion", node.NamespaceURI);
 			element.InnerText = version;
 			node.AppendChild(element);
 
-			element = node.OwnerDocument.CreateElement("CreateTime");
+			element = node.OwnerDocument.CreateElement("CreateTime", node.NamespaceURI);
 			// Uses the current culture's date format, so output differs between machines.
 			element.InnerText = createTime.ToString();
 			node.AppendChild(element);
 
-			element = node.OwnerDocument.CreateElement("HashCode");
+			element = node.OwnerDocument.CreateElement("HashCode", node.NamespaceURI);
 			element.InnerText = hashCode;
 			node.AppendChild(element);
 
