@@ -550,8 +550,10 @@ namespace Enterprise.Tests
             {
                 d.Show();
                 Set(d, "txtName", "压力表校准模板");
+                Set(d, "numPages", 5);
                 Click(d, "btnOK_Click");
             }
+            Assert.Equal((short)5, TModel.GetList(Group).Single(m => m.ID == model.ID).Pages);
             Assert.Equal(new[] { "压力表校准模板", "压力表模板副本" }, TModel.GetList(Group).Select(m => m.Name));
             Assert.Equal(new[] { "E1" + tag + ":1" }, TModelEquipment.GetList(model.ID).Select(e => e.EquipmentNo + ":" + e.EquipmentSign));
 

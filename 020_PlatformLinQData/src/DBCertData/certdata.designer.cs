@@ -442,6 +442,10 @@ namespace Platform.LinQData.DBCertData
                     {
                         SetParam.Name = this.Name;
                         SetParam.TeamCode= this.TeamCode;
+                        SetParam.ResultSign = this.ResultSign;
+                        SetParam.Pages = this.Pages;
+                        SetParam.EquipmentSign = this.EquipmentSign;
+                        SetParam.ModelPrintID = this.ModelPrintID;
 
                         dc.TModelEquipment.DeleteAllOnSubmit(dc.TModelEquipment.Where(p => p.BaseID == this.ID));
                         dc.TModelAccording.DeleteAllOnSubmit(dc.TModelAccording.Where(p => p.BaseID == this.ID));
