@@ -80,7 +80,6 @@ namespace Platform.Components
             // The text is only restored if OnExtending returns normally. An exception leaves the
             // marker in place and IsExtended false.
             this.Text = text;
-            _isext = true;
             this.Expand();
             this.OnExtended();
         }
