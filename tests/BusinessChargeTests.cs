@@ -312,6 +312,15 @@ namespace Enterprise.Tests
                 Assert.Equal(150, ApparatusStandar.GetApparatusStandar(ApparatusStandar.CheckExist("热电偶" + tag, "")).Calibration);
                 Assert.Equal(new[] { "保存成功！", "标准库中已存在相同名称的样品，需要修改样品信息吗？", "标准库中已存在相同名称的样品，需要修改样品信息吗？", "更新成功！" },
                     answer.Messages.Skip(answer.Messages.Count - 4));
+
+                // a line added to a new quotation that can't be saved (its number is longer than the column) is not saved either
+                Call(form, "Bu_Q_New_Click");
+                Find<ComboBox>(form, "cmbCompany").Text = "示例三电厂" + tag;
+                Find<TextBox>(form, "txbFileNum").Text = "Q" + new string('9', 30);
+                Find<ComboBox>(form, "cmbName").Text = "热电阻" + tag;
+                Call(form, "tsbn_A_Add_Click");
+                Assert.Equal("保存失败！", answer.Messages.Last());
+                Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Apparatus WHERE Name = @n", new SqlParameter("@n", "热电阻" + tag))));
             }
         }
 

@@ -1753,6 +1753,7 @@ namespace Platform.App.Business
                         tvwMain.SelectedNode = node;
                         _item.UpdateSummary();
                     }
+                    else { MsgBox.Show("保存失败！"); return; }
                     _appitem.QuotationID = _item.ID;
                     // The quotation's discount is copied to the sample only when it is below 100,
                     // which means the sample actually gets a discount. For example, a price of
@@ -2237,9 +2238,8 @@ namespace Platform.App.Business
 
                             _item.UpdateSummary();
                         }
+                        else { MsgBox.Show("保存失败！"); return; }
 
-                        // This runs even if the quote insert failed, in which case the item is
-                        // linked to the unsaved quote's ID.
                         newitem.QuotationID = _item.ID;
                         //新增项目默认设置折扣
                         if (_item.Discount < 100)
@@ -2347,7 +2347,7 @@ namespace Platform.App.Business
                                 newitem.Discount = _item.Discount;
                                 newitem.DisCost = (decimal)(newitem.Calibration * newitem.Quantity * _item.Discount / 100);
                             }
-                            // The item is inserted only when the quote insert succeeded, unlike
+                            // The item is inserted only when the quote insert succeeded, as in
                             // the New-state branch above.
                             if (newitem.Insert())
                             {
