@@ -601,6 +601,9 @@ namespace Platform.LinQData.ApparatusData
 				// assigns a new ID. This object must still carry the old ChargeNo, because the
 				// existing form and item rows are found by that number.
 				dc.TChargeList.DeleteOnSubmit(itemex);
+				if (dc.Connection.State != System.Data.ConnectionState.Open)
+					dc.Connection.Open();
+				dc.Transaction = dc.Connection.BeginTransaction();
 
 				DateTime time = dc.Systime.First().Now;
 
@@ -633,8 +636,8 @@ namespace Platform.LinQData.ApparatusData
 						trackinfolist.Add(trackrecord);
 					}
 				}
-				// The first submit commits the removals on its own. If the later insert fails, the
-				// slip stays deleted and the method returns false.
+				// The first submit writes the removals inside the transaction. If the later insert
+				// fails, they are rolled back and the method returns false.
 				dc.SubmitChanges();
 
 				System.Threading.Thread.Sleep(100);
@@ -685,13 +688,12 @@ namespace Platform.LinQData.ApparatusData
 
 				dc.TTrack.InsertAllOnSubmit(trackinfolist);
 				dc.SubmitChanges();
-				// The ID is set back to the deleted row's ID after the insert. It may not match
-				// the newly inserted row.
-				this.ID = itemex.ID;
+				dc.Transaction.Commit();
 				return true;
 			}
 			catch (Exception exp)
 			{
+				if (dc.Transaction != null) dc.Transaction.Rollback();
 				Platform.EventLog.EventLoger.GetXMLLoger().Save(exp.ToString(), Platform.EventLog.EventTypes.Error, "CChargeListSCM.SaveModifyChargeList()");
 			}
 			return false;
