@@ -283,6 +283,7 @@ namespace Enterprise.Tests
             Assert.Equal(new[] { "企业信息库存在：[" + registered.No + "：" + company + "]的企业信息，是否调用企业信息库？" }, messages.ToArray());
             string second = saved.FormNo;
             Assert.Equal(registered.No, TForm.GetItem(second).CompanyNo);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM TLinkman WHERE CompanyID = @c AND LinkmanName = N'王工'", new SqlParameter("@c", registered.ID)));
 
             // Samples of the selected order, then a batch edit of the ticked ones.
             F<TextBox>(win, "txbFormNo").Text = second;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Platform.Controls;
 using Platform.Controls.Apparatus;
@@ -230,9 +231,8 @@ namespace Platform.App.Apparatus
                                 return;
                         }
                     }
-                   // The registry is read again by number to get the stored ID; on this path a new
-                   // contact row is inserted on every save, even when the same contact already
-                   // exists.
+                   // The registry is read again by number to get the stored ID; the contact is
+                   // added only when the company has no contact of that name yet.
                    int id= TCompany.GetItem(company.No).ID;
                    TLinkman linkman = new TLinkman()
                    {
@@ -246,7 +246,8 @@ namespace Platform.App.Apparatus
                        Mobile = _item.Mobile,
                        Tel = _item.Tel
                    };
-                   linkman.Insert();
+                   using (dcBusinessDataContext db = dcBusinessDataContext.GetContext())
+                       if (!db.TLinkman.Any(p => p.CompanyID == id && p.LinkmanName == _item.LinkName)) linkman.Insert();
                 }
 
 
