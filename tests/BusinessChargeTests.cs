@@ -242,6 +242,12 @@ namespace Enterprise.Tests
                 Call(form, "Bu_Q_Save_Click");
                 Assert.Equal(540m, Quotation.GetQuotation(saved.ID).DisCost);
 
+                // a quantity edited in the grid: the status line sums the line's new total
+                DataGridView appa = F<DataGridView>(form, "dgvAppa");
+                ((dsBusiness.pdApparatusListQueryRow)((DataRowView)appa.Rows[0].DataBoundItem).Row).Quantity = 3;
+                form.GetType().GetMethod("dgvAppa_CellEndEdit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { appa, new DataGridViewCellEventArgs(0, 0) });
+                Assert.Contains("应收:900.00", F<ToolStripStatusLabel>(form, "tlbState").Text);
+
                 // search by company
                 Find<TextBox>(form, "tbxQComp").Text = company;
                 Call(form, "btnQQuotation_Click");

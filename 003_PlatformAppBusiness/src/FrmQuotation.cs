@@ -1236,7 +1236,6 @@ namespace Platform.App.Business
                 return;
             }
             UpdateSummary();
-            AppaSummary();
             proRow.SN = app.SN;
             proRow.Name = app.Name;
             proRow.Model = app.Model;
@@ -1256,6 +1255,7 @@ namespace Platform.App.Business
             proRow.WorkMode = app.WorkMode;
             proRow.Department = app.Department;
             proRow.Remark = app.Remark;
+            AppaSummary();
 
             // This flag tells the next cell click that an edit just finished.
             _sign = true;
