@@ -174,6 +174,11 @@ namespace Enterprise.Tests
             shelf.Title = "力学样品";
             Assert.True(shelf.update());
             Assert.Single(new TShelf().GetList("", tag, "力学"));
+            // a shelf without a title is found when no title is asked for
+            TShelf untitled = new TShelf { ShelfType = "样品架", ShelfNo = "B-" + tag, ListOrder = 2 };
+            Assert.True(untitled.Insert());
+            Assert.Equal(2, new TShelf().GetList("", tag, "").Count);
+            Assert.True(untitled.Delete());
             Assert.True(shelf.Delete());
             Assert.Empty(new TShelf().GetList("", tag, ""));
         }

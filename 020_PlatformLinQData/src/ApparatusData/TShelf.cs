@@ -182,13 +182,12 @@ namespace Platform.LinQData.ApparatusData
                 using(dcApparatusDataContext _dcApparatus = dcApparatusDataContext.GetContext())
                 {
                      // An empty shelftype matches every type; otherwise the type must be equal.
-                     // ShelfNo and Title become LIKE '%value%' tests, so an empty string matches
-                     // any non-NULL value. Rows whose Title is NULL fail that test and are left
-                     // out even when title is empty.
+                     // ShelfNo and Title become LIKE '%value%' tests. An empty title matches every
+                     // row, those whose Title is NULL included.
                      var iQuery  = from p in _dcApparatus.TShelf
                                    where ((p.ShelfType .Equals(shelftype) ||
                                    shelftype.Equals(""))  
-                                   && p.ShelfNo.Contains(shelfno)  && p.Title.Contains(title) )
+                                   && p.ShelfNo.Contains(shelfno)  && (title.Equals("") || p.Title.Contains(title)) )
                                    orderby p.ListOrder 
                                    select p;
 
