@@ -168,6 +168,9 @@ namespace Enterprise.Tests
             Assert.True(Comp.CheckIDOnly(comp.ID));
             Assert.True(comp.DataInsert());
             Assert.False(Comp.CheckIDOnly(comp.ID));
+            DSPlatformUsers.DepartmentCompDataTable comps = new DSPlatformUsers.DepartmentCompDataTable();
+            User.FillCompTable(comps);
+            Assert.Contains(comps, r => r.CompID == comp.ID && r.CompName == comp.Name);
             Department dept = new Department { ID = "d" + tag, Name = "力学室" + tag, Order = 3, IsLab = true, CompID = comp.ID };
             Assert.True(dept.DataInsert());
             TORVODEXTeam team = new TORVODEXTeam { ID = "t" + tag, Name = "压力组" + tag, Order = 1, DepartmentID = dept.ID, Location = "计量", DepartmentCompID = comp.ID };

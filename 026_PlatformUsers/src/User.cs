@@ -397,8 +397,8 @@ namespace Platform.Users
 		}
 		public static void FillCompTable(DSPlatformUsers.DepartmentCompDataTable table)
 		{
-			User user = new User();
-			user.FillDataTable(table);
+			Comp comp = new Comp();
+			comp.FillDataTable(table);
 		}
 		/// <summary>
 		/// 填充DataTable
