@@ -153,6 +153,8 @@ namespace Enterprise.Tests
                 using (DlgLinkman dlg = new DlgLinkman(man, DoDataType.New))
                 {
                     dlg.Show();
+                    // the contact editor ends where the button panel begins
+                    Assert.Equal(Find<Panel>(dlg, "panel1").Top, Find<Control>(dlg, "ucLinkman1").Bottom);
                     Find<Button>(dlg, "btnOK").PerformClick();
                     Assert.Equal(DialogResult.OK, dlg.DialogResult);
                 }

@@ -120,8 +120,8 @@ namespace Platform.App.Business.Company
             base.AutoScaleMode = AutoScaleMode.Font;
             base.CancelButton = this.btnCancel;
             base.ClientSize = new Size(0x392, 0x97);
-            base.Controls.Add(this.panel1);
             base.Controls.Add(this.ucLinkman1);
+            base.Controls.Add(this.panel1);
             this.Margin = new Padding(4);
             base.Name = "DlgLinkman";
             this.Padding = new Padding(4);
