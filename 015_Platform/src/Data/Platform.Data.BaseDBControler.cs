@@ -654,7 +654,8 @@ namespace Platform.Data
                         binWriter.Flush();
                         // The stored value ends with the 0x0 byte that UpdateBlobField started from.
                         mStream.SetLength(mStream.Length - 1);
-                        img = new Bitmap(mStream);
+                        // A Bitmap needs its stream as long as it lives, so a copy is handed out.
+                        using (Bitmap src = new Bitmap(mStream)) img = new Bitmap(src);
                         binWriter.Close();
                         mStream.Close();
                     }
