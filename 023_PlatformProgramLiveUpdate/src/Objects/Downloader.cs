@@ -52,9 +52,11 @@ namespace Platform.Program.LiveUpdate.Objects
 
         protected bool DownloadFile(WebRequest request, string localPath, string fileName)
         {
+            WebResponse response = null;
+            FileStream fs = null;
             try
             {
-                WebResponse response = request.GetResponse();
+                response = request.GetResponse();
                 int bufferLen = 1024 * 10;//10k
                 byte[] buffer = new byte[bufferLen];
 
@@ -64,7 +66,7 @@ namespace Platform.Program.LiveUpdate.Objects
 
                 int readSize;
 
-                FileStream fs = new FileStream(localPath + "\\" + fileName, FileMode.Create, FileAccess.Write);
+                fs = new FileStream(localPath + "\\" + fileName, FileMode.Create, FileAccess.Write);
                 this.OnSratDownload(_contentlength);
 
                 do
@@ -89,6 +91,11 @@ namespace Platform.Program.LiveUpdate.Objects
                 this.OnEndDownload(false);
                 this.OnLoadError(e);
                 return false;
+            }
+            finally
+            {
+                if (fs != null) fs.Close();
+                if (response != null) response.Close();
             }
             return true;
         }
