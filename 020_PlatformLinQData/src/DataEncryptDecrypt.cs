@@ -48,7 +48,7 @@ namespace Platform.LinQData
         {
 
             byte[] bytTest = new byte[16];
-            System.Array.Copy(buffer, 0, bytTest, 0, 16);
+            System.Array.Copy(buffer, 0, bytTest, 0, Math.Min(buffer.Length, 16));
 
 
             Byte[] bytIV = new byte[] { 0x01, 0x45, 0x45, 0x67, 0xCD, 0xAB, 0xCD, 0x89 }; ;
