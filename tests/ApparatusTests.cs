@@ -285,6 +285,13 @@ namespace Enterprise.Tests
             Assert.Equal(registered.No, TForm.GetItem(second).CompanyNo);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM TLinkman WHERE CompanyID = @c AND LinkmanName = N'王工'", new SqlParameter("@c", registered.ID)));
 
+            // A third order given the registered number straight away is saved with it.
+            messages.Clear();
+            Run(() => Click(win, "tsbNewForm"), onDialog: f => { fill(f, company, registered.No); Click(f, "btnOK"); });
+            formNos.Add(saved.FormNo);
+            Assert.Empty(messages);
+            Assert.Equal(registered.No, TForm.GetItem(saved.FormNo).CompanyNo);
+
             // Samples of the selected order, then a batch edit of the ticked ones.
             F<TextBox>(win, "txbFormNo").Text = second;
             Click(win, "btnQuery");

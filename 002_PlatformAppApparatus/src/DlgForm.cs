@@ -231,9 +231,9 @@ namespace Platform.App.Apparatus
                                 return;
                         }
                     }
-                   // The registry is read again by number to get the stored ID; the contact is
-                   // added only when the company has no contact of that name yet.
-                   int id= TCompany.GetItem(company.No).ID;
+                   // The registry is read again by the order's number to get the stored ID; the
+                   // contact is added only when the company has no contact of that name yet.
+                   int id= TCompany.GetItem(_item.CompanyNo).ID;
                    TLinkman linkman = new TLinkman()
                    {
                        ID = 0,
