@@ -397,8 +397,7 @@ namespace Platform.Users
 		}
 		public static void FillCompTable(DSPlatformUsers.DepartmentCompDataTable table)
 		{
-			Comp comp = new Comp();
-			comp.FillDataTable(table);
+			Comp.FillCompTable(table);
 		}
 		/// <summary>
 		/// 填充DataTable
