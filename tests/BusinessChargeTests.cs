@@ -371,8 +371,7 @@ namespace Enterprise.Tests
             Assert.Equal("收费", Scalar("SELECT Operation FROM TTrack WHERE FormNo = @f AND ShelfNo = @c", new SqlParameter("@f", "T" + tag), new SqlParameter("@c", chargeNo)));
 
             // the slip saved again: a form number too long for its column keeps the old slip, a good one replaces it under the new row's ID
-            SqlParameter slipNo = new SqlParameter("@c", chargeNo);
-            int oldID = Convert.ToInt32(Scalar("SELECT ID FROM TChargeList WHERE ChargeNo = @c", slipNo));
+            int oldID = Convert.ToInt32(Scalar("SELECT ID FROM TChargeList WHERE ChargeNo = @c", new SqlParameter("@c", chargeNo)));
             dsCharge.pdGetTChargeFormDataTable forms = new dsCharge.pdGetTChargeFormDataTable();
             forms.Rows.Add(null, null, new string('T', 60), 250m);
             Assert.False(TChargeList.GeTChargeListByFormNo(DateTime.Today, DateTime.Today, "T" + tag, "").Single().SaveModifyChargeList(forms, new dsCharge.pdGetTChargeAppaDataTable()));
