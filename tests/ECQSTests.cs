@@ -1,9 +1,7 @@
 using System;
-using System.Configuration;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using Platform.ECQS;
 using Platform.Users;
 using Xunit;
@@ -28,11 +26,6 @@ namespace Enterprise.Tests
         private readonly string tag = new Random().Next(100000, 999999).ToString();
 
         private string FormNo { get { return "E" + tag; } }
-
-        // Under Mono, the first SOAP proxy call in a second AppDomain (the tests') swaps in System.Web's configuration
-        // system, after which the mail tests' SMTP port is no longer read from the test config; each test puts it back.
-        private static readonly FieldInfo ConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
-        private readonly object config = ConfigSystem.GetValue(null);
 
         public ECQSTests()
         {
@@ -74,7 +67,6 @@ namespace Enterprise.Tests
 
         public void Dispose()
         {
-            ConfigSystem.SetValue(null, config);
             Sql("DELETE FROM T_eCQS_Cert_Upload_Log WHERE CertNo LIKE @t", new SqlParameter("@t", "EC" + tag + "%"));
             Sql("DELETE FROM TCertAccording WHERE BaseID IN (SELECT ID FROM TCertDetail WHERE CertNo LIKE @t)", new SqlParameter("@t", "EC" + tag + "%"));
             Sql("DELETE FROM TCertDetail WHERE CertNo LIKE @t", new SqlParameter("@t", "EC" + tag + "%"));

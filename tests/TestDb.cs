@@ -1,7 +1,11 @@
+using System;
+using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using Platform.Common;
 using Platform.Data;
 using Platform.Global;
@@ -14,6 +18,17 @@ namespace Enterprise.Tests
     /// </summary>
     public static class TestDb
     {
+        // Under Mono, the first use of System.Web in the tests' AppDomain (eCQS's SOAP proxies, Entity Framework's ASP.NET
+        // probe) swaps in System.Web's configuration system, after which the mail tests' SMTP port is no longer read from
+        // the test config. That swap is made here, before any test, and the test config is put back for good.
+        static TestDb()
+        {
+            FieldInfo system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+            object config = system.GetValue(null);
+            RuntimeHelpers.RunClassConstructor(Type.GetType("System.Web.HttpRuntime, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a").TypeHandle);
+            system.SetValue(null, config);
+        }
+
         /// <summary>Points the program's own classes at the client config in bin/.</summary>
         public static void UseProgramConfig()
         {
