@@ -278,6 +278,19 @@ namespace Enterprise.Tests
                 Call(form, "Bu_Q_Message_Click");
                 Assert.Equal(new[] { "您确定要保存当前报价单吗？", "您确定要保存当前报价单吗？", "短信发送成功！" }, answer.Messages);
                 Assert.Equal("13900000000", Scalar("SELECT SMSNum FROM SMSDetail WHERE SMSParam LIKE @t", new SqlParameter("@t", "%\"price_formno\":\"" + fileNum + "\"%")));
+
+                // a second line, then the first line ticked in the grid and deleted: the other is renumbered 1
+                Find<ComboBox>(form, "cmbName").Text = "热电阻" + tag;
+                Call(form, "tsbn_A_Add_Click");
+                appa.CurrentCell = appa.Rows[0].Cells[0];
+                appa.BeginEdit(false);
+                ((IDataGridViewEditingCell)appa.CurrentCell).EditingCellFormattedValue = true;
+                appa.NotifyCurrentCellDirty(true);
+                Call(form, "tsbnDel_Click");
+                Apparatus left = Apparatus.GetList(saved.ID).Single();
+                Assert.Equal("热电阻" + tag, left.Name);
+                Assert.Equal(1, left.SN);
+                Assert.Equal(1, appa.Rows.Count);
             }
         }
 

@@ -958,9 +958,10 @@ namespace Platform.App.Business
 
         private void tsbnDel_Click(object sender, EventArgs e)
         {
-            // The pending checkbox edit is committed first. Otherwise the box the user just ticked
-            // would still read its old value below.
-            dgvAppa.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            // The pending checkbox edit is committed and ended first. Otherwise the box the user just
+            // ticked would still read its old value below, and the grid reload would end the edit on a
+            // cleared row.
+            dgvAppa.EndEdit();
             bool sign = false;
             foreach (DataGridViewRow row in dgvAppa.Rows)
             {
