@@ -279,18 +279,24 @@ namespace Enterprise.Tests
                 Assert.Equal(new[] { "您确定要保存当前报价单吗？", "您确定要保存当前报价单吗？", "短信发送成功！" }, answer.Messages);
                 Assert.Equal("13900000000", Scalar("SELECT SMSNum FROM SMSDetail WHERE SMSParam LIKE @t", new SqlParameter("@t", "%\"price_formno\":\"" + fileNum + "\"%")));
 
-                // a second line, then the first line ticked in the grid and deleted: the other is renumbered 1
+                // a second line; the first ticked in the grid and copied: the grid shows the copy
                 Find<ComboBox>(form, "cmbName").Text = "热电阻" + tag;
                 Call(form, "tsbn_A_Add_Click");
-                appa.CurrentCell = appa.Rows[0].Cells[0];
-                appa.BeginEdit(false);
-                ((IDataGridViewEditingCell)appa.CurrentCell).EditingCellFormattedValue = true;
-                appa.NotifyCurrentCellDirty(true);
+                Action tickFirst = () =>
+                {
+                    appa.CurrentCell = appa.Rows[0].Cells[0];
+                    appa.BeginEdit(false);
+                    ((IDataGridViewEditingCell)appa.CurrentCell).EditingCellFormattedValue = true;
+                    appa.NotifyCurrentCellDirty(true);
+                };
+                tickFirst();
+                Call(form, "tsbnCopy_Click");
+                Assert.Equal(3, appa.Rows.Count);
+                // the ticked first line deleted: the other two are renumbered 1 and 2
+                tickFirst();
                 Call(form, "tsbnDel_Click");
-                Apparatus left = Apparatus.GetList(saved.ID).Single();
-                Assert.Equal("热电阻" + tag, left.Name);
-                Assert.Equal(1, left.SN);
-                Assert.Equal(1, appa.Rows.Count);
+                Assert.Equal(new[] { 1, 2 }, Apparatus.GetList(saved.ID).Select(a => a.SN).OrderBy(n => n));
+                Assert.Equal(2, appa.Rows.Count);
             }
         }
 

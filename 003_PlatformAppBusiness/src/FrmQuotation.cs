@@ -1155,6 +1155,8 @@ namespace Platform.App.Business
             // With no quotation loaded, the grid and the status summary are left as they are.
             if (_item == null)
                 return;
+            // A checkbox edit still open is ended first, so the reload does not end it on a cleared row.
+            dgvAppa.EndEdit();
             CProcForB.GetApparatusListQuery(dsBusiness1.pdApparatusListQuery, _item.ID);
             AppaSummary();
         }
